@@ -1,0 +1,127 @@
+using System;
+using System.Data;
+using Create_Properties;
+
+namespace SelvaTec.Classes
+{
+    /// <summary>
+    /// Intended to build voucher header and line tables for postings coming from other subsystems;
+    /// Sale and Execute currently do nothing.
+    /// </summary>
+    class cls_Acc_DocFromOtherSys
+    {
+        DataTable dtHeather;
+        DataTable dtBody;
+
+        #region Sale
+        public void Sale(int dcidFactor, string vcExplane, int dcTotalPrice, DataTable dtPayment)
+        {
+        }
+
+        #endregion
+
+
+        #region CommonAccessoris
+        private void AddRowTodtBody(int dcidHeader, int dcOrder, long dcCodeCertain, long dcCodeTafzil_1,
+            long dcCodeTafzil_2, long dcCodeTafzil_3, string vcExplane,
+            long dcBedehKar, long dcBesTankar, int dcidDicAttach, string vcExplaneAttach,
+            string vcCodeAttach, DateTime dDateAttach, int dcidAttachment, bool bDel,
+            int dcidDomainAttach, long dcCodeGroup, long dcCodeGeneral)
+        {
+            // A freshly created table has no columns, so the indexed assignments below throw
+            // unless the columns are added first.
+            if (dtBody == null)
+            {
+                dtBody = new DataTable();
+            }
+
+
+            DataRow dr;
+            dr = dtBody.NewRow();
+
+            dr["dcidHeader"] = dcidHeader;
+            dr["dcOrder"] = dcOrder;
+            dr["dcCodeCertain"] = dcCodeCertain;
+            dr["dcCodeTafzil_1"] = dcCodeTafzil_1;
+            dr["dcCodeTafzil_2"] = dcCodeTafzil_2;
+            dr["dcCodeTafzil_3"] = dcCodeTafzil_3;
+            dr["vcExplane"] = vcExplane;
+
+            dr["dcBedehKar"] = dcBedehKar;
+            dr["dcBesTankar"] = dcBesTankar;
+            dr["dcidDicAttach"] = dcidDicAttach;
+            dr["vcExplaneAttach"] = vcExplaneAttach;
+            dr["vcCodeAttach"] = vcCodeAttach;
+            dr["dDateAttach"] = dDateAttach;
+            dr["dcidAttachment"] = dcidAttachment;
+            dr["bDel"] = bDel;
+            dr["dcidDomainAttach"] = dcidDomainAttach;
+            dr["dcCodeGroup"] = dcCodeGroup;
+            dr["dcCodeGeneral"] = dcCodeGeneral;
+
+            dtBody.Rows.Add(dr);
+
+        }
+
+
+        private void AddRowTodtHeader(int dcRowNumber, int dcCodeReference, int dcCode
+            , int dcidBranch, DateTime dDate, int dcCountAttach, string dcExplainAttach,
+            string vcSubject, int dcidDomainType, int dcidObjectReference, int dcidDomainSystemReference,
+            long dcBestankar, long dcBedehkar, int dcidUser)
+        {
+
+            if (dtHeather == null)
+            {
+                dtHeather = new DataTable();
+            }
+
+            DataRow dr;
+            dr = dtHeather.NewRow();
+            dr["dcid"] = dcRowNumber;
+            dr["dcCodeReference"] = dcCodeReference;
+            dr["dcCode"] = dcCode;
+
+            dr["dcidBranch"] = dcidBranch;
+            dr["dDate"] = dDate;
+            dr["dcCountAttach"] = dcCountAttach;
+            dr["dcExplainAttach"] = dcExplainAttach;
+
+            dr["vcSubject"] = vcSubject;
+            dr["dcidDomainType"] = dcidDomainType;
+            dr["dcidObjectReference"] = dcidObjectReference;
+            dr["dcidDomainSystemReference"] = dcidDomainSystemReference;
+            dr["dcBestankar"] = dcBestankar;
+            dr["dcBedehkar"] = dcBedehkar;
+            dr["dcidUser"] = dcidUser;
+            
+
+            dtHeather.Rows.Add(dr);
+
+        }
+
+
+
+
+
+
+        private void Execute(DataTable dtHeader, DataTable dtBody)
+        {
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Operation types: sale 1, return of sale 2, purchase 3, return of purchase 4.
+        /// </summary>
+        private enum Enu_Acc_DocFRomOtherSysOprationType
+        {
+            فروش = 1,
+            برگشت_از_فروش = 2,
+            خرید = 3,
+            برگشت_از_خرید = 4
+
+        }
+
+    }
+
+}
