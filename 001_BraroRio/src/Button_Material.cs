@@ -41,6 +41,9 @@ namespace BraroRio
                 Options = 19,
                 Reporting = 20,
                 Print_WithBackGround = 21,
+                // Other names the callers use for the same types.
+                Active_y = Ok, Active_n = Delete, Del = Delete, Remove = Delete, Close = Exit, Addto = Add, Round_Add = Add, Minus = minus,
+                Print = print, Edit = Write, Save = Ok, Search = Options, Filter = Options, EG = Options, History = Reporting,
             };
 
             #region Public Object

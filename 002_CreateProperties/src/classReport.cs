@@ -52,7 +52,7 @@ namespace Create_Properties
             string strSql = "SELECT  vcFileData,vcName FROM tblFastReport WHERE dcid=" + dcid.ToString();
 
 
-            ZARA.select objSelect = new select();
+            select objSelect = new select();
 
             System.Data.DataSet ds = null;
             try

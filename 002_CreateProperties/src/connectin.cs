@@ -41,7 +41,7 @@ namespace Create_Properties
         /// reads the registry again.
         /// </summary>
         public static string MyConnectionString = "";
-        private string vcKeyHashData = "<hash-key-placeholder>";
+        private string vcKeyHashData = ClsDbConfig.vcKeyHashData;
         private SqlConnection objcn;
 
         public void Dispose()
@@ -477,7 +477,7 @@ namespace Create_Properties
         /// </summary>
         public static SqlConnection returnConnection(string SERVERNAME = "")
         {
-            string vcKeyHashData = "<hash-key-placeholder>";
+            string vcKeyHashData = ClsDbConfig.vcKeyHashData;
             string Server = ClsConstants.vcKey_Server + SERVERNAME;
             string DataBaseName = ClsConstants.vcKey_DataBase + SERVERNAME;
             string UserName = ClsConstants.vcKey_UserName + SERVERNAME;

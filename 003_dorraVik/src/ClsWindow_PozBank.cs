@@ -408,24 +408,24 @@ WHERE  t.dcidBank = " + dcidBank.ToString() + @"
                 string[] comm_types = mwc.CommunicationTypes();
                 if (dt.Rows[0]["vcComPort"].ToString().Trim() != "")//tcp
                 {
-                    mwc.Comm_Type = "TCP";
+                    mwc.set_Comm_Type("TCP");
                     mwc.set_TCP_info(dt.Rows[0]["vcComPort"].ToString(),
                                                      dt.Rows[0]["vcName"].ToString());
                 }
                 else//serial
                 {
-                    mwc.Comm_Type = "Serial";
-                    mwc.serial_info = dt.Rows[0]["vcName"].ToString();
+                    mwc.set_Comm_Type("Serial");
+                    mwc.set_serial_info(dt.Rows[0]["vcName"].ToString());
                 }
 
                 // The timeout is in seconds, passed as text.
-                mwc.receive_timeout = "120";
+                mwc.set_receive_timeout("120");
                 try
                 {
                     //آرایه حاوی جواب  
-                    PC_DLL.transInfo[] ti = mwc.transaction(dcPrice.ToString(), "شرکت نمونه_09000000000(" + dcNumFactor.ToString() + ")", "");
-                    // Only the first element of the returned array is read; an empty array throws
-                    // into the catch below, and the exception message is returned.
+                    PC_DLL.transInfo[] ti = { mwc.transaction(dcPrice.ToString(), "شرکت نمونه_09000000000(" + dcNumFactor.ToString() + ")", "") };
+                    // transaction returns one result, held as the only element of ti; an exception
+                    // goes to the catch below, and its message is returned.
                     if (ti[0].statusCode == 0)
                     {
                         bOk = true;

@@ -82,6 +82,14 @@ namespace Popup
             FormControls.Add(Fc);
         }
 
+        // The toast has no icon, and every toast slides in at the bottom right and fades out, so
+        // these show the message as ShowPopup(string) does and the second argument changes nothing.
+        public static void ShowPopup(string Message, PopupIcons Icon) { ShowPopup(Message); }
+        public static void ShowPopup(string Message, PopupIconType Icon) { ShowPopup(Message); }
+        public static void ShowPopup(string Message, MessageType Type) { ShowPopup(Message); }
+        public static void ShowPopup(string Message, Enums.PopupAnimationTypes Animation) { ShowPopup(Message); }
+        public static void ShowPopup(string Message, ToastPosition Position) { ShowPopup(Message); }
+
         private static void Fc_FormClosed(object sender, EventArgs e)
         {
             FormControl form = sender as FormControl;

@@ -18,7 +18,7 @@ namespace FenvaVia.Frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.groupPanel1 = new DevComponents.DotNetBar.Controls.GroupPanel();
             this.btnClose = new BraroRio.Controls.ButtonA(this.components);
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.مشاهدهمواردانتخابیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.حذفمشاهدهمواردانتخابیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -202,7 +202,7 @@ namespace FenvaVia.Frm
 
         private DevComponents.DotNetBar.Controls.GroupPanel groupPanel1;
         private BraroRio.Controls.ButtonA btnClose;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem مشاهدههمهToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem مشاهدهمواردانتخابیToolStripMenuItem;

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Create_Properties;
 using MelteZo;
 using ZARA;

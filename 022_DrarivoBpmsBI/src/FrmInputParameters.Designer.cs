@@ -29,7 +29,6 @@ namespace Drarivo.Bpms.BI
         // NOTE: The following procedure is required by the Windows Form Designer
         // It can be modified using the Windows Form Designer.  
         // Do not modify it using the code editor.
-        [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
         [System.Diagnostics.DebuggerStepThrough()]
         private void InitializeComponent()
         {

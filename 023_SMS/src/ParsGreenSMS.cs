@@ -41,7 +41,7 @@ namespace SMS
         {
             _Signature = _Signature == "" ? Signature : _Signature;
             _From = _From == "" ? From : _From;
-            SendSMS v = new SendSMS();
+            PARSGREEN.API.SMS.Send.SendSMS v = new PARSGREEN.API.SMS.Send.SendSMS();
 
             var ret = v.SendGroupSMS(_Signature, _From, To, Body, isFlash, "", out successCount, out refStr);
 
@@ -275,7 +275,7 @@ namespace SMS
         {
             try
             {
-                string vcEnc = "ENCRYPTION_KEY_PLACEHOLDER";
+                string vcEnc = "YOUR_ENCRYPTION_KEY";
                 if (domain != 0)
                 {
                     DataSet ds = new Create_Properties.select().selected("Select * from [tblConfigs] where dcidDomain=" + domain.ToString());

@@ -39,7 +39,21 @@ namespace BraroRio.Controls
             فلش_چپ,
             قفل_کردن,
             بازکردن_قفل,
-            خروجی_اکسل
+            خروجی_اکسل,
+            // Other names the callers use for the same kinds.
+            Copy = None, File = None, Form_View = None, FullScreen = None, Help = None, Info = None, Maximize = None, Minimize = None, Save = None, Show = None, Transfer = None, ارسال = None, راهنما = None, هشدار_دهنده = None,
+            Add = افزودن, Add_sm = افزودن, Plus = افزودن, New = افزودن, جدید = افزودن,
+            Person = افزودن_فرد,
+            Refresh = بروزرسانی,
+            Accept = چک,
+            Delete = حذف, Remove = حذف,
+            Edit = اصلاح,
+            Print = چاپ,
+            Search = جستجو, DicSearch = جستجو,
+            Tree = درخت,
+            Close = بازگشت,
+            Option = تنظیمات,
+            Excel = خروجی_اکسل, Excell = خروجی_اکسل
 
         }
         public Buttton_SmallA()

@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows;
 using System.Windows.Forms;
+using Create_Properties;
 
 namespace BraroRio.SelvivikGrid
 {
@@ -30,7 +31,7 @@ namespace BraroRio.SelvivikGrid
         /// overload with centred text and no display index. Otherwise only properties are set, and
         /// an unknown column name gives a null column whose exception is swallowed.
         /// </summary>
-        public static void InitColumn(DataGridView dgrMaster, string vcNameColumn, int dcwidth, string vcheaderText, bool bVisible, bool bReadOnly, bool IsNumber = false, ColumnType ColumnType = ColumnType.حداقل)
+        public static void InitColumn(this DataGridView dgrMaster, string vcNameColumn, int dcwidth, string vcheaderText, bool bVisible, bool bReadOnly, bool IsNumber = false, ColumnType ColumnType = ColumnType.حداقل)
         {
             try
             {
@@ -76,7 +77,7 @@ namespace BraroRio.SelvivikGrid
         /// With dcCode above zero, settings come from and go to tblGridColumns for the current
         /// user; otherwise they are kept only in dtColumnsVisibleBase.
         /// </summary>
-        public static void InitColumn(SelvivikDataGridView dgrMaster, string vcNameColumn, int dcwidth, string vcheaderText, bool bVisible, bool bReadOnly, bool IsNumber = false, DataGridViewContentAlignment TextAlignment = DataGridViewContentAlignment.MiddleCenter, int dcDisplayIndex = -1, ColumnType ColumnType = SelvivikGrid.ColumnType.حداقل, bool IsInteger = false)
+        public static void InitColumn(SelvivikDataGridView dgrMaster, string vcNameColumn, int dcwidth, string vcheaderText = "", bool bVisible = true, bool bReadOnly = true, bool IsNumber = false, DataGridViewContentAlignment TextAlignment = DataGridViewContentAlignment.MiddleCenter, int dcDisplayIndex = -1, ColumnType ColumnType = SelvivikGrid.ColumnType.حداقل, bool IsInteger = false)
         {
             if (dgrMaster.dtNumberColumns == null)
             {

@@ -20,7 +20,7 @@ namespace Create_Properties.Class
         {
             CRM=1,Mat=2,Resturant=3
         }
-        static string  vcKeyHashData = "ENCRYPTION_KEY_PLACEHOLDER";
+        internal static string  vcKeyHashData = "ENCRYPTION_KEY_PLACEHOLDER";
 
         /// <summary>
         /// Doubles single quotes so the value stays inside a T-SQL string literal, for example
@@ -46,7 +46,7 @@ namespace Create_Properties.Class
        public static DataSet TestConnection(bool WindowsAuthenciation, string vcServerName, string vcUserNameSql, string vcPassWordSql)
         {
             string contr = string.Empty;
-            if (WindowsAuthenciation == true)
+            if (WindowsAuthenciation == false)
             {
               contr  =  "server=" + vcServerName + ";initial catalog=;User ID=" + vcUserNameSql + ";Password=" + vcPassWordSql;
             }

@@ -22,7 +22,7 @@ namespace Phonebook.GUI
             this.buttton_SmallShow = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallNew = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.panel1 = new System.Windows.Forms.Panel();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallDelete)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallShow)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallNew)).BeginInit();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Phonebook.DataClasses;
 using Phonebook.Interface;
 using Popup;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ZARA;
 using BraroRio;
 
@@ -14,7 +14,7 @@ namespace Phonebook.GUI
     {
         private Phonebook.Interface.cls_itblCommunication iobj = new cls_itblCommunication();
         private Phonebook.DataClasses.cls_dtblCommunication dobj = new cls_dtblCommunication();
-        protected AryanDataGridView Grid;
+        protected SelvivikDataGridView Grid;
         /// <summary>
         /// -1 means no client yet; OnNew refuses to open the entry form until a client id is set.
         /// </summary>

@@ -1,6 +1,6 @@
 namespace Phonebook.GUI
 {
-    using BraroRio.AryanGrid;
+    using BraroRio.SelvivikGrid;
     using BraroRio.Controls;
     using FarsiLibrary.Win;
     using FarsiLibrary.Win.Enums;
@@ -33,7 +33,7 @@ namespace Phonebook.GUI
         private ZARA.Controls.DatePicker txt_dEndDate;
         private CheckBoxComboBox Cbo_kindCall;
         private Label label6;
-        private AryanDataGridView dgrMaster;
+        private SelvivikDataGridView dgrMaster;
         private Buttton_SmallA btnSearch;
         private cls_itblCommunication iobj = new cls_itblCommunication();
         private IContainer components = null;
@@ -153,7 +153,7 @@ namespace Phonebook.GUI
             this.txt_dStartDate = new ZARA.Controls.DatePicker();
             this.label3 = new Label();
             this.txt_dEndDate = new ZARA.Controls.DatePicker();
-            this.dgrMaster = new AryanDataGridView();
+            this.dgrMaster = new SelvivikDataGridView();
             this.panel1.SuspendLayout();
             ((ISupportInitialize) this.btnSearch).BeginInit();
             base.SuspendLayout();

@@ -39,7 +39,7 @@ namespace Phonebook.GUI
             this.label10 = new System.Windows.Forms.Label();
             this.txtvcText_1 = new Validate.Validation_Controls.RegExTextBox();
             this.txtvcName = new System.Windows.Forms.TextBox();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnMaterialSabt = new BraroRio.Controls.Button_Material(this.components);
             this.button_Material1 = new BraroRio.Controls.Button_Material(this.components);
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -506,7 +506,7 @@ namespace Phonebook.GUI
         private System.Windows.Forms.Label label10;
         private Validate.Validation_Controls.RegExTextBox txtvcText_1;
         private System.Windows.Forms.TextBox txtvcName;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.Button_Material button_Material1;
         private BraroRio.Controls.Button_Material btnMaterialSabt;
         private System.Windows.Forms.ToolTip toolTip1;

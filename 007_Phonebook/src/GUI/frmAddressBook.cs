@@ -10,7 +10,7 @@ using ZARA;
 using MellaVan.DataClasses;
 using Phonebook.Interface;
 using Phonebook.DataClasses;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using MellaVan.Utility;
 using TelleRel;
 using MellaVan.Controls.Card;

@@ -134,22 +134,22 @@ namespace Phonebook.GUI
                 else
                     dtbl = iobj.GettblAddressBookThroughQuery("select T1.dcid,T1.dcidClient ,A1.vcFirstName + ' ' + A1.vcLastName as dcidClientvcFirstName,T1.dcidDicType ,A2.vcName as dcidDicTypevcName,T1.dcidDomainType ,A3.vcName as dcidDomainTypevcName,T1.vcTitle,T1.vcAddressOrPhone,T1.dDateTimeInsert,dbo.fn_MiladiToShamsi(T1.dDateTimeInsert,0) as dDateTimeInsert_1 ,T1.bActive,T1.dDateTime,dbo.fn_MiladiToShamsi(T1.dDateTime,1) as dDateTime_1 ,T1.dcField_1,T1.vcText_1 from tblAddressBook T1  left join tblClient A1 on T1.dcidClient = A1.dcid left join tblDictionary_2 A2 on T1.dcidDicType = A2.dcid left join tbSyConstants A3 on T1.dcidDomainType = A3.dcid  where T1.dcidClient= " + _dcidClient + " AND T1.dcidDomainType=" + _dcidDomainType + " and " + searchfield + " like '" + (searchtext ?? "").Replace("'", "''") + "%'").Tables[0];
                 Grid.DataSource = dtbl;
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "dcid", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidClient", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidClientvcFirstName", 0, "نام ", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidDicType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidDicTypevcName", 90, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidDomainType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidDomainTypevcName", 0, "نوع", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcTitle", 90, "عنوان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcAddressOrPhone", 0, "آدرس", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dDateTimeInsert_1", 90, "تاریخ ثبت", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dDateTimeInsert", 0, "تاریخ ثبت", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "bActive", 40, "فعال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dDateTime_1", 0, "dDateTime", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dDateTime", 0, "dDateTime", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcField_1", 0, "dcField_1", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcText_1", 0, "vcText_1", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "dcid", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidClient", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidClientvcFirstName", 0, "نام ", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidDicType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidDicTypevcName", 90, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidDomainType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidDomainTypevcName", 0, "نوع", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcTitle", 90, "عنوان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcAddressOrPhone", 0, "آدرس", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dDateTimeInsert_1", 90, "تاریخ ثبت", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dDateTimeInsert", 0, "تاریخ ثبت", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "bActive", 40, "فعال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dDateTime_1", 0, "dDateTime", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dDateTime", 0, "dDateTime", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcField_1", 0, "dcField_1", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcText_1", 0, "vcText_1", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
             }
             catch
             {

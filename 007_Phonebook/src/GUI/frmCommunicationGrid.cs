@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using Create_Properties;
 using ZARA;
 using TelleRel;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Phonebook.Interface;
 using Phonebook.DataClasses;
 using Message = ZARA.Message;

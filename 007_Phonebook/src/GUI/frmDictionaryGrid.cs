@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 using ZARA;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Popup;
 using TelleRel.Interface;
 using TelleRel.DataClasses;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using BraroRio;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using IxviRa.cls;
 
 namespace IxviRa.frm
@@ -370,7 +370,7 @@ namespace IxviRa.frm
         private System.ComponentModel.IContainer components = null;
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA brnSave;
-        private BraroRio.AryanGrid.AryanDataGridView Grid_Function;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid_Function;
         private System.Windows.Forms.ComboBox cboSalaryList;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label1;
@@ -394,7 +394,7 @@ namespace IxviRa.frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.brnSave = new BraroRio.Controls.ButtonA(this.components);
-            this.Grid_Function = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid_Function = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.cboSalaryList = new System.Windows.Forms.ComboBox();
             this.label5 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();

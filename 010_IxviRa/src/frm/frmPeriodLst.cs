@@ -6,7 +6,7 @@ using Create_Properties;
 using ZARA;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using IxviRa.cls;
 using MelteZo;
@@ -28,7 +28,7 @@ namespace IxviRa.frm
 
         private IContainer components;
         private ButtonA btnExit;
-        private AryanDataGridView Grid;
+        private SelvivikDataGridView Grid;
         private ButtonA btnDelete;
         private ButtonA btnNew;
         private ButtonA btnOpenClose;
@@ -372,7 +372,7 @@ namespace IxviRa.frm
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPeriodLst));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnNew = new BraroRio.Controls.ButtonA(this.components);
             this.btnDelete = new BraroRio.Controls.ButtonA(this.components);
             this.btnOpenClose = new BraroRio.Controls.ButtonA(this.components);

@@ -117,8 +117,8 @@ namespace ElvoZa.Frm
             TmrAtfDate = new Timer(components);
             ToolTip = new ToolTip(components);
             PnlMultiGrids = new Panel();
-            GrdDebtorCreditor = new BraroRio.AryanGrid.AryanDataGridView();
-            GrdSource = new BraroRio.AryanGrid.AryanDataGridView();
+            GrdDebtorCreditor = new BraroRio.SelvivikGrid.SelvivikDataGridView();
+            GrdSource = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             Cms = new ContextMenuStrip(components);
             CmsDelete = new ToolStripMenuItem();
             CmsCopyRow = new ToolStripMenuItem();
@@ -256,7 +256,7 @@ namespace ElvoZa.Frm
             MsCancel = new ToolStripMenuItem();
             MsAcc = new ToolStripMenuItem();
             MsPrintBody = new ToolStripMenuItem();
-            GrdAllPayment = new BraroRio.AryanGrid.AryanDataGridView();
+            GrdAllPayment = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             PnlTafCer = new Panel();
             LblDownTaf3 = new Label();
             lbRemaindFirstPrice = new LinkLabel();

@@ -6,7 +6,6 @@ using SelvaTec.Classes;
 using ZARA;
 using ElvoZa.Cls;
 using ElvoZa.Properties;
-using BraroRio.Datacomponent;
 
 namespace ElvoZa.Frm
 {

@@ -1,7 +1,7 @@
 namespace ElvoZa.Frm
 {
     using BraroRio;
-    using BraroRio.AryanGrid;
+    using BraroRio.SelvivikGrid;
     using BraroRio.Controls;
     using SelnoLix.Cls;
     using SelnoLix.Frm;
@@ -24,7 +24,7 @@ namespace ElvoZa.Frm
         private Label label3;
         private Buttton_SmallA BtnDicCity;
         private Buttton_SmallA btnDicBank;
-        private AryanDataGridView dgrBranches;
+        private SelvivikDataGridView dgrBranches;
         private ButtonA BtnSave;
         private ButtonA BtnDelete;
         private ButtonA buttonA4;
@@ -290,7 +290,7 @@ namespace ElvoZa.Frm
             this.label3 = new Label();
             this.BtnDicCity = new Buttton_SmallA(this.components);
             this.btnDicBank = new Buttton_SmallA(this.components);
-            this.dgrBranches = new AryanDataGridView();
+            this.dgrBranches = new SelvivikDataGridView();
             this.BtnSave = new ButtonA(this.components);
             this.BtnDelete = new ButtonA(this.components);
             this.buttonA4 = new ButtonA(this.components);

@@ -19,9 +19,9 @@ namespace ElvoZa.Frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Trs_ChequeHistory));
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.label1 = new System.Windows.Forms.Label();
-            this.dgrHistory = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrHistory = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.label2 = new System.Windows.Forms.Label();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
@@ -461,9 +461,9 @@ namespace ElvoZa.Frm
 
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.Label label1;
-        private BraroRio.AryanGrid.AryanDataGridView dgrHistory;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrHistory;
         private System.Windows.Forms.Label label2;
         private BraroRio.Controls.ButtonA btnExit;
         private System.Windows.Forms.SplitContainer splitContainer1;

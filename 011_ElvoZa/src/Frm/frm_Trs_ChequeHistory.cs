@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ZARA;
 using ElvoZa.Cls;
 
@@ -37,7 +37,7 @@ namespace ElvoZa.Frm
             // change fires the handler N times. The IsBusy check in that handler keeps it from
             // starting the worker more than once at a time.
             dgrHistory.SelectionChanged += DgrHistory_SelectionChanged;
-            AryanDataGridView grd;
+            SelvivikDataGridView grd;
 
             if (Whichgrd == Grd.چک_ها)
             {

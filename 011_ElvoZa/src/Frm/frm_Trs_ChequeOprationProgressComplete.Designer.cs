@@ -79,7 +79,7 @@ namespace ElvoZa.Frm
             this.btnAccPanelShow = new BraroRio.Controls.ButtonA(this.components);
             this.PnlDateTime = new System.Windows.Forms.Panel();
             this.pnlGrid = new System.Windows.Forms.Panel();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.PnlSums = new System.Windows.Forms.Panel();
             this.LblCheckCount = new System.Windows.Forms.Label();
             this.lblSumCheque = new System.Windows.Forms.Label();
@@ -1095,7 +1095,7 @@ namespace ElvoZa.Frm
         private System.Windows.Forms.Panel PnlFromCertain;
         private BraroRio.Controls.ButtonA btnAccPanelShow;
         private System.Windows.Forms.Panel pnlGrid;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.Panel PnlSums;
         private System.Windows.Forms.Label LblCheckCount;
         private System.Windows.Forms.Label lblSumCheque;

@@ -26,7 +26,7 @@ namespace ElvoZa.Frm
             this.cboChequeSets = new PresentationControls.CheckBoxComboBox();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.cboVaziat = new PresentationControls.CheckBoxComboBox();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnSearch = new BraroRio.Controls.ButtonA(this.components);
             this.btnPrint = new BraroRio.Controls.ButtonA(this.components);
             this.btnPrintMS = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -391,7 +391,7 @@ namespace ElvoZa.Frm
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.GroupBox groupBox3;
         private PresentationControls.CheckBoxComboBox cboVaziat;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private BraroRio.Controls.ButtonA btnSearch;
         private PresentationControls.CheckBoxComboBox cboChequeSets;
         private BraroRio.Controls.ButtonA btnPrint;

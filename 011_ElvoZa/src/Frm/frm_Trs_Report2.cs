@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using ZARA;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ElvoZa.Cls;
 using SelnoLix;
 

@@ -1214,7 +1214,7 @@ when	 dcF2 <> 117 then 'عطف مورد نظر ثبت دائم گردیده و �
                             catch { }
                         }
                         string vcFilePath = vcPath + "\\" + vcFileName.Replace('/', '-').Replace('\\', '-') + ".xls";
-                        BraroRio.AryanGrid.ClsGridFunction.ExcelExport(dt.DefaultView.ToTable(), vcFilePath, bOpenAfterExported);
+                        BraroRio.SelvivikGrid.ClsGridFunction.ExcelExport(dt.DefaultView.ToTable(), vcFilePath, bOpenAfterExported);
                     }
                 }
                 else

@@ -18,7 +18,7 @@ namespace SelvaTec.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm_Acc_CheckDataBeforCloseYear));
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnClose = new BraroRio.Controls.ButtonA(this.components);
             this.btnShowOtherSys = new BraroRio.Controls.ButtonA(this.components);
             this.btnShowAcc = new BraroRio.Controls.ButtonA(this.components);
@@ -254,7 +254,7 @@ namespace SelvaTec.Frm
 
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btnClose;
         private BraroRio.Controls.ButtonA btnShowOtherSys;
         private BraroRio.Controls.ButtonA btnShowAcc;

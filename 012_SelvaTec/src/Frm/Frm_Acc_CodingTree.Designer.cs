@@ -23,7 +23,7 @@ namespace SelvaTec.Frm
         private BraroRio.Controls.Button_Material btnSabeghe;
         private System.Windows.Forms.Label lbTable;
         private BraroRio.Controls.Button_Material btnTable;
-        private BraroRio.AryanGrid.AryanDataGridView Creator_Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Creator_Grid;
         private System.Windows.Forms.Label lbSelect;
         private BraroRio.Controls.Button_Material btnSelect;
         private BraroRio.Controls.Button_Material btnShowAll;
@@ -63,7 +63,7 @@ namespace SelvaTec.Frm
             this.lbSabeghe = new System.Windows.Forms.Label();
             this.lbProperty = new System.Windows.Forms.Label();
             this.lbTable = new System.Windows.Forms.Label();
-            this.Creator_Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Creator_Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnNewGroup = new BraroRio.Controls.Button_Material(this.components);
             this.btnActive = new BraroRio.Controls.Button_Material(this.components);
             this.btnEdit = new BraroRio.Controls.Button_Material(this.components);

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Create_Properties;
 using ZARA;
 using SelnoLix.Cls;
@@ -1510,7 +1510,7 @@ WHERE  ac.dcidDomainType = 84
                     ClsGridFunction.InitColumn(this.Creator_Grid, "dcidGroup", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "GroupName", 150, "گروه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "vcExplain", 0, "کل", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
-                    ClsGridFunction.InitColumn(this.Creator_Grid.Gv, "dcCode", 150, "کد", true, true, true, BraroRio.AryanGrid.ColumnType.Code);
+                    ClsGridFunction.InitColumn(this.Creator_Grid.Gv, "dcCode", 150, "کد", true, true, true, BraroRio.SelvivikGrid.ColumnType.Code);
 
                     ClsGridFunction.InitColumn(this.Creator_Grid, "dcidDomainType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "bActive", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
@@ -1594,7 +1594,7 @@ WHERE  ac.dcidDomainType = 84
                     ClsGridFunction.InitColumn(this.Creator_Grid, "GeneralName", 150, "کل", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "dcidCertain", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "vcExplain", 0, "معین", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
-                    ClsGridFunction.InitColumn(this.Creator_Grid.Gv, "dcCode", 150, "کد", true, true, true, BraroRio.AryanGrid.ColumnType.Code);
+                    ClsGridFunction.InitColumn(this.Creator_Grid.Gv, "dcCode", 150, "کد", true, true, true, BraroRio.SelvivikGrid.ColumnType.Code);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "dcidDomainType", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     ClsGridFunction.InitColumn(this.Creator_Grid, "bActive", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, ColumnType.Text, false);
                     Creator_Grid.Gv.Columns["GroupName"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;

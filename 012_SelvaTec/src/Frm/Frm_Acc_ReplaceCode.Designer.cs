@@ -47,7 +47,7 @@ namespace SelvaTec.Frm
             this.UsrTafsil_2_New = new SelvaTec.Classes.usrAccCodeSelector();
             this.UsrCertainNew = new SelvaTec.Classes.usrAccCodeSelector();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.BtnExecute = new BraroRio.Controls.ButtonA(this.components);
             this.dFromDate = new ZARA.Controls.DatePicker();
@@ -518,7 +518,7 @@ namespace SelvaTec.Frm
         private GroupBox groupBox1;
         private GroupBox groupBox2;
         private TableLayoutPanel tableLayoutPanel1;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA BtnExecute;
         private ZARA.Controls.DatePicker dFromDate;

@@ -20,7 +20,7 @@ namespace SelvaTec.Frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnGroupSave = new BraroRio.Controls.ButtonA(this.components);
             this.btnFilter = new BraroRio.Controls.ButtonA(this.components);
             this.btnDeleteFilter = new BraroRio.Controls.ButtonA(this.components);
@@ -190,7 +190,7 @@ namespace SelvaTec.Frm
 
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA btnSave;
         private BraroRio.Controls.ButtonA btnGroupSave;

@@ -2,7 +2,7 @@ using BraroRio.Controls;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelvaTec.Classes;
 using ZARA;
 

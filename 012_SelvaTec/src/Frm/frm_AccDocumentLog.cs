@@ -2,7 +2,7 @@ using System;
 using Create_Properties;
 using System.Drawing;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelvaTec.Classes;
 
 

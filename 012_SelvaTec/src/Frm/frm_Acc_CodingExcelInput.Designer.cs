@@ -20,7 +20,7 @@ namespace SelvaTec.Frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.btnClose = new BraroRio.Controls.ButtonA(this.components);
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnSelectExcell = new BraroRio.Controls.ButtonA(this.components);
             this.buttonA1 = new BraroRio.Controls.ButtonA(this.components);
             this.SuspendLayout();
@@ -172,7 +172,7 @@ namespace SelvaTec.Frm
 
         private BraroRio.Controls.ButtonA btnClose;
         private BraroRio.Controls.ButtonA btnSave;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btnSelectExcell;
         private BraroRio.Controls.ButtonA buttonA1;
     }

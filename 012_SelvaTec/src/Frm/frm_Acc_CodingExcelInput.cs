@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using SelnoLix.Cls.ClsSetting;
 using Create_Properties;
@@ -140,9 +140,9 @@ namespace SelvaTec.Frm
                         if (dtInput != null)
                         {
                             Grid.DataSource = dt;
-                            ClsGridFunction.InitColumn(this.Grid, "vcGroup", 0, "گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                            ClsGridFunction.InitColumn(this.Grid, "vcGeneral", 0, "کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                            ClsGridFunction.InitColumn(this.Grid, "vcCertain", 0, "معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
+                            ClsGridFunction.InitColumn(this.Grid, "vcGroup", 0, "گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                            ClsGridFunction.InitColumn(this.Grid, "vcGeneral", 0, "کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                            ClsGridFunction.InitColumn(this.Grid, "vcCertain", 0, "معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
                         }
                     }
                     catch { /* nothing */ }
@@ -197,12 +197,12 @@ order by dcidGroup ,dcidGeneral,dcidCertain
             try
             {
                 Grid.DataSource = dt;
-                ClsGridFunction.InitColumn(this.Grid, "گروه", 0, "گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                ClsGridFunction.InitColumn(this.Grid, "کد گروه", 0, "کد گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                ClsGridFunction.InitColumn(this.Grid, "کل", 0, "کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                ClsGridFunction.InitColumn(this.Grid, "کد کل", 0, "کد کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                ClsGridFunction.InitColumn(this.Grid, "معین", 0, "معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
-                ClsGridFunction.InitColumn(this.Grid, "کد معین", 0, "کد معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "گروه", 0, "گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "کد گروه", 0, "کد گروه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "کل", 0, "کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "کد کل", 0, "کد کل", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "معین", 0, "معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
+                ClsGridFunction.InitColumn(this.Grid, "کد معین", 0, "کد معین", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.CheckBox, false);
             }
             catch { }
         }

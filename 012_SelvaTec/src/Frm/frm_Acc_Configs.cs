@@ -49,7 +49,7 @@ namespace SelvaTec.Frm
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.txtGroup = new System.Windows.Forms.TextBox();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.groupBox6 = new System.Windows.Forms.GroupBox();
             this.rdoAutoCreateTafsilClient_Disable = new System.Windows.Forms.RadioButton();
@@ -1580,7 +1580,7 @@ namespace SelvaTec.Frm
         /// Lists person-group to detail-group relations; double-clicking a row loads it into the
         /// editor above it.
         /// </summary>
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private System.Windows.Forms.GroupBox groupBox1;
         private System.Windows.Forms.CheckBox chkConfigSaveAllForClient;
         private System.Windows.Forms.CheckBox chkSaveBankInCash;

@@ -60,7 +60,7 @@ namespace SelvaTec.Frm
                 Close();
             }
             // This is reached on every path except Cancel, including after an exception.
-            BraroRio.AryanGrid.FrmFindAndReplaceText.Hide();
+            BraroRio.SelvivikGrid.FrmFindAndReplaceText.Hide();
         }
 
         private void bCheckAttachColumn_CheckedChanged(object sender, EventArgs e)
@@ -790,7 +790,7 @@ WHERE  adh.dcCodeReference = " + txtdcCodeReference.Value.ToString(System.Global
             if (bInEditMode)
             {
                 // Find and replace is offered only in edit mode.
-                BraroRio.AryanGrid.FrmFindAndReplaceText.Show(Grid, validateForReplaceText);
+                BraroRio.SelvivikGrid.FrmFindAndReplaceText.Show(Grid, validateForReplaceText);
             }
         }
 

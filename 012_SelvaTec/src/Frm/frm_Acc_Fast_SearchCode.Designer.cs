@@ -32,8 +32,8 @@ namespace SelvaTec.Frm
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Acc_Fast_SearchCode));
-            this.GridCodes = new BraroRio.AryanGrid.AryanDataGridView();
-            this.GridUsedItem = new BraroRio.AryanGrid.AryanDataGridView();
+            this.GridCodes = new BraroRio.SelvivikGrid.SelvivikDataGridView();
+            this.GridUsedItem = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.buttton_SmallA1 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA2 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA3 = new BraroRio.Controls.Buttton_SmallA(this.components);
@@ -273,8 +273,8 @@ namespace SelvaTec.Frm
 
         #endregion
 
-        private BraroRio.AryanGrid.AryanDataGridView GridCodes;
-        private BraroRio.AryanGrid.AryanDataGridView GridUsedItem;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView GridCodes;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView GridUsedItem;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA1;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA2;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA3;

@@ -1,7 +1,7 @@
 namespace SelvaTec.Frm
 {
     #region Using
-    using BraroRio.AryanGrid;
+    using BraroRio.SelvivikGrid;
     using SelnoLix.Cls;
     using Create_Properties;
     using SelvaTec.Classes;

@@ -28,7 +28,7 @@ namespace SelvaTec.Frm
             this.lbDcCodeCollection = new System.Windows.Forms.Label();
             this.txt_From_dcCode = new System.Windows.Forms.TextBox();
             this.pnlDate = new System.Windows.Forms.GroupBox();
-            this.shatootDatePeriodPicker2 = new BraroRio.Controls.ShatootDatePeriodPicker();
+            this.shatootDatePeriodPicker2 = new BraroRio.Controls.FentenorDatePeriodPicker();
             this.lbFromDate = new System.Windows.Forms.Label();
             this.lbToDate = new System.Windows.Forms.Label();
             this.dFromDate = new ZARA.Controls.DatePicker();

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using Create_Properties;
 using DevComponents.DotNetBar;
@@ -380,7 +380,7 @@ group by th.dcid";
         #region
 
         private IContainer components;
-        private AryanDataGridView Grid;
+        private SelvivikDataGridView Grid;
         private GroupBox groupBox1;
         private ZARA.Controls.DatePicker dFromDate;
         private ZARA.Controls.DatePicker dToDate;
@@ -414,7 +414,7 @@ group by th.dcid";
             System.Windows.Forms.Label lbToDate;
             var rowHeadersStyle = new DataGridViewCellStyle();
             var resources = new ComponentResourceManager(typeof(frm_Acc_HavaleHesabLst));
-            Grid = new AryanDataGridView();
+            Grid = new SelvivikDataGridView();
             groupBox1 = new GroupBox();
             dFromDate = new ZARA.Controls.DatePicker();
             dToDate = new ZARA.Controls.DatePicker();

@@ -18,7 +18,7 @@ namespace SelvaTec.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Acc_LstDocRow));
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btn_4 = new BraroRio.Controls.ButtonA(this.components);
             this.btn_2 = new BraroRio.Controls.ButtonA(this.components);
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
@@ -204,7 +204,7 @@ namespace SelvaTec.Frm
             this.ResumeLayout(false);
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btn_1;
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA btn_2;

@@ -70,7 +70,7 @@ namespace SelvaTec.Frm
             this.txtTaraz = new ZARA.Controls.TextBoxMoney();
             this.txtBedehkar = new ZARA.Controls.TextBoxMoney();
             this.txtBestankar = new ZARA.Controls.TextBoxMoney();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.جستجویمجددToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.مشاهدهسندمالیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1172,7 +1172,7 @@ namespace SelvaTec.Frm
         private ZARA.Controls.TextBoxMoney txtBestankar;
         private ZARA.Controls.TextBoxMoney txtSelectedMonde;
         private ZARA.Controls.TextBoxMoney txtSelectedCount;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private System.Windows.Forms.TextBox txtCodeTaf_3;
         private System.Windows.Forms.TextBox txtExplainCertainGeneral;
         private System.Windows.Forms.TextBox txtExpTaf_3;

@@ -16,7 +16,7 @@ using TelneLix;
 using TelneLix.Classes;
 using Create_Properties;
 using Create_Properties.Class;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 
 namespace SelvaTec.Frm

@@ -18,7 +18,7 @@ namespace SelvaTec.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Acc_ObjectList_Related_Tafsillcs));
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.btnRetry = new BraroRio.Controls.ButtonA(this.components);
@@ -148,7 +148,7 @@ namespace SelvaTec.Frm
 
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private BraroRio.Controls.ButtonA btnSave;
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA btnRetry;

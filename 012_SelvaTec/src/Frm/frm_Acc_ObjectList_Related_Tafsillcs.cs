@@ -8,7 +8,7 @@ using FarsiLibrary.Utils;
 using System.Data.SqlClient;
 using System.Data;
 using BraroRio;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Frm.FrmSale;
 using SelnoLix.Cls;
 using SelnoLix.Frm;

@@ -31,7 +31,7 @@ namespace SelvaTec.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Acc_Relation_Acc_with_Sale));
-            this.GridAll = new BraroRio.AryanGrid.AryanDataGridView();
+            this.GridAll = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.chkConfigBank = new System.Windows.Forms.CheckBox();
@@ -157,7 +157,7 @@ namespace SelvaTec.Frm
 
         #endregion
 
-        private BraroRio.AryanGrid.AryanDataGridView GridAll;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView GridAll;
         private BraroRio.Controls.ButtonA btnSave;
         private BraroRio.Controls.ButtonA btnExit;
         private System.Windows.Forms.CheckBox chkConfigBank;

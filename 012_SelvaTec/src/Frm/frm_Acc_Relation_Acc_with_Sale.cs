@@ -6,7 +6,7 @@ using Create_Properties;
 using System.Data;
 using System.Data.SqlClient;
 using ZARA;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 
 namespace SelvaTec.Frm
 {

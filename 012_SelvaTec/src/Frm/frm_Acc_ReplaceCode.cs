@@ -296,79 +296,79 @@ namespace SelvaTec.Frm
 
             // Identifier, save type, signer and signature-flag columns are created but kept
             // hidden. The save checks rely on them.
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "",
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "",
                 false, true, false, DataGridViewContentAlignment.MiddleCenter, -1,
-                BraroRio.AryanGrid.ColumnType.Right, false);
+                BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcDate", 100, "تاریخ",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcDate", 100, "تاریخ",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcCodeReference", 80, "عطف",
-                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcCodeReference", 80, "عطف",
+                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 80, "شماره",
-                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 80, "شماره",
+                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidSaveType", 80, "وضعیت ثبت",
-                false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidSaveType", 80, "وضعیت ثبت",
+                false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcSaveType", 80, "وضعیت ثبت",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcSaveType", 80, "وضعیت ثبت",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcdcidDomainType", 80, "نوع",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcdcidDomainType", 80, "نوع",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcDomainSystemReferenc", 80, "مرجع",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcDomainSystemReferenc", 80, "مرجع",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcCertain", 80, "معین",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcCertain", 80, "معین",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_1", 80, "1تفصیل",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_1", 80, "1تفصیل",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_2", 80, "تفصیل2",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_2", 80, "تفصیل2",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_3", 80, "تفصیل3",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcTafsil_3", 80, "تفصیل3",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcExplane", 80, "شرح",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcExplane", 80, "شرح",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcBedehKar", 80, "بدهکار",
-                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcBedehKar", 80, "بدهکار",
+                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcBesTankar", 80, "بستانکار",
-                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcBesTankar", 80, "بستانکار",
+                true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameControl", 80, "کنترل کننده",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameControl", 80, "کنترل کننده",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameConfirm", 80, "تایید کننده",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameConfirm", 80, "تایید کننده",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameApprove", 80, "تصویب کننده",
-                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
-
-
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidUserControl", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
-
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidUserConfirm", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
-
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcidUserApprove", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcUserNameApprove", 80, "تصویب کننده",
+                true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcControlOpinionDomain", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidUserControl", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcConfirmOpinionDomain", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcApproveOpinionDomain", 0, "", false, true, false,
-                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidUserConfirm", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
+
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcidUserApprove", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
+
+
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcControlOpinionDomain", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
+
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcConfirmOpinionDomain", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcApproveOpinionDomain", 0, "", false, true, false,
+                DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Right, false);
 
 
         }

@@ -20,7 +20,7 @@ namespace SelvaTec.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle rowHeadersStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frm_Acc_SelectCode));
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.btnSelect = new BraroRio.Controls.ButtonA(this.components);
             this.SuspendLayout();
@@ -134,6 +134,6 @@ namespace SelvaTec.Frm
 
         private BraroRio.Controls.ButtonA btnExit;
         private BraroRio.Controls.ButtonA btnSelect;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
     }
 }

@@ -38,11 +38,11 @@ namespace SelvaTec.Frm
                     Grid.DataSource = dt;
                     // dcid is set up hidden, but select() still reads it, so the column must stay
                     // in the query.
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "کد", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 0, "کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcExplain", 0, "عنوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcLen", 0, "طول کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcMaxCount", 0, "تعداد قابل ساخت", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "کد", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 0, "کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcExplain", 0, "عنوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcLen", 0, "طول کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcMaxCount", 0, "تعداد قابل ساخت", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
                     Grid.Gv.Columns["dcCode"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                     Grid.Gv.Columns["dcLen"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                     Grid.Gv.Columns["dcMaxCount"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
@@ -58,9 +58,9 @@ namespace SelvaTec.Frm
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     Grid.DataSource = dt;
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "کد", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 0, "کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
-                    BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcExplain", 0, "عنوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "کد", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcCode", 0, "کد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
+                    BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcExplain", 0, "عنوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.تمام_فیلدها, false);
                     Grid.Gv.Columns["dcid"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                     Grid.Gv.Columns["dcCode"].AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
                     Grid.Gv.Columns["vcExplain"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;

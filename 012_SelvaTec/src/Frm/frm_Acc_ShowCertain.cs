@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Create_Properties;
 using SelvaTec.Classes;
 using System;

@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using System;
 using System.Data;
 using System.Drawing;

@@ -6,7 +6,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using BraroRio;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Create_Properties;
 using MellaVan.DataClasses;
 using MellaVan.GUI;
@@ -42,7 +42,7 @@ namespace MellaVan
         SaveFileDialog sfdMain;
         OpenFileDialog ofdMain;
         public Panel pnlDown;
-        public AryanDataGridView Grid;
+        public SelvivikDataGridView Grid;
         BraroRio.Controls.Buttton_SmallA buttton_SmallShow;
         BraroRio.Controls.Buttton_SmallA buttton_SmallDelete;
         BraroRio.Controls.Buttton_SmallA buttton_SmallSelect;
@@ -473,7 +473,7 @@ namespace MellaVan
             this.ofdMain = new System.Windows.Forms.OpenFileDialog();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
             this.pnlDown = new System.Windows.Forms.Panel();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallShow)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallDelete)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.buttton_SmallSelect)).BeginInit();

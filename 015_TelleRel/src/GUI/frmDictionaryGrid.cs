@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using TelleRel.GUI.GUIBase;
 using BraroRio;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using TelleRel.GUI;
 using TelleRel.Interface;
 using ZARA;

@@ -25,9 +25,11 @@ namespace TelleRel.Utility
             افزونه=2,
             تماس=3,
             مشتری=4,
+            Client = مشتری,
             فاکتور=5,
             پیگیری=6,
             مالی_اسناد = 7,
+            assFactorAcd = مالی_اسناد,
         }
         /// <summary>
         /// Same rule as above: keep the explicit numbers fixed.

@@ -22,7 +22,7 @@ namespace EvlaTra.Forms
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmFormula));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.GridRawMaterial = new BraroRio.AryanGrid.AryanDataGridView();
+            this.GridRawMaterial = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.label7 = new System.Windows.Forms.Label();
             this.buttton_SmallA9 = new BraroRio.Controls.Buttton_SmallA(this.components);
@@ -45,7 +45,7 @@ namespace EvlaTra.Forms
             this.label11 = new System.Windows.Forms.Label();
             this.btnDeleteCost = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.label12 = new System.Windows.Forms.Label();
-            this.GridCost = new BraroRio.AryanGrid.AryanDataGridView();
+            this.GridCost = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.buttton_SmallA11 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA12 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA13 = new BraroRio.Controls.Buttton_SmallA(this.components);
@@ -65,7 +65,7 @@ namespace EvlaTra.Forms
             this.btnAddProduct = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.label14 = new System.Windows.Forms.Label();
             this.btnDeleteProduct = new BraroRio.Controls.Buttton_SmallA(this.components);
-            this.Grid_Product = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid_Product = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.buttton_SmallA16 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA17 = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.buttton_SmallA18 = new BraroRio.Controls.Buttton_SmallA(this.components);
@@ -944,7 +944,7 @@ namespace EvlaTra.Forms
 
         #endregion
 
-        private BraroRio.AryanGrid.AryanDataGridView GridRawMaterial;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView GridRawMaterial;
         private System.Windows.Forms.GroupBox groupBox1;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA1;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA2;
@@ -961,7 +961,7 @@ namespace EvlaTra.Forms
         private System.Windows.Forms.GroupBox groupBox2;
         private BraroRio.Controls.Buttton_SmallA btnDeleteCost;
         private BraroRio.Controls.Buttton_SmallA btnAddCost;
-        private BraroRio.AryanGrid.AryanDataGridView GridCost;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView GridCost;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA11;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA12;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA13;
@@ -985,7 +985,7 @@ namespace EvlaTra.Forms
         private BraroRio.Controls.Buttton_SmallA btnAddProduct;
         private System.Windows.Forms.Label label14;
         private BraroRio.Controls.Buttton_SmallA btnDeleteProduct;
-        private BraroRio.AryanGrid.AryanDataGridView Grid_Product;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid_Product;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA16;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA17;
         private BraroRio.Controls.Buttton_SmallA buttton_SmallA18;

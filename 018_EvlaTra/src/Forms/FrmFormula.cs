@@ -1,5 +1,5 @@
 using BraroRio;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using SelnoLix.Frm;
 using Create_Properties;
@@ -16,7 +16,7 @@ using System.Reflection;
 using System.Windows.Forms;
 using ZARA;
 using Message = ZARA.Message;
-using static BraroRio.AryanGrid.ClsGridFunction;
+using static BraroRio.SelvivikGrid.ClsGridFunction;
 using static SelvaTec.Cls.ClsScript.EnuConstants;
 using static EvlaTra.Cls.ClsScript.EnuConstants;
 
@@ -221,7 +221,7 @@ namespace EvlaTra.Forms
         /// Rows are matched by the dcidKala of the first selected row. Any exception, such as no
         /// selection, is swallowed and nothing is removed.
         /// </summary>
-        private void DeleteRowFromGrid(AryanDataGridView Grid)
+        private void DeleteRowFromGrid(SelvivikDataGridView Grid)
         {
             try
             {

@@ -2,7 +2,7 @@ using Create_Properties;
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using EvlaTra.Cls;
 using BraroRio.Controls;
 

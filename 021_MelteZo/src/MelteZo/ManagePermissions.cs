@@ -104,7 +104,7 @@ namespace MelteZo
                 {
                     // The top panel and grids are not descended into. Grids are listed as a single
                     // entry, not their inner controls.
-                    if (cntrl.Controls.Count > 0 && cntrl.Name != "Creator_TopPanel" && !(cntrl is BraroRio.AryanGrid.AryanDataGridView))
+                    if (cntrl.Controls.Count > 0 && cntrl.Name != "Creator_TopPanel" && !(cntrl is BraroRio.SelvivikGrid.SelvivikDataGridView))
                     {
                         // The child collection is copied to an array first so the walk works on a
                         // snapshot of it.
@@ -116,7 +116,7 @@ namespace MelteZo
                     if (cntrl is Button || cntrl is TabPage || cntrl is DevComponents.DotNetBar.TabControlPanel ||
                         cntrl is BraroRio.Controls.ButtonA || cntrl is BraroRio.Controls.Buttton_SmallA ||
                         cntrl is BraroRio.Controls.Button_Material ||
-                        cntrl is BraroRio.AryanGrid.AryanDataGridView ||
+                        cntrl is BraroRio.SelvivikGrid.SelvivikDataGridView ||
                         cntrl is DevComponents.DotNetBar.ButtonX)
                     {
                         Panel pnl = new Panel();
@@ -210,7 +210,7 @@ namespace MelteZo
                                 (btn as DevComponents.DotNetBar.ButtonX).Name = cntrl.Name;
                                 (btn as DevComponents.DotNetBar.ButtonX).Text = cntrl.Text;
                             }
-                            else if (cntrl is BraroRio.AryanGrid.AryanDataGridView)
+                            else if (cntrl is BraroRio.SelvivikGrid.SelvivikDataGridView)
                             {
                                 btn = new DevComponents.DotNetBar.ButtonX();
                                 (btn as DevComponents.DotNetBar.ButtonX).Size = new Size(80, 50);
@@ -241,7 +241,7 @@ namespace MelteZo
                         pnl.BackColor = Color.FromArgb(197, 225, 165);
                         CheckBox chkEnable = new CheckBox();
                         chkEnable.Name = "chkE" + cntrl.Name;
-                        chkEnable.Text = cntrl is BraroRio.AryanGrid.AryanDataGridView ? "خروجی اکسل" : "فعال  ";
+                        chkEnable.Text = cntrl is BraroRio.SelvivikGrid.SelvivikDataGridView ? "خروجی اکسل" : "فعال  ";
                         chkEnable.RightToLeft = RightToLeft.Yes;
                         chkEnable.AutoSize = true;
                         // Both boxes default to checked, matching the defaults
@@ -251,7 +251,7 @@ namespace MelteZo
                         chkEnable.ForeColor = Color.DimGray;
                         CheckBox chkVisible = new CheckBox();
                         chkVisible.Name = "chkV" + cntrl.Name;
-                        chkVisible.Text = cntrl is BraroRio.AryanGrid.AryanDataGridView ? "نمایش سرجمع" : "نمایش";
+                        chkVisible.Text = cntrl is BraroRio.SelvivikGrid.SelvivikDataGridView ? "نمایش سرجمع" : "نمایش";
                         chkVisible.RightToLeft = RightToLeft.Yes;
                         chkVisible.AutoSize = true;
                         chkVisible.Checked = true;

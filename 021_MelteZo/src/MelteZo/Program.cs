@@ -1,5 +1,7 @@
 using System;
 using System.Windows.Forms;
+// The main window is the class Main (Menu.cs names it so); Program starts it as Form1.
+using Form1 = MelteZo.Main;
 
 namespace MelteZo
 {
@@ -13,6 +15,12 @@ namespace MelteZo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // With no connection settings in the registry, the settings screen asks for them first;
+            // then the user signs in, and only a signed-in user gets the main window.
+            if (Create_Properties.Class.ClsDbConfig.ISDBNULL())
+                new Create_Properties.FrmConnection2("").ShowDialog();
+            if (new FrmLogin().ShowDialog() != DialogResult.OK)
+                return;
             Application.Run(new Form1());
         }
     }

@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;

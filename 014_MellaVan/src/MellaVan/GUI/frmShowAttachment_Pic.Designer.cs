@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using BraroRio.Controls;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 
 namespace MellaVan.GUI
 {
@@ -38,7 +38,7 @@ namespace MellaVan.GUI
             this.components = new Container();
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmShowAttachment_Pic));
-            this.Grid = new AryanDataGridView();
+            this.Grid = new SelvivikDataGridView();
             this.Pic = new PictureBox();
             this.btnPrint = new Button_Material(this.components);
             this.btnNew = new Button_Material(this.components);
@@ -265,7 +265,7 @@ namespace MellaVan.GUI
         }
         #endregion
 
-        private AryanDataGridView Grid;
+        private SelvivikDataGridView Grid;
         private PictureBox Pic;
         private Button_Material btnPrint;
         private Button_Material btnNew;

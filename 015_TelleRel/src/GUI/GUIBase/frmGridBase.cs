@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using DevComponents.DotNetBar;
 using BraroRio.Controls;
 using ZARA;
@@ -18,7 +18,7 @@ namespace TelleRel.GUI.GUIBase
         protected BraroRio.Controls.ButtonA btndelete;
         protected BraroRio.Controls.ButtonA btnnew;
         protected BraroRio.Controls.ButtonA btnedit;
-        protected BraroRio.AryanGrid.AryanDataGridView Grid;
+        protected BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
         private IContainer components=null;
         protected bool searchflag;
         protected string searchfield;
@@ -43,7 +43,7 @@ namespace TelleRel.GUI.GUIBase
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGridBase));
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnclose = new BraroRio.Controls.ButtonA(this.components);
             this.btndelete = new BraroRio.Controls.ButtonA(this.components);
             this.btnnew = new BraroRio.Controls.ButtonA(this.components);

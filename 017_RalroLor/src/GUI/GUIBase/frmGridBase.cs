@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using AryanDbConnection;
 using BraroRio;
 using BraroRio.Controls;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ZARA;
 namespace RalroLor.GUI.GUIBase
 {
@@ -24,7 +24,7 @@ namespace RalroLor.GUI.GUIBase
         /// Users cannot add or delete rows in the grid itself; changes go through the new, edit and
         /// delete buttons.
         /// </summary>
-        protected AryanDataGridView Grid;
+        protected SelvivikDataGridView Grid;
         protected ButtonA btnnew;
         protected ButtonA btnedit;
         public frmGridBase()
@@ -50,7 +50,7 @@ namespace RalroLor.GUI.GUIBase
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(frmGridBase));
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btnclose = new BraroRio.Controls.ButtonA();
             this.btndelete = new BraroRio.Controls.ButtonA();
             this.btnnew = new BraroRio.Controls.ButtonA();

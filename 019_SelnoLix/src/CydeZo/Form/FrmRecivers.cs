@@ -18,7 +18,6 @@ using CydeZo.Class.Common;
 using SMS;
 using ZARA;
 using System.Windows;
-using ZARA.DataAccess;
 
 namespace CydeZo.Form
 {
@@ -161,7 +160,7 @@ namespace CydeZo.Form
             btnprint = new BraroRio.Controls.ButtonA(components);
             btnSearch_2 = new BraroRio.Controls.ButtonA(components);
             btnSearch = new BraroRio.Controls.ButtonA(components);
-            dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
             انتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             حذفانتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

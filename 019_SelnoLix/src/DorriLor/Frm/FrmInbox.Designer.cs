@@ -9,7 +9,7 @@ namespace DorriLor.Frm
         private BraroRio.Controls.ButtonA btnShow;
         private BraroRio.Controls.ButtonA btnRefresh;
         private BraroRio.Controls.ButtonA btnDel;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private DevComponents.DotNetBar.Ribbon.RibbonClientPanel panelEx1;
         private BraroRio.Controls.ButtonA btnDelete;
 
@@ -40,7 +40,7 @@ namespace DorriLor.Frm
             this.btnDel = new BraroRio.Controls.ButtonA(this.components);
             this.btnRefresh = new BraroRio.Controls.ButtonA(this.components);
             this.btnShow = new BraroRio.Controls.ButtonA(this.components);
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.panelEx1 = new DevComponents.DotNetBar.Ribbon.RibbonClientPanel();
             this.btnDelete = new BraroRio.Controls.ButtonA(this.components);
             this.panelEx1.SuspendLayout();

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
 using System.Drawing;
 using SelnoLix.Frm;
@@ -32,7 +32,7 @@ namespace SelnoLix.AllUserControls
         public string vcIdSelected = "";
         public string vcCodeSelected = "";
 
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         public bool bshowDisplayName;
         public bool bShowName;
         public bool bShowThirdName;
@@ -264,7 +264,7 @@ namespace SelnoLix.AllUserControls
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.انتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.عدمانتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.btn_Add = new BraroRio.Controls.Buttton_SmallA(this.components);
             this.pnlHeader.SuspendLayout();
             this.contextMenuStrip1.SuspendLayout();

@@ -17,7 +17,7 @@ namespace SelnoLix.Frm
         #region ===================================================================> Designer
 
         private System.ComponentModel.IContainer components;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private BraroRio.Controls.Buttton_SmallA btnSearch;
         private System.Windows.Forms.TextBox txt_Barcode;
         private System.Windows.Forms.TextBox txt_kalaCode;
@@ -265,13 +265,13 @@ namespace SelnoLix.Frm
             if (dtMaster != null)
             {
                 dgrMaster.DataSource = dtMaster;
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "RowNumber", 80, "ردیف", true, false, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 100, "کد سیستم", true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcOldKala", 100, "کد خارجی", true, false, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcName", 150, "نام کالا", true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "RowNumber", 80, "ردیف", true, false, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 100, "کد سیستم", true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcOldKala", 100, "کد خارجی", true, false, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcName", 150, "نام کالا", true, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
                 // A zero-width hidden column that holds the record id btnRemove_Click deletes by.
                 // It must stay in the select result.
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidRecode", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidRecode", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
             }
         }
 
@@ -331,7 +331,7 @@ namespace SelnoLix.Frm
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle rowHeadersStyle = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmBase_KalaBarcode));
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.txt_Barcode = new System.Windows.Forms.TextBox();
             this.txt_kalaCode = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();

@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.AllUserControls;
 using SelnoLix.BaseForms;
 using SelnoLix.Cls;
@@ -287,12 +287,12 @@ namespace SelnoLix.Frm
             base.Dispose(disposing);
         }
         private System.ComponentModel.IContainer components;
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
 
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.SuspendLayout();
             // 
             // Grid

@@ -16,7 +16,7 @@ namespace SelnoLix.Frm
         private void InitializeComponent()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.Grid = new BraroRio.AryanGrid.AryanDataGridView();
+            this.Grid = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.SuspendLayout();
             // 
             // Grid
@@ -81,6 +81,6 @@ namespace SelnoLix.Frm
 
         }
 
-        private BraroRio.AryanGrid.AryanDataGridView Grid;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView Grid;
     }
 }

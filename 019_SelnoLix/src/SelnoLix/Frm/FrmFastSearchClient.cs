@@ -5,9 +5,9 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 using SelnoLix.Cls;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using Create_Properties;
-using static BraroRio.AryanGrid.ClsGridFunction;
+using static BraroRio.SelvivikGrid.ClsGridFunction;
 
 namespace SelnoLix.Frm
 {

@@ -109,7 +109,7 @@ namespace SelnoLix.Frm
             this.lblExplain = new System.Windows.Forms.StatusStrip();
             this.progressBar2 = new System.Windows.Forms.ProgressBar();
             this.progressBar1 = new System.Windows.Forms.ProgressBar();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.تغییرتاریخردیفانتخابیبهتاریخاولیهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.تغیرتاریخاطلاعاتاطاعاتپایهوضروریبهتاریخاولیهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -1884,7 +1884,7 @@ namespace SelnoLix.Frm
         private System.Windows.Forms.CheckBox chk_Print_TashilatPelekani;
         private System.Windows.Forms.CheckBox chk_Print_tashilatRadifi;
         private DevComponents.DotNetBar.ButtonX btnGoodsbyProps;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip1;
         private System.Windows.Forms.ToolStripMenuItem تغییرتاریخردیفانتخابیبهتاریخاولیهToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem تغیرتاریخاطلاعاتاطاعاتپایهوضروریبهتاریخاولیهToolStripMenuItem;

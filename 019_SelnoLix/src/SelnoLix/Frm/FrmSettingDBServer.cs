@@ -2,8 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
-using BraroRio.AryanInputForm;
+using BraroRio.SelvivikGrid;
 using DevComponents.DotNetBar;
 
 namespace SelnoLix.Frm
@@ -38,7 +37,7 @@ namespace SelnoLix.Frm
         private DevComponents.DotNetBar.ButtonX btnSetTax;
         private DevComponents.DotNetBar.ButtonX btnDefineCard;
         private DevComponents.DotNetBar.ButtonX btnSelectCash;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.ProgressBar progressBar1;
         private System.Windows.Forms.ProgressBar progressBar2;
         private System.Windows.Forms.StatusStrip lblExplain;

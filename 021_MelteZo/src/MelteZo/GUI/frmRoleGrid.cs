@@ -76,12 +76,12 @@ namespace MelteZo.GUI
 
                 Grid.DataSource = dta;
 
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "dcid",
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "dcid", 0, "dcid",
                     false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1,
-                    BraroRio.AryanGrid.ColumnType.FixedText, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(Grid, "vcName", 0, "نام گروه کاربری",
+                    BraroRio.SelvivikGrid.ColumnType.FixedText, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(Grid, "vcName", 0, "نام گروه کاربری",
                     true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1,
-                    BraroRio.AryanGrid.ColumnType.FixedText, false);
+                    BraroRio.SelvivikGrid.ColumnType.FixedText, false);
             }
             catch
             {

@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
 using System;
 using System.ComponentModel;
@@ -21,7 +21,7 @@ namespace CydeZo.Form.Gift
 
         private BraroRio.Controls.ButtonA btnNew;
 
-        private AryanDataGridView dgrMaster;
+        private SelvivikDataGridView dgrMaster;
 
         public BraroRio.Controls.ButtonA btnUpdate;
 
@@ -134,7 +134,7 @@ namespace CydeZo.Form.Gift
             btnSetPrice = new BraroRio.Controls.ButtonA(components);
             btnUpdate = new BraroRio.Controls.ButtonA(components);
             btnNew = new BraroRio.Controls.ButtonA(components);
-            dgrMaster = new AryanDataGridView();
+            dgrMaster = new SelvivikDataGridView();
             panel1.SuspendLayout();
             SuspendLayout();
             lbFormText.Text = "فرم لیست های تعریف شده تخفیفات ردیفی کالا ها";

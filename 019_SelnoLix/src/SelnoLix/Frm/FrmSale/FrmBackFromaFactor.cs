@@ -33,13 +33,13 @@ public class FrmBackFromaFactor : ZARAForm
 
     private IContainer components = null;
 
-    private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+    private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
 
     private NumericUpDown txt_Factor;
 
     private Label lblExplain;
 
-    private BraroRio.AryanGrid.AryanDataGridView dgrBodys;
+    private BraroRio.SelvivikGrid.SelvivikDataGridView dgrBodys;
 
     private Label label5;
 
@@ -115,32 +115,32 @@ public class FrmBackFromaFactor : ZARAForm
         text2 = text3 + ((vcIdSelectedPerson.Length > 0) ? (" and  exists (select 1 From \tdbo.fn_ConvertVarcharTOTable('" + vcIdSelectedPerson + "') t where t.[Value]=dcidClient)") : "");
         DataTable dataSource = cls.Select_AllWithKalaCodeNew(text2, Num, "");
         dgrMaster.DataSource = dataSource;
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidAcc", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidClient", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidUser", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidLastUser", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dLastDateP", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcLastTime", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidSys", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcPay", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dDateFactor", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidDomain", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidShift", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcNumFactor", 50, "شماره", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dDateFactorP", 90, "تاریخ", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcTimeFactor", 90, "زمان", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcTotalPrice", 140, "مبلغ", true, true, true);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameClient", 140, "مشتری", true, true, false, DataGridViewContentAlignment.MiddleLeft);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcPay", 0, "نوع تسویه", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidStation", 0, "ایستگاه", false, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcExplain", 0, "توضیحات", false, true, false, DataGridViewContentAlignment.MiddleLeft);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameSale", 0, "فروشگاه", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameCash", 0, "صندوق", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameUser", 70, "کاربر", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcStatues", 0, "وضعیت", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcCodeReference", 0, "عطف مالی", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcTashilat", 60, "تسهیلات", true, true, true);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidAcc", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidClient", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidUser", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidLastUser", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dLastDateP", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcLastTime", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidSys", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcPay", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dDateFactor", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidDomain", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidShift", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcNumFactor", 50, "شماره", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dDateFactorP", 90, "تاریخ", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcTimeFactor", 90, "زمان", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcTotalPrice", 140, "مبلغ", true, true, true);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameClient", 140, "مشتری", true, true, false, DataGridViewContentAlignment.MiddleLeft);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcPay", 0, "نوع تسویه", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcidStation", 0, "ایستگاه", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcExplain", 0, "توضیحات", false, true, false, DataGridViewContentAlignment.MiddleLeft);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameSale", 0, "فروشگاه", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameCash", 0, "صندوق", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcNameUser", 70, "کاربر", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcStatues", 0, "وضعیت", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcCodeReference", 0, "عطف مالی", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcTashilat", 60, "تسهیلات", true, true, true);
     }
 
     private void numFactorNumber_ValueChanged(object sender, EventArgs e)
@@ -168,20 +168,20 @@ public class FrmBackFromaFactor : ZARAForm
         dataTable.Columns.Add("dcNumBack", typeof(decimal));
         dataTable.Columns["dcNumBack"].SetOrdinal(0);
         dgrBodys.DataSource = dataTable;
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcid", 0, "", false, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcidKala", 80, "کد کالا", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcMin", 0, "", false, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "vcName", 80, "شرح", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcNum", 40, "تعداد", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcPrice", 70, "مبلغ", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcPercentDiscount", 50, "درصد", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcDiscount", 50, "تخفیف", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "vcNameVisitor", 80, "", true, true, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcidVisitor", 0, "", false, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcNumBack", 65, "برگشتی", true, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcOrderPoint", 0, "", false, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "dcType", 0, "", false, false, false);
-        BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrBodys, "bHaveTax", 0, "", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcid", 0, "", false, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcidKala", 80, "کد کالا", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcMin", 0, "", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "vcName", 80, "شرح", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcNum", 40, "تعداد", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcPrice", 70, "مبلغ", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcPercentDiscount", 50, "درصد", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcDiscount", 50, "تخفیف", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "vcNameVisitor", 80, "", true, true, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcidVisitor", 0, "", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcNumBack", 65, "برگشتی", true, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcOrderPoint", 0, "", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "dcType", 0, "", false, false, false);
+        BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrBodys, "bHaveTax", 0, "", false, false, false);
         dgrBodys.Gv.Columns["dcNum"].DefaultCellStyle.Format = "#,0.##";
         dgrBodys.Gv.Columns["dcNumBack"].DefaultCellStyle.Format = "#,0.##";
         dgrBodys.Gv.Columns["dcPercentDiscount"].DefaultCellStyle.Format = "#,0.##";
@@ -327,10 +327,10 @@ public class FrmBackFromaFactor : ZARAForm
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
         System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(SelnoLix.Frm.FrmSale.FrmBackFromaFactor));
-        this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+        this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
         this.txt_Factor = new System.Windows.Forms.NumericUpDown();
         this.lblExplain = new System.Windows.Forms.Label();
-        this.dgrBodys = new BraroRio.AryanGrid.AryanDataGridView();
+        this.dgrBodys = new BraroRio.SelvivikGrid.SelvivikDataGridView();
         this.label5 = new System.Windows.Forms.Label();
         this.btnSearch = new BraroRio.Controls.ButtonA(this.components);
         this.label2 = new System.Windows.Forms.Label();

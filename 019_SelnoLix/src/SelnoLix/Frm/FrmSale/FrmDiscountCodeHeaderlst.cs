@@ -15,7 +15,7 @@ namespace SelnoLix.Frm.FrmSale
         private BraroRio.Controls.ButtonA btnNew;
         private BraroRio.Controls.ButtonA btnUpdate;
         private PanelEx panelEx1;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
 
         public FrmDiscountCodeHeaderlst()
         {
@@ -35,15 +35,15 @@ namespace SelnoLix.Frm.FrmSale
             if (dt != null)
             {
                 dgrMaster.DataSource = dt;
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcRow", 100, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcRow", 100, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
                 // GuidCode and dcid get width 0 and are hidden, but dcid must stay in the source
                 // because the view button reads the selected row's id from it.
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "GuidCode", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "flName", 200, "کاربر ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcDate", 200, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "vcName", 150, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
-                BraroRio.AryanGrid.ClsGridFunction.InitColumn(dgrMaster, "bEnable", 100, "فعال", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "GuidCode", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "dcid", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "flName", 200, "کاربر ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcDate", 200, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "vcName", 150, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
+                BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(dgrMaster, "bEnable", 100, "فعال", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Text, false);
             }
 
         }
@@ -104,7 +104,7 @@ namespace SelnoLix.Frm.FrmSale
             btnUpdate = new BraroRio.Controls.ButtonA(components);
             btnNew = new BraroRio.Controls.ButtonA(components);
             panelEx1 = new PanelEx();
-            dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             panelEx1.SuspendLayout();
             SuspendLayout();
             // 

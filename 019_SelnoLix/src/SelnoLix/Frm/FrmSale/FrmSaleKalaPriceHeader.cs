@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSale;
 using SelnoLix.Frm.SetPrice;
@@ -14,7 +14,7 @@ namespace SelnoLix.Frm.FrmSale
 	public class FrmSaleKalaPriceHeader : ZARA.ZARAForm
 	{
         private System.ComponentModel.IContainer components;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private DevComponents.DotNetBar.PanelEx panel1;
         private BraroRio.Controls.ButtonA btnNew;
         private BraroRio.Controls.ButtonA btnUpdate;
@@ -497,7 +497,7 @@ namespace SelnoLix.Frm.FrmSale
             this.components = new System.ComponentModel.Container();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmSaleKalaPriceHeader));
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.panel1 = new DevComponents.DotNetBar.PanelEx();
             this.btnSampleExcel = new DevComponents.DotNetBar.ButtonX();
             this.btnTransferPriceList = new DevComponents.DotNetBar.ButtonX();

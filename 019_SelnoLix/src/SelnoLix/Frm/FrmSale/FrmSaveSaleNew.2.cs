@@ -1,6 +1,6 @@
 namespace SelnoLix.Frm.FrmSale
 {
-    using BraroRio.AryanGrid;
+    using BraroRio.SelvivikGrid;
     using BraroRio.Controls;
     using SelnoLix;
     using SelnoLix.Cls;

@@ -1,6 +1,4 @@
 using BraroRio;
-using BraroRio.Classes;
-using BraroRio.Helpers;
 using SelnoLix.Classes;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsAccounting.BaseInfo;

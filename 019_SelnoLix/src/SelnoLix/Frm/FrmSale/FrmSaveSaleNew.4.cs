@@ -67,10 +67,7 @@ using System.Windows.Forms.VisualStyles;
 using System.Xml.Serialization;
 using Timer = System.Windows.Forms.Timer;
 using ZARA;
-using ZARA.Basic;
-using ZARA.ClsX;
 using ZARA.Controls;
-using ZARA.Forms;
 using BraroRio;
 
 namespace SelnoLix.Frm.FrmSale

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ZARA.Controls;
 using SelvaTec.Classes;
 using BraroRio.Controls;

@@ -154,7 +154,7 @@ namespace SelnoLix.Frm.FrmSale
             this.panel1 = new System.Windows.Forms.Panel();
             this.pnlDownExplain = new System.Windows.Forms.Panel();
             this.tabPageVisitory = new System.Windows.Forms.TabPage();
-            this.dgrVisitor = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrVisitor = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.panel3 = new System.Windows.Forms.Panel();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.tplMain = new System.Windows.Forms.TableLayoutPanel();
@@ -182,7 +182,7 @@ namespace SelnoLix.Frm.FrmSale
             this.txt_Overload = new ZARA.Controls.TextBoxMoney();
             this.panel16 = new System.Windows.Forms.Panel();
             this.pnlTop = new System.Windows.Forms.Panel();
-            this.dgrKala = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrKala = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.expandedpanel_pay = new DevComponents.DotNetBar.ExpandablePanel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ZARA;
 using ZARA.Controls;
-using ZARA.AccountingTree;
 using SelnoLix.Cls;
 using SelnoLix.Frm.FrmSale;
 using SmsWebServises;

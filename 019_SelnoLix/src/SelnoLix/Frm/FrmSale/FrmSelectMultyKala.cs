@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using DevComponents.DotNetBar;
 using ZARA;
 using System;
@@ -27,7 +27,7 @@ namespace SelnoLix.Frm.FrmSale
 
         private BraroRio.Controls.ButtonA btnOk;
 
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem انتخابهمهToolStripMenuItem;
         private ToolStripMenuItem حذفانتخابهمهToolStripMenuItem;
@@ -276,7 +276,7 @@ namespace SelnoLix.Frm.FrmSale
             chk_MultiSelect = new System.Windows.Forms.CheckBox();
             btnClose = new BraroRio.Controls.ButtonA(components);
             btnOk = new BraroRio.Controls.ButtonA(components);
-            dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
             انتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             حذفانتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();

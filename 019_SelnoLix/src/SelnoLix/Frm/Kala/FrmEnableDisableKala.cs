@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using SelnoLix.AllUserControls;
 using SelnoLix.Cls;
@@ -19,7 +19,7 @@ namespace SelnoLix.Frm.Kala
         private ButtonA btnFilter;
         private Label label1;
         private ComboBox cboGroup;
-        private AryanDataGridView dgrMaster;
+        private SelvivikDataGridView dgrMaster;
         private ContextMenuStrip contextMenuStrip1;
         private ToolStripMenuItem انتخابهمهToolStripMenuItem;
         private ToolStripMenuItem حذفانتخابهمهToolStripMenuItem;

@@ -41,7 +41,7 @@ namespace SelnoLix.Frm.Kala
             this.حذفتیکمواردانتخابیToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.انتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.حذفانتخابهمهToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.panel1.SuspendLayout();
             this.uC_KalaFilter1.SuspendLayout();
             this.contextMenuStrip1.SuspendLayout();

@@ -1,4 +1,4 @@
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using ZARA;
 using System;
 using System.ComponentModel;
@@ -23,9 +23,9 @@ namespace SelnoLix.Frm.Kala
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ComboBox cboSubGroup;
         private System.Windows.Forms.GroupBox groupBox1;
-        private AryanDataGridView dgrM1;
+        private SelvivikDataGridView dgrM1;
         private System.Windows.Forms.GroupBox groupBox2;
-        private AryanDataGridView dgrM2;
+        private SelvivikDataGridView dgrM2;
         private Button_Material btnAdd;
         private Button_Material btnDeleteAll;
         private Button_Material btnDeleteRow;
@@ -76,7 +76,7 @@ namespace SelnoLix.Frm.Kala
             initGrid(dgrM2);
         }
 
-        void initGrid(AryanDataGridView dgr)
+        void initGrid(SelvivikDataGridView dgr)
         {
             ClsGridFunction.InitColumn(dgr, "vcNameGroup", 100, "گروه", true, true, false, DataGridViewContentAlignment.MiddleCenter);
             ClsGridFunction.InitColumn(dgr, "vcNameSet", 100, "دسته", true, true, false, DataGridViewContentAlignment.MiddleCenter);
@@ -285,9 +285,9 @@ namespace SelnoLix.Frm.Kala
             this.label3 = new System.Windows.Forms.Label();
             this.cboSubGroup = new System.Windows.Forms.ComboBox();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.dgrM1 = new AryanDataGridView();
+            this.dgrM1 = new SelvivikDataGridView();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
-            this.dgrM2 = new AryanDataGridView();
+            this.dgrM2 = new SelvivikDataGridView();
             this.btnDeleteAll = new Button_Material(this.components);
             this.btnDeleteRow = new Button_Material(this.components);
             this.btnAdd = new Button_Material(this.components);

@@ -25,8 +25,8 @@ namespace SelnoLix.Frm.Kala
         private ButtonA btnClose;
         private Label label2;
         private Label label1;
-        private AryanComboBox cboSource;
-        private AryanComboBox cbo_Amaliat;
+        private SelvivikComboBox cboSource;
+        private SelvivikComboBox cbo_Amaliat;
         private PanelEx panelEx1;
 
 
@@ -155,8 +155,8 @@ namespace SelnoLix.Frm.Kala
             this.btnClose = new BraroRio.Controls.ButtonA(this.components);
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
-            this.cboSource = new BraroRio.Controls.AryanComboBox(this.components);
-            this.cbo_Amaliat = new BraroRio.Controls.AryanComboBox(this.components);
+            this.cboSource = new BraroRio.Controls.SelvivikComboBox(this.components);
+            this.cbo_Amaliat = new BraroRio.Controls.SelvivikComboBox(this.components);
             this.panelEx1 = new DevComponents.DotNetBar.PanelEx();
             this.panelEx1.SuspendLayout();
             this.SuspendLayout();

@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using BraroRio.Controls;
 using SelnoLix.Cls;
 using DevComponents.DotNetBar;
@@ -23,7 +23,7 @@ namespace SelnoLix.Frm.Kala
         #region Definitions
 
         private IContainer components;
-        private AryanDataGridView dgrMaster;
+        private SelvivikDataGridView dgrMaster;
         private ButtonA buttonA1;
         private ButtonA btnPrint;
         private PanelEx panelEx1;
@@ -113,7 +113,7 @@ namespace SelnoLix.Frm.Kala
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             btnPrint = new ButtonA(components);
             buttonA1 = new ButtonA(components);
-            dgrMaster = new AryanDataGridView();
+            dgrMaster = new SelvivikDataGridView();
             panelEx1 = new PanelEx();
             panelEx1.SuspendLayout();
             SuspendLayout();

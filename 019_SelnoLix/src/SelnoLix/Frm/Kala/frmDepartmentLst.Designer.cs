@@ -35,7 +35,7 @@ namespace SelnoLix.Frm.Kala
             this.btnGoal = new BraroRio.Controls.ButtonA(this.components);
             this.btnUpdate = new BraroRio.Controls.ButtonA(this.components);
             this.btnNew = new BraroRio.Controls.ButtonA(this.components);
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.PnlDown = new DevComponents.DotNetBar.PanelEx();
             this.PnlDown.SuspendLayout();
             this.SuspendLayout();
@@ -211,7 +211,7 @@ namespace SelnoLix.Frm.Kala
 
         #endregion
 
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private BraroRio.Controls.ButtonA btnCancel;
         private BraroRio.Controls.ButtonA btnUpdate;
         private BraroRio.Controls.ButtonA btnNew;

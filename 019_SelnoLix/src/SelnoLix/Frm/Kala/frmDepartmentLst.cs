@@ -1,10 +1,9 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BraroRio.SearchPanelComponent;
 using ZARA;
 using BraroRio.Controls;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using System.Transactions;
 using FentenorBaseClasses.Class;
 using FentenorBaseClasses.FormPr;

@@ -35,7 +35,7 @@ namespace SelnoLix.Frm.Stock
             this.rbnAll = new System.Windows.Forms.RadioButton();
             this.rbnPlus = new System.Windows.Forms.RadioButton();
             this.rbnZero = new System.Windows.Forms.RadioButton();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.chkLoadByGroups = new System.Windows.Forms.CheckBox();
             this.cboGroups = new PresentationControls.CheckBoxComboBox();
@@ -364,7 +364,7 @@ namespace SelnoLix.Frm.Stock
         private BraroRio.Controls.ButtonA btnFile;
         private DevComponents.DotNetBar.ButtonItem btnSample;
         private System.Windows.Forms.Panel panel1;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
         private System.Windows.Forms.RadioButton rbnMines;
         private System.Windows.Forms.RadioButton rbnAll;

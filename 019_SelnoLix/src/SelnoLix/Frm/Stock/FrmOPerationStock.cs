@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using ZARA;
 using System.Data.SqlClient;
 using SelnoLix.Cls.Stock;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
 using DevComponents.DotNetBar.Controls;
 using Create_Properties;

@@ -23,7 +23,7 @@ namespace SelnoLix.Frm.Stock
             this.btnClose = new BraroRio.Controls.ButtonA(this.components);
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);
             this.chk_bEnable = new System.Windows.Forms.CheckBox();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.txt_vcName = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.CboStation = new System.Windows.Forms.ComboBox();
@@ -249,7 +249,7 @@ namespace SelnoLix.Frm.Stock
         private BraroRio.Controls.ButtonA btnClose;
         private BraroRio.Controls.ButtonA btnSave;
         private System.Windows.Forms.CheckBox chk_bEnable;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.TextBox txt_vcName;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox CboStation;

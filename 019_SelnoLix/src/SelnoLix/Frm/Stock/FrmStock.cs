@@ -29,16 +29,16 @@ namespace SelnoLix.Frm.Stock
             DataTable dt = cls.Select_All(" where dcidDomain=" + enu.GetHashCode().ToString());
             dgrMaster.DataSource = dt;
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcid", 30, "کد", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcid", 30, "کد", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
 
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcidStation", 0, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "vcName", 120, "نام", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "vcNameStation", 120, "ایستگاه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bEnable", 40, "فعال", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcidDomain", 40, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dlastDate", 0, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bIsSaleStock", 70, "انبارفروش", enu != Cls.ClsSyConstants.enuConstant.فروشگاه, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
-            BraroRio.AryanGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bIsFixed", 50, "دائمی", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcidStation", 0, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "vcName", 120, "نام", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "vcNameStation", 120, "ایستگاه", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bEnable", 40, "فعال", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dcidDomain", 40, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "dlastDate", 0, "", false, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bIsSaleStock", 70, "انبارفروش", enu != Cls.ClsSyConstants.enuConstant.فروشگاه, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
+            BraroRio.SelvivikGrid.ClsGridFunction.InitColumn(this.dgrMaster, "bIsFixed", 50, "دائمی", true, true, false, System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Int, false);
         }
 
         private void FillCombo()

@@ -25,7 +25,7 @@ namespace SelnoLix.Frm.CRM.Report
             this.txt_dEndDate = new ZARA.Controls.DatePicker();
             this.txt_dStartDate = new ZARA.Controls.DatePicker();
             this.panel2 = new System.Windows.Forms.Panel();
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.panel1.SuspendLayout();
             this.panel2.SuspendLayout();
             this.SuspendLayout();
@@ -179,7 +179,7 @@ namespace SelnoLix.Frm.CRM.Report
 
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Panel panel2;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label1;
         private ZARA.Controls.DatePicker txt_dEndDate;

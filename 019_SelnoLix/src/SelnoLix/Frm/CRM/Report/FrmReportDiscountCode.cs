@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using Create_Properties;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using FarsiLibrary.Win.Controls;
 using BraroRio.Controls;
 

@@ -80,30 +80,30 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                 dgrMaster.DataSource = _tabl;
                 if (_tabl != null)
                 {
-                    dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین خرید" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcNum", 70, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین خرید" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcNum", 70, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
 
-                    dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcFinalPrice", 70, "فی نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcSumFinalPrice", 100, "مجموع", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                    dgrMaster.InitColumn("dcPriceSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcPercentDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcPriceDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcSumDisCountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcUnitSood", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcAllSood", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcFinalPrice", 70, "فی نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcSumFinalPrice", 100, "مجموع", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                    dgrMaster.InitColumn("dcPriceSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPercentDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPriceDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcSumDisCountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcUnitSood", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcAllSood", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                    dgrMaster.InitColumn("dcPercentSood", 80, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPercentSood", 80, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                     dgrMaster.Gv.Columns["dcPercentSood"].ToolTipText = "((مجموع فی خالص-مجموع)/(مجموع فی خالص))*(100)";
 
-                    dgrMaster.InitColumn("dcSaleKales", 70, "فی خالص", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                    dgrMaster.InitColumn("dcTotalSaleKhales", 70, "مجموع فی خالص", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                    dgrMaster.InitColumn("dcRemaind", 50, "مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcSaleKales", 70, "فی خالص", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                    dgrMaster.InitColumn("dcTotalSaleKhales", 70, "مجموع فی خالص", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                    dgrMaster.InitColumn("dcRemaind", 50, "مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                 }
             }
             #region سودوزیان_فروشگاه
@@ -209,18 +209,18 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     // cost 100 and sale 130 it is 30/130*100, about 23.08 percent.
                     _tabl.Columns.Add("PercentSood_l", typeof(decimal), "IIF(PriceForoosh>0,((PriceForoosh -PriceKharid)/PriceForoosh)*100,0.0) ");
                     dgrMaster.DataSource = _tabl;
-                    dgrMaster.InitColumn("kalaID", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("PriceKharid", 100, "فی خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("CNT", 100, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("PriceForoosh", 100, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("SumPriceKharid", 100, "مجموع خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("SumPriceForoosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("PercentSood_l", 100, "درصد سود از پایین", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("PercentSood_a", 100, "درصد سود از بالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcUnitSood", 100, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcAllSood", 100, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("Stock", 30, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("kalaID", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("PriceKharid", 100, "فی خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("CNT", 100, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("PriceForoosh", 100, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("SumPriceKharid", 100, "مجموع خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("SumPriceForoosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("PercentSood_l", 100, "درصد سود از پایین", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("PercentSood_a", 100, "درصد سود از بالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcUnitSood", 100, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcAllSood", 100, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("Stock", 30, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                 }
                 else if (dcidOutPuut == 1)
                 {
@@ -236,18 +236,18 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         _tabl.Columns.Add("PercentSood_up", typeof(decimal), "IIF(dcTotalSaleKhales>0,((dcTotalSaleKhales -dcSumFinalPrice)/dcTotalSaleKhales)*100,0.0) ");
                         _tabl.Columns.Add("dcSood", typeof(decimal), "dcTotalSaleKhales-dcSumFinalPrice");
 
-                        dgrMaster.InitColumn("dcRow", 40, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcid", 0, "کد شخص", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 200, "نام و نام خانوادگی", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNum", 80, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumFinalPrice", 200, "مجموع خالص خرید_" + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPriceSale", 120, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPercentDiscountSale", 140, "میانگین درصد تخفیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDisCountSale", 140, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcTotalSaleKhales", 140, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("PercentSood_Down", 140, "درصد سود_پایین", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("PercentSood_up", 140, "درصد سود_بالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSood", 140, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 40, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcid", 0, "کد شخص", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 200, "نام و نام خانوادگی", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNum", 80, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumFinalPrice", 200, "مجموع خالص خرید_" + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPriceSale", 120, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPercentDiscountSale", 140, "میانگین درصد تخفیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDisCountSale", 140, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcTotalSaleKhales", 140, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("PercentSood_Down", 140, "درصد سود_پایین", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("PercentSood_up", 140, "درصد سود_بالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSood", 140, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
                         // The three-decimal format keeps fractional percentages visible while
                         // thousands are grouped.
@@ -283,17 +283,17 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties(_joinedTable);
                         dgrMaster.DataSource = _tblReport;
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNum", 100, "مجموع تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumKharid", 100, "مجموع " + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDiscountTakhfif", 100, "مجموع تخفیف خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumKharid_khales", 100, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumForosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDiscountForosh", 100, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumForosh_khales", 100, "مجموع خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAvgPercentSood", 100, "میانگین درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumAllSood", 100, "مجموع سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNum", 100, "مجموع تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumKharid", 100, "مجموع " + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDiscountTakhfif", 100, "مجموع تخفیف خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumKharid_khales", 100, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumForosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDiscountForosh", 100, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumForosh_khales", 100, "مجموع خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAvgPercentSood", 100, "میانگین درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumAllSood", 100, "مجموع سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         // bPrint_Dasteh records which layout is on screen, so printing matches the
                         // grouped or the plain grid.
                         bPrint_Dasteh = true;
@@ -305,27 +305,27 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     dgrMaster.DataSource = _tabl;
                     if (_tabl != null)
                     {
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNum", 70, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcFinalPrice", 70, "قیمت نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumFinalPrice", 70, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPriceSale", 70, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPriceDiscountSale", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDisCountSale", 70, "تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcSaleKales", 70, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcTotalSaleKhales", 70, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcUnitSood", 70, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAllSood", 70, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentSood", 70, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNum", 70, "تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcFinalPrice", 70, "قیمت نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumFinalPrice", 70, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPriceSale", 70, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentDiscountSale", 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPriceDiscountSale", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDisCountSale", 70, "تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcSaleKales", 70, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcTotalSaleKhales", 70, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcUnitSood", 70, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAllSood", 70, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentSood", 70, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         // The remaining-stock column is visible only when stock was requested from
                         // the query, and its header carries the end date as typed.
-                        dgrMaster.InitColumn("dcRemaind", 140, "موجودی تا_" + txt_dDateTO.Text, chkRemiandKalaInStocks.Checked, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcRemaind", 140, "موجودی تا_" + txt_dDateTO.Text, chkRemiandKalaInStocks.Checked, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
                         bPrint_Dasteh = false;
                     }
                 }
@@ -376,22 +376,22 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                                 _tblReport = CreateReport_WithProperties_PayKind(_joinedTable, 1);
                             }
                             dgrMaster.DataSource = _tblReport;
-                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
                             if (dcKindCalc == 0)
                             {
-                                dgrMaster.InitColumn("dcSumPrice", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("vcKindName", 200, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("dcSumPrice", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("vcKindName", 200, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             }
                             else
                             {
-                                dgrMaster.InitColumn("SumCash", 150, "جمع نقدی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumCard", 150, "جمع کارت", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumCheck", 150, "جمع چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumBon", 150, "جمع حواله/بن", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumEtebari", 150, "جمع اعتباری", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumTotal", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCash", 150, "جمع نقدی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCard", 150, "جمع کارت", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCheck", 150, "جمع چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumBon", 150, "جمع حواله/بن", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumEtebari", 150, "جمع اعتباری", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumTotal", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
                             }
                         }
                     }
@@ -400,33 +400,33 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         dgrMaster.DataSource = _table.DefaultView.ToTable();
                         if (dcKindCalc == 0)
                         {
-                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcid", 120, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 400, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPrice", 150, "فی کالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcKindName", 200, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcid", 120, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 400, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPrice", 150, "فی کالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcKindName", 200, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             // The early returns end the handler once the columns are set. Methods
                             // other than 0 and 1 leave the data bound with default columns.
                             return;
                         }
                         if (dcKindCalc == 1)
                         {
-                            dgrMaster.InitColumn("dcNumFactor", 50, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcDate", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcid", 80, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPrice", 0, "فی کالا", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcKindName", 100, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Check", 70, "چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Bon", 70, "بن/حواله", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Etebari", 70, "اعتباري", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Card", 70, "کارت خوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Cash", 70, "نقدي", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcNameOrgan", 100, "سازمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcNumFactor", 50, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcDate", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcid", 80, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPrice", 0, "فی کالا", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcKindName", 100, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Check", 70, "چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Bon", 70, "بن/حواله", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Etebari", 70, "اعتباري", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Card", 70, "کارت خوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Cash", 70, "نقدي", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcNameOrgan", 100, "سازمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             return;
                         }
                     }
@@ -473,22 +473,22 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                                 _tblReport = CreateReport_WithProperties_PayKind(_joinedTable, 1);
                             }
                             dgrMaster.DataSource = _tblReport;
-                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
                             if (dcKindCalc == 0)
                             {
-                                dgrMaster.InitColumn("dcSumPrice", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("vcKindName", 200, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("dcSumPrice", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("vcKindName", 200, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             }
                             else
                             {
-                                dgrMaster.InitColumn("SumCash", 150, "جمع نقدی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumCard", 150, "جمع کارت", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumCheck", 150, "جمع چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumBon", 150, "جمع حواله/بن", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumEtebari", 150, "جمع اعتباری", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                                dgrMaster.InitColumn("SumTotal", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCash", 150, "جمع نقدی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCard", 150, "جمع کارت", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumCheck", 150, "جمع چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumBon", 150, "جمع حواله/بن", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumEtebari", 150, "جمع اعتباری", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                                dgrMaster.InitColumn("SumTotal", 150, "جمع کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
                             }
                         }
                     }
@@ -497,31 +497,31 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         dgrMaster.DataSource = _table.DefaultView.ToTable();
                         if (dcKindCalc == 0)
                         {
-                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcid", 120, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 400, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPrice", 150, "فی کالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcKindName", 200, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcid", 120, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 400, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPrice", 150, "فی کالا", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcKindName", 200, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             return;
                         }
                         if (dcKindCalc == 1)
                         {
-                            dgrMaster.InitColumn("dcNumFactor", 50, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcDate", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcid", 80, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPrice", 0, "فی کالا", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcKindName", 100, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Check", 70, "چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Bon", 70, "بن/حواله", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Etebari", 70, "اعتباري", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Card", 70, "کارت خوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("Cash", 70, "نقدي", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcNameOrgan", 100, "سازمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcNumFactor", 50, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcDate", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcid", 80, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPrice", 0, "فی کالا", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcKindName", 100, "نوع تسویه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Check", 70, "چک", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Bon", 70, "بن/حواله", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Etebari", 70, "اعتباري", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Card", 70, "کارت خوان", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("Cash", 70, "نقدي", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcNameOrgan", 100, "سازمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidDomain", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcidOrgan", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             return;
                         }
                     }
@@ -556,19 +556,19 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
 
                         dgrMaster.DataSource = _tblReport;
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNum", 100, "مجموع تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNum", 100, "مجموع تعداد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         // This report labels only weighted-average and last-purchase methods;
                         // every method except 1 is titled as last purchase.
-                        dgrMaster.InitColumn("dcSumKharid", 100, "مجموع " + (dcKindCalc == 1 ? "میانگین موزون" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDiscountTakhfif", 100, "مجموع تخفیف خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumKharid_khales", 100, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumForosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDiscountForosh", 100, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumForosh_khales", 100, "مجموع خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAvgPercentSood", 100, "میانگین درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumAllSood", 100, "مجموع سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumKharid", 100, "مجموع " + (dcKindCalc == 1 ? "میانگین موزون" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDiscountTakhfif", 100, "مجموع تخفیف خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumKharid_khales", 100, "مجموع خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumForosh", 100, "مجموع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDiscountForosh", 100, "مجموع تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumForosh_khales", 100, "مجموع خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAvgPercentSood", 100, "میانگین درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumAllSood", 100, "مجموع سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         bPrint_Dasteh = true;
                     }
                 }
@@ -578,27 +578,27 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     if (_table != null)
                     {
 
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcid", 70, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 150, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین موزون" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNum", 55, "موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcFinalPrice", 70, "خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcSumFinalPrice", 70, "جمع خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcid", 70, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 150, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPrice", 70, (dcKindCalc == 1 ? "میانگین موزون" : "آخرین خرید"), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentDiscount", 30, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNum", 55, "موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcDiscountKharid", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcFinalPrice", 70, "خالص خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcSumFinalPrice", 70, "جمع خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
 
-                        dgrMaster.InitColumn("dcPriceSale", 70, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPercentDiscountSale", 35, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPriceSale", 70, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPercentDiscountSale", 35, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                        dgrMaster.InitColumn("dcDiscount", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumDisCountSale", 60, "تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcSaleKales", 70, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcTotalSaleKhales", 70, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcUnitSood", 65, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAllSood", 70, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentSood", 60, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcNameStock", 100, "انبار", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcDiscount", 0, "", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumDisCountSale", 60, "تخفیف فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcSaleKales", 70, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcTotalSaleKhales", 70, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcUnitSood", 65, "سود واحد", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAllSood", 70, "سود کل", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentSood", 60, "درصد سود", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcNameStock", 100, "انبار", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         bPrint_Dasteh = false;
                     }
                 }
@@ -667,18 +667,18 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
 
                         dgrMaster.DataSource = _tblReport;
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcNumSale", 100, "فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcRemaind", 100, "موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPriod", 100, "موجودی/فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAvgLastPriceBuy", 100, "میانگین خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcAvgLastSalePrice", 100, "میانگین آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumSalePricebyRemaind", 100, "فروش*موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumBuyPricbyRemaind", 100, "خرید*موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 100, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcNumSale", 100, "فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRemaind", 100, "موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPriod", 100, "موجودی/فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAvgLastPriceBuy", 100, "میانگین خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcAvgLastSalePrice", 100, "میانگین آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumSalePricebyRemaind", 100, "فروش*موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumBuyPricbyRemaind", 100, "خرید*موجودی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                        dgrMaster.InitColumn("dcSumPrice", 100, "مجموع ریال فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("SaleNormalize", 100, "فروش نرمال شده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumPrice", 100, "مجموع ریال فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("SaleNormalize", 100, "فروش نرمال شده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         dgrMaster.Gv.Columns["SaleNormalize"].ToolTipText = "مجموع ریال فروش  * (تعداد فروش تقسیم بر تعداد موجودی)";
                         bPrint_Dasteh = true;
                     }
@@ -692,18 +692,18 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     if (_tabl != null)
                     {
 
-                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcRemaind", 140, "موجودی تا_" + dDateToDateForRemaindStock.Text, true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcNumSale", 70, "فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPriod", 70, "موجودی/فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPrice", 100, (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("lastSalePrice", 100, "آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumStock", 140, "موجودی *" + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumSale", 140, "موجودی*آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcSumPrice", 100, "مجموع ریال فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("SaleNormalize", 100, "فروش نرمال شده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRemaind", 140, "موجودی تا_" + dDateToDateForRemaindStock.Text, true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcNumSale", 70, "فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPriod", 70, "موجودی/فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPrice", 100, (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("lastSalePrice", 100, "آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumStock", 140, "موجودی *" + (dcKindCalc == 1 ? "میانگین موزون" : (dcKindCalc == 0 ? "آخرین خرید" : "میانگین متحرک")), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumSale", 140, "موجودی*آخرین فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcSumPrice", 100, "مجموع ریال فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("SaleNormalize", 100, "فروش نرمال شده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         dgrMaster.Gv.Columns["SaleNormalize"].ToolTipText = "مجموع ریال فروش  * (تعداد فروش تقسیم بر تعداد موجودی)";
                         bPrint_Dasteh = false;
                     }
@@ -876,34 +876,34 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     {
                         if (_tabl.Rows.Count > 0)
                         {
-                            dgrMaster.InitColumn("dcRow", 30, "ردیف", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcRow", 30, "ردیف", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                            dgrMaster.InitColumn("dcPriceBuy", 80, "فی خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPercentKharid", 50, "خرید%", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPriceBuy", 80, "فی خرید", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPercentKharid", 50, "خرید%", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                            dgrMaster.InitColumn("dcDiscountKharid", 80, "فی خرید بعداز تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPriceSale", 80, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcPercentSale", 50, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcSumDiscountSale", 0, "تخفیف", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                            dgrMaster.InitColumn("dcDiscountKharid", 80, "فی خرید بعداز تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPriceSale", 80, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcPercentSale", 50, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcSumDiscountSale", 0, "تخفیف", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
 
-                            dgrMaster.InitColumn("dcKhalesForosh", 80, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                            dgrMaster.InitColumn("dcKhalesForoshAddTax", 80, "خالص فروش  با " + ClsSyConstants.dcTaxPercent.ToString() + " ارزش افزوده", (ClsSyConstants.dcTaxPercent > 0), true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                            dgrMaster.InitColumn("vcNameSaleRoom", 0, "تخفیف فروش", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcKhalesForosh", 80, "خالص فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                            dgrMaster.InitColumn("dcKhalesForoshAddTax", 80, "خالص فروش  با " + ClsSyConstants.dcTaxPercent.ToString() + " ارزش افزوده", (ClsSyConstants.dcTaxPercent > 0), true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                            dgrMaster.InitColumn("vcNameSaleRoom", 0, "تخفیف فروش", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
 
-                            dgrMaster.InitColumn("dcSum_vorodikhales", 50, "جمع وارده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcSum_foroshkhales", 50, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                            dgrMaster.InitColumn("dcSumRemaind_Khales", 50, "جمع مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcSum_vorodikhales", 50, "جمع وارده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcSum_foroshkhales", 50, "جمع فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                            dgrMaster.InitColumn("dcSumRemaind_Khales", 50, "جمع مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             for (int k = 0; k < cntCboSale; k++)
                             {
-                                dgrMaster.InitColumn("vorodikhales_" + (k + 1).ToString(), 50, "وارده " + (k + 1).ToString(), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                                dgrMaster.InitColumn("foroshkhales_" + (k + 1).ToString(), 50, "فروش " + (k + 1).ToString(), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("vorodikhales_" + (k + 1).ToString(), 50, "وارده " + (k + 1).ToString(), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("foroshkhales_" + (k + 1).ToString(), 50, "فروش " + (k + 1).ToString(), true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                                dgrMaster.InitColumn("dMaxDateRecive_" + (k + 1).ToString(), 80, "آخرین ورودی " + (k + 1).ToString(), true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                                dgrMaster.InitColumn("dMaxDateSale_" + (k + 1).ToString(), 80, "آخرین فروش " + (k + 1).ToString(), true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                                dgrMaster.InitColumn("vcNameSaleRoom_" + (k + 1).ToString(), 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("dMaxDateRecive_" + (k + 1).ToString(), 80, "آخرین ورودی " + (k + 1).ToString(), true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("dMaxDateSale_" + (k + 1).ToString(), 80, "آخرین فروش " + (k + 1).ToString(), true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                                dgrMaster.InitColumn("vcNameSaleRoom_" + (k + 1).ToString(), 0, "", false, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                             }
                             // Percentage column headers walk the same check order as the id slots,
                             // so header z2 lines up with the column suffix z2.
@@ -918,7 +918,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                                         ObjectSelectionWrapper<DataRow> itemWrapper = (itemBindings.Control as CheckBoxComboBoxItem).ComboBoxItem as ObjectSelectionWrapper<DataRow>;
                                         if (itemWrapper != null && itemWrapper.Item[0] != null && itemWrapper.Item[0].ToString() != string.Empty)
                                             dgrMaster.InitColumn("dcPercent_" + z2++, 100, "درصد(" + itemWrapper.Item["vcName"].ToString()
-                                            + ")", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                                            + ")", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                                     }
                                 }
                             }
@@ -944,19 +944,19 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     dgrMaster.DataSource = _table;
                     if (_table != null)
                     {
-                        dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 50, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcid", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 300, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
-                        dgrMaster.InitColumn("dcNumRecive", 70, "وارده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcNumSend", 70, "صادره", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcRemaind", 70, "مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("dcPriceSale", 80, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcDiscountSale", 0, "تخفیف", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPercentDiscount", 50, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcDiscount", 60, "تخفیف ریالی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcNumRecive", 70, "وارده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcNumSend", 70, "صادره", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcRemaind", 70, "مانده", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcPriceSale", 80, "فی فروش", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcDiscountSale", 0, "تخفیف", false, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPercentDiscount", 50, "درصد تخفیف", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcDiscount", 60, "تخفیف ریالی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
 
-                        dgrMaster.InitColumn("dcFinalPriceSale", 80, "فی نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("dcFinalPriceSale", 80, "فی نهایی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
 
                         dgrMaster.Gv.Columns["dcNumSend"].DefaultCellStyle.Format = "#,0.###";
                         dgrMaster.Gv.Columns["dcNumRecive"].DefaultCellStyle.Format = "#,0.###";
@@ -976,25 +976,25 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                     // the detailed per-invoice layout.
                     if (dcKindCalc == 1)
                     {
-                        dgrMaster.InitColumn("dcRow", 70, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("dcPrice", 100, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                        dgrMaster.InitColumn("vcNameKindSale", 100, "عملیات", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcName", 100, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcNameObjcet", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                        dgrMaster.InitColumn("vcNameStock", 200, "فروشگاه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcRow", 70, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("dcPrice", 100, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                        dgrMaster.InitColumn("vcNameKindSale", 100, "عملیات", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcName", 100, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcNameObjcet", 200, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                        dgrMaster.InitColumn("vcNameStock", 200, "فروشگاه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         return;
                     }
-                    dgrMaster.InitColumn("dcRow", 45, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcNumFactor", 45, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dDateFactor", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcTimeFactor", 70, "زمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("dcPrice", 70, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                    dgrMaster.InitColumn("vcExplain", 70, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcNameClient", 150, "مشتری", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcNameKindSale", 70, "عملیات", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcName", 70, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcNameObjcet", 150, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                    dgrMaster.InitColumn("vcNameStock", 150, "فروشگاه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcRow", 45, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcNumFactor", 45, "فاکتور", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dDateFactor", 80, "تاریخ", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcTimeFactor", 70, "زمان", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("dcPrice", 70, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                    dgrMaster.InitColumn("vcExplain", 70, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcNameClient", 150, "مشتری", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcNameKindSale", 70, "عملیات", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcName", 70, "نوع", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcNameObjcet", 150, "شرح", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                    dgrMaster.InitColumn("vcNameStock", 150, "فروشگاه", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                 }
             }
             else if (ReportKind == frmkindReport.گزارش_موجودی_کالا_همراه_با_خصوصیت)
@@ -1029,14 +1029,14 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                                                                                idSale,  idSalePriceID);
 
                 dgrMaster.DataSource = _tabl;
-                dgrMaster.InitColumn("idGood", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("vcDisplayName", 200, "نام نمایشی کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("vcThirdName", 200, "نام سوم کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("dcMin", 100, "کد دوم", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("dcMax", 100, "سریال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("dcMax", 100, "سریال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("dcid", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                dgrMaster.InitColumn("idGood", 100, "کد کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("vcName", 200, "شرح کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("vcDisplayName", 200, "نام نمایشی کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("vcThirdName", 200, "نام سوم کالا", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcMin", 100, "کد دوم", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcMax", 100, "سریال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcMax", 100, "سریال", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcid", 0, "", false, false, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
 
                 // The property columns are whatever the query returns between dcid and dcPrice.
                 // Each one is shown under its own column name, so the number of property columns
@@ -1048,15 +1048,15 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         for (int i = j + 1; i < _tabl.Columns.Count; i++)
                         {
                             if (_tabl.Columns[i].ColumnName == "dcPrice") break;
-                            dgrMaster.InitColumn(_tabl.Columns[i].ColumnName, 100, _tabl.Columns[i].ColumnName, true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                            dgrMaster.InitColumn(_tabl.Columns[i].ColumnName, 100, _tabl.Columns[i].ColumnName, true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
                         }
                         break;
                     }
                 }
-                dgrMaster.InitColumn("dcPrice", 100, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                dgrMaster.InitColumn("dcPercentDiscount", 50, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
-                dgrMaster.InitColumn("dcDiscount", 70, "تخفیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other, false);
-                dgrMaster.InitColumn("dcRemain", 80, "موجودی", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.AryanGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcPrice", 100, "فی", true, true, true, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                dgrMaster.InitColumn("dcPercentDiscount", 50, "درصد", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
+                dgrMaster.InitColumn("dcDiscount", 70, "تخفیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other, false);
+                dgrMaster.InitColumn("dcRemain", 80, "موجودی", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
             }
         }
 

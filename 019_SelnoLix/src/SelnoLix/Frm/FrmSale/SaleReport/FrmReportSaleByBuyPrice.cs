@@ -6,8 +6,7 @@ using SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls.ClsTreasury;
 using SelnoLix.Cls.Stock;
 using SelnoLix.Cls.Stock.ClsStockDate;
-using BraroRio.AryanGrid;
-using BraroRio.AryanValidate;
+using BraroRio.SelvivikGrid;
 using BraroRio;
 using SelnoLix.Properties;
 using SelnoLix.Cls.Stock.History;
@@ -30,7 +29,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
         private DevComponents.DotNetBar.PanelEx panelEx1;
         private DevComponents.DotNetBar.PanelEx panelEx2;
         private BraroRio.Controls.ButtonA btnGardesh;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private BraroRio.Controls.ButtonA btnClose;
         private System.Windows.Forms.ComboBox cbo_SaleRoom;
         private System.Windows.Forms.ComboBox cbo_SalePrice;

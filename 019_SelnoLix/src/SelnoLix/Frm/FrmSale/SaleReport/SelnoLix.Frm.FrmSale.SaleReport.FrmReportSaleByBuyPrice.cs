@@ -12,7 +12,6 @@ using System.Data.Entity;
 using SelnoLix.Frm.FrmGardeshHesab;
 using SelnoLix.Frm.FrmGardeshHesab.FrmKasriVaAfzayesh;
 using SelnoLix.Frm.FrmGardeshHesab.FrmParent;
-using BraroRio.AryanGrid.Model;
 
 namespace SelnoLix.Frm.FrmSale.SaleReport
 {

@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Data;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using DevComponents.DotNetBar;
 using ZARA;
 
@@ -15,7 +15,7 @@ namespace SelnoLix.Frm.Kala.kartabl
     public class FrmKartable_errorList : ZARAForm
     {
         private IContainer components = null;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
 
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace SelnoLix.Frm.Kala.kartabl
 
         private void InitializeComponent()
         {
-            this.dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            this.dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             this.SuspendLayout();
             // 
             // lbFormText

@@ -55,7 +55,7 @@ namespace SelnoLix.Frm.Stock.Report
             btnFactor = new BraroRio.Controls.ButtonA(components);
             btnClose = new BraroRio.Controls.ButtonA(components);
             btnGardesh = new BraroRio.Controls.ButtonA(components);
-            dgrMaster = new BraroRio.AryanGrid.AryanDataGridView();
+            dgrMaster = new BraroRio.SelvivikGrid.SelvivikDataGridView();
             groupPanel2 = new DevComponents.DotNetBar.Controls.GroupPanel();
             panel1.SuspendLayout();
             uC_KalaFilter1.SuspendLayout();
@@ -481,7 +481,7 @@ namespace SelnoLix.Frm.Stock.Report
         private System.Windows.Forms.ToolStripMenuItem نمایشفاکتورخریدToolStripMenuItem;
         private BraroRio.Controls.ButtonA btnProvider;
         private DevComponents.DotNetBar.ButtonItem btnDeleteProvider;
-        private BraroRio.AryanGrid.AryanDataGridView dgrMaster;
+        private BraroRio.SelvivikGrid.SelvivikDataGridView dgrMaster;
         private BraroRio.Controls.ButtonA btnClose;
         private BraroRio.Controls.ButtonA btnGardesh;
         private BraroRio.Controls.ButtonA btnFactor;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BraroRio.AryanGrid;
+using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
 using SelnoLix.Cls.Stock;
 using ZARA;

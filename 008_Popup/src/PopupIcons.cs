@@ -1,0 +1,10 @@
+namespace Popup
+{
+    /// <summary>
+    /// Icon named by callers of ShowPopup(string, PopupIcons).
+    /// </summary>
+    public enum PopupIcons
+    {
+        OK
+    }
+}

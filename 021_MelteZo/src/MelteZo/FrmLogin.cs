@@ -1,0 +1,61 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using MelteZo.Interface;
+using TelleRel.Utility;
+
+namespace MelteZo
+{
+    /// <summary>
+    /// Sign-in before the main window. The user name is looked up in tblUser (stored encrypted, as
+    /// ClsScript seeds it) with its role from tblUserToRole; ClsUser.CheckPassWord checks the
+    /// password. On success the user and role go to ClsSetUserAccess and the dialog returns OK.
+    /// </summary>
+    public class FrmLogin : Form
+    {
+        public TextBox txtUserName = new TextBox { Location = new Point(20, 20), Size = new Size(170, 22) };
+        public TextBox txtPassWord = new TextBox { Location = new Point(20, 50), Size = new Size(170, 22), UseSystemPasswordChar = true };
+        public Label lblMessage = new Label { Location = new Point(20, 80), Size = new Size(280, 20), ForeColor = Color.Red };
+        public Button btnOk = new Button { Location = new Point(200, 110), Text = "ورود" };
+        public Button btnCancel = new Button { Location = new Point(20, 110), Text = "انصراف", DialogResult = DialogResult.Cancel };
+
+        public FrmLogin()
+        {
+            Text = "ورود به سیستم";
+            RightToLeft = RightToLeft.Yes;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            StartPosition = FormStartPosition.CenterScreen;
+            ClientSize = new Size(320, 150);
+            Controls.AddRange(new Control[] { new Label { Location = new Point(200, 22), Text = "نام کاربری" }, txtUserName,
+                new Label { Location = new Point(200, 52), Text = "رمز عبور" }, txtPassWord, lblMessage, btnOk, btnCancel });
+            AcceptButton = btnOk;
+            CancelButton = btnCancel;
+            btnOk.Click += btnOk_Click;
+        }
+
+        private void btnOk_Click(object sender, EventArgs e)
+        {
+            if (txtUserName.Text.Trim() == "" || txtPassWord.Text == "")
+            {
+                lblMessage.Text = "نام کاربری و رمز عبور را وارد کنید";
+                return;
+            }
+            dboperation dbo = new dboperation();
+            dbo.objcmd.CommandText = @"SELECT tu.dcid, tutr.dcidRole
+FROM   tblUser tu
+       INNER JOIN tblUserToRole tutr ON tutr.dcidUser = tu.dcid
+WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
+            dbo.objcmd.Parameters.AddWithValue("@vcUserName", ZARA.CryptorEngine.Encrypt(txtUserName.Text, true));
+            DataTable dt = dbo.filldata().Tables[0];
+            if (dt.Rows.Count == 0 || !ClsUser.CheckPassWord(Convert.ToInt32(dt.Rows[0]["dcid"]), txtPassWord.Text, ""))
+            {
+                lblMessage.Text = "نام کاربری یا رمز عبور نادرست است";
+                return;
+            }
+            ClsSetUserAccess._dcidUser = Convert.ToInt32(dt.Rows[0]["dcid"]);
+            ClsSetUserAccess._dcidRole = Convert.ToInt32(dt.Rows[0]["dcidRole"]);
+            DialogResult = DialogResult.OK;
+        }
+    }
+}

@@ -1,0 +1,8 @@
+// Stand-in for FastReport.PreviewSettings (report engine, outside library, not served).
+namespace FastReport
+{
+    public class PreviewSettings
+    {
+        public PreviewButtons Buttons { get; set; }
+    }
+}

@@ -1,0 +1,34 @@
+// Stands in for Microsoft.Office.Interop.Excel.Range. Excel can't run here: values and formats set
+// on it are not kept.
+namespace Microsoft.Office.Interop.Excel
+{
+    public class Range
+    {
+        public object this[object rowIndex, object columnIndex]
+        {
+            get { return null; }
+            set { }
+        }
+
+        public Font Font { get; } = new Font();
+
+        public Interior Interior { get; } = new Interior();
+
+        public object Style { get; set; }
+
+        public object Merge(object across)
+        {
+            return null;
+        }
+
+        public object AutoFit()
+        {
+            return null;
+        }
+
+        public object BorderAround(XlLineStyle lineStyle, XlBorderWeight weight, XlColorIndex colorIndex, object color)
+        {
+            return null;
+        }
+    }
+}

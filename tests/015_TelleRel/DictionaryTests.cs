@@ -1,0 +1,59 @@
+using System.Data;
+using System.Windows.Forms;
+using TelleRel.GUI;
+using Xunit;
+
+// The dictionary editor of 015 against the SQL Server stand-in: what the list and the entry form send.
+[Collection("SqlStandIn")]
+public class DictionaryTests
+{
+    readonly SqlStandIn db;
+
+    public DictionaryTests(SqlStandIn db) { this.db = db; }
+
+    static Control Find(Form f, string name) => f.Controls.Find(name, true)[0];
+
+    [Fact]
+    public void ListAsksForTheDomainsRows()
+    {
+        using (var grid = new frmDictionaryGrid(-148, "نوع تماس"))
+        {
+            grid.Show();
+            Assert.NotNull(db.WaitForLine("FROM   tblDictionary_2 T1"));
+            Assert.NotNull(db.WaitForLine("WHERE  T1.dcidDomain = -148"));
+        }
+    }
+
+    [Fact]
+    public void OkAddsTheTypedName()
+    {
+        using (var entry = new frmDictionary(-149, "نوع تماس", -1))
+        {
+            entry.Show();
+            Find(entry, "txtvcName").Text = "Added-015";
+            ((Button)Find(entry, "btnok")).PerformClick();
+            string rpc = db.WaitForLine("addtblDictionary_2");
+            Assert.Contains("Added-015", rpc);
+            Assert.Contains("-149", rpc);
+        }
+    }
+
+    [Fact]
+    public void OkUpdatesTheEditedRow()
+    {
+        var t = new DataTable();
+        foreach (string c in new[] { "vcName", "vcCode", "dcidParent", "dcidDomain", "bEnable", "vcField_1", "vcField_2" })
+            t.Columns.Add(c);
+        DataRow row = t.Rows.Add("Old-015", "", null, "-150", "True", "", "");
+        using (var entry = new frmDictionary(77, true, row, null, -150, "نوع تماس", -1))
+        {
+            entry.Show();
+            Assert.Equal("Old-015", Find(entry, "txtvcName").Text);
+            Find(entry, "txtvcName").Text = "Edited-015";
+            ((Button)Find(entry, "btnok")).PerformClick();
+            string rpc = db.WaitForLine("updatetblDictionary_2");
+            Assert.Contains("@dcid=77", rpc);
+            Assert.Contains("Edited-015", rpc);
+        }
+    }
+}
