@@ -28,6 +28,8 @@ namespace Drarivo.Bpms.BI
         public FrmDashBoard(int ROW_TYPE, int OBJ_ID, int ID, string Title, string TITLEGROUP, bool NewDoc, string Name = "", string FilePath = "")
         {
             InitializeComponent();
+            TxtNAME.GotFocus += TxtNAME_GotFocus;
+            TxtTITLE.GotFocus += TxtTITLE_GotFocus;
             _ROW_TYPE = ROW_TYPE;
             _Name = Name;
             _OBJ_ID = OBJ_ID;

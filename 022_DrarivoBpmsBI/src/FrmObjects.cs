@@ -24,6 +24,8 @@ namespace Drarivo.Bpms.BI
             _ID = -1;
             cls = new ClsDashboard();
             InitializeComponent();
+            TxtNAME.GotFocus += TxtNAME_GotFocus;
+            TxtTITLE.GotFocus += TxtTITLE_GotFocus;
             _ROW_TYPE = ROW_TYPE;
             _Action_TYpe = Action_TYpe;
             _OBJ_ID = OBJ_ID;
@@ -120,12 +122,12 @@ namespace Drarivo.Bpms.BI
 
         private void TxtNAME_GotFocus(object sender, EventArgs e)
         {
-            cls.setLanguage(ClsDashboard.Mylanguage1.fa);
+            cls.setLanguage(ClsDashboard.Mylanguage1.us);
         }
 
         private void TxtTITLE_GotFocus(object sender, EventArgs e)
         {
-            cls.setLanguage(ClsDashboard.Mylanguage1.us);
+            cls.setLanguage(ClsDashboard.Mylanguage1.fa);
         }
     }
 }

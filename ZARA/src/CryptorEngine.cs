@@ -19,6 +19,15 @@ namespace ZARA
                 return Convert.ToBase64String(transform.TransformFinalBlock(data, 0, data.Length));
         }
 
+        /// <summary>
+        /// The same with the engine's own key (021 ClsUser: user passwords). That key is in no file
+        /// here, so a placeholder stands for it: text stored under the original key does not match.
+        /// </summary>
+        public static string Encrypt(string toEncrypt, bool useHashing)
+        {
+            return Encrypt(toEncrypt, useHashing, "<cryptor-key-placeholder>");
+        }
+
         public static string Decrypt(string cipherString, bool useHashing, string key)
         {
             byte[] data = Convert.FromBase64String(cipherString);

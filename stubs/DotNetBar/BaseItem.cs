@@ -41,7 +41,8 @@ namespace DevComponents.DotNetBar
 
         protected virtual void OnClick(EventArgs e) => Click?.Invoke(this, e);
 
-        internal void RaiseClick() => OnClick(EventArgs.Empty);
+        /// <summary>Raises Click as a click on the item does (public, as tests click menu items through it).</summary>
+        public void RaiseClick() => OnClick(EventArgs.Empty);
 
         /// <summary>A new item of the same kind with the same shown values; handlers are not copied.</summary>
         public virtual BaseItem Clone()

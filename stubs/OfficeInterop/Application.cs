@@ -10,5 +10,9 @@ namespace Microsoft.Office.Interop.Excel
         public Range Cells { get; } = new Range();
 
         public bool Visible { get; set; }
+
+        public void Quit()
+        {
+        }
     }
 }

@@ -4,10 +4,32 @@ namespace Microsoft.Office.Interop.Excel
 {
     public class Range
     {
-        public object this[object rowIndex, object columnIndex]
+        /// <summary>One cell: always empty.</summary>
+        public dynamic this[object rowIndex, object columnIndex]
         {
-            get { return null; }
+            get { return new Range(); }
             set { }
+        }
+
+        public Range Rows
+        {
+            get { return this; }
+        }
+
+        public Range Columns
+        {
+            get { return this; }
+        }
+
+        /// <summary>The number of cells kept: none.</summary>
+        public int Count
+        {
+            get { return 0; }
+        }
+
+        public object Text
+        {
+            get { return ""; }
         }
 
         public Font Font { get; } = new Font();

@@ -1,10 +1,13 @@
-// Stands in for Microsoft.Office.Interop.Excel.Sheets, a workbook's sheets; Add makes the new sheet
-// the active one.
+// Stands in for Microsoft.Office.Interop.Excel.Sheets, a workbook's sheets (numbered from 1); Add
+// makes the new sheet the active one.
+using System.Collections.Generic;
+
 namespace Microsoft.Office.Interop.Excel
 {
     public class Sheets
     {
         private readonly Workbook workbook;
+        private readonly List<Worksheet> sheets = new List<Worksheet>();
 
         internal Sheets(Workbook workbook)
         {
@@ -13,8 +16,15 @@ namespace Microsoft.Office.Interop.Excel
 
         public object Add(object before, object after, object count, object type)
         {
-            workbook.ActiveSheet = new Worksheet();
-            return workbook.ActiveSheet;
+            var sheet = new Worksheet();
+            sheets.Add(sheet);
+            workbook.ActiveSheet = sheet;
+            return sheet;
+        }
+
+        public dynamic this[object index]
+        {
+            get { return sheets[(int)index - 1]; }
         }
     }
 }

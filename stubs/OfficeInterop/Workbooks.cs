@@ -1,5 +1,5 @@
 // Stands in for Microsoft.Office.Interop.Excel.Workbooks. Excel can't run here: Add gives an empty
-// workbook that keeps nothing, and Open reads no file.
+// workbook that keeps nothing, and Open reads no file (the workbook it gives has one empty sheet).
 namespace Microsoft.Office.Interop.Excel
 {
     public class Workbooks
@@ -9,7 +9,7 @@ namespace Microsoft.Office.Interop.Excel
             return new Workbook();
         }
 
-        public Workbook Open(string fileName, object updateLinks, object readOnly, object format, object password, object writeResPassword, object ignoreReadOnlyRecommended, object origin, object delimiter, object editable, object notify, object converter, object addToMru, object local, object corruptLoad)
+        public Workbook Open(string fileName, object updateLinks = null, object readOnly = null, object format = null, object password = null, object writeResPassword = null, object ignoreReadOnlyRecommended = null, object origin = null, object delimiter = null, object editable = null, object notify = null, object converter = null, object addToMru = null, object local = null, object corruptLoad = null)
         {
             return new Workbook();
         }

@@ -9,6 +9,11 @@ namespace Microsoft.Office.Interop.Excel
 
         public Range Columns { get; } = new Range();
 
+        public Range Cells { get; } = new Range();
+
+        /// <summary>The used cells: none, as nothing is kept.</summary>
+        public Range UsedRange { get; } = new Range();
+
         public Range get_Range(object cell1, object cell2)
         {
             return new Range();

@@ -25,6 +25,22 @@ public class DictionaryTests
     }
 
     [Fact]
+    public void DeleteSendsTheSelectedRowsId()
+    {
+        using (var grid = new frmDictionaryGrid(-151, "نوع تماس"))
+        {
+            grid.Show();
+            DataGridView gv = ((BraroRio.SelvivikGrid.SelvivikDataGridView)Find(grid, "Grid")).Gv;
+            ((DataTable)gv.DataSource).Rows.Add(88, "Gone-015");
+            gv.Rows[0].Selected = true;
+            ZARA.Message.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
+            try { ((Button)Find(grid, "btndelete")).PerformClick(); }
+            finally { ZARA.Message.Answer = null; }
+            Assert.Contains("@dcid=88", db.WaitForLine("deletetblDictionary_2"));
+        }
+    }
+
+    [Fact]
     public void OkAddsTheTypedName()
     {
         using (var entry = new frmDictionary(-149, "نوع تماس", -1))
