@@ -69,6 +69,8 @@ namespace DrarivoBpmsBITests
     {
         readonly SqlStandIn sql;
         public DashboardTests(SqlStandIn sql) { this.sql = sql; }
+        ~DashboardTests() { }
+        public static void Dbg(SqlStandIn sql, string note) => File.AppendAllText("/tmp/bi022/debug.txt", note + "\n" + string.Join("\n", sql.Lines) + "\n-----\n");
 
         /// <summary>The rows getdashboardGroupList gives: group 1, its sub-group 2, and dashboard 3 (version 7) under 2.</summary>
         static DataTable Tree()
@@ -90,8 +92,13 @@ namespace DrarivoBpmsBITests
             return frm;
         }
 
-        static void Select(FrmMainDesign_New frm, string id) =>
-            frm.trw2.SelectedNode = frm.trw2.Nodes.Find(Tree().Select("ID=" + id)[0]["NAME"].ToString(), true)[0];
+        static TreeView Tree(FrmMainDesign_New frm) => Priv.Get<TreeView>(frm, "trw2");
+
+        static void Select(FrmMainDesign_New frm, string id)
+        {
+            File.AppendAllText("/tmp/bi022/debug.txt", "nodes " + Tree(frm).GetNodeCount(true) + " " + string.Join(",", Tree(frm).Nodes.Cast<TreeNode>().Select(n => n.Name)) + "\n");
+            Tree(frm).SelectedNode = Tree(frm).Nodes.Find(Tree().Select("ID='" + id + "'")[0]["NAME"].ToString(), true)[0];
+        }
 
         /// <summary>Gives FrmObjects the DOMAINS row type 169 and the tree's objects as parents, then runs its Load again.</summary>
         static void Seed(Form o)
@@ -131,6 +138,7 @@ namespace DrarivoBpmsBITests
                 Select(frm, "1");
                 using (new Modals(Fill("شعبه", "Branch")))
                     Priv.Call(frm, "TSMNewUderGroups_Click", null, EventArgs.Empty);
+                sql.WaitForLine("N'Branch'"); Dbg(sql, "t1");
                 Assert.Contains("@ObjectId=1,", sql.WaitForLine("N'Branch'"));
 
                 Priv.Call(frm, "filltree", Tree(), new ImageList());
@@ -167,14 +175,13 @@ namespace DrarivoBpmsBITests
                     Assert.Equal(new[] { "سیستم با خطا مواجه شده است" }, modals.Messages);
                 }
                 Assert.NotNull(sql.WaitForLine("AND FILE_NAME = @FileName', N'@FileName nvarchar(9)', @FileName=N'daily.qvw'"));
-                string insert = sql.WaitForLine("RPC: pfw.SP_AddObject");
                 Assert.Contains("@ObjectId=2, @Name=N'daily'", sql.WaitForLine("N'daily'"));
 
                 Select(frm, "3");
                 Priv.Call(frm, "trw_NodeMouseDoubleClick", null, null);
                 Assert.NotNull(sql.WaitForLine("WHERE v.ID = @ID', N'@ID int', @ID=7"));
                 Assert.Contains(Priv.Get<Control>(frm, "Stp").Controls.Cast<Control>(), c => c.Name == "SuperTabControlPanel_7");
-                Assert.True(frm.trw2.Enabled);
+                Assert.True(Tree(frm).Enabled);
             }
         }
 
@@ -210,7 +217,7 @@ namespace DrarivoBpmsBITests
             {
                 frm.Show();
                 Assert.NotNull(sql.WaitForLine("@ObjId=5"));
-                var table = (DataTable)frm.dgtgrid.DataSource;
+                var table = (DataTable)Priv.Get<DataGridView>(frm, "dgtgrid").DataSource;
                 table.Rows.Add("Year", "سال", "int", " ", "in");
                 using (var modals = new Modals())
                 {

@@ -1,0 +1,99 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevComponents.DotNetBar;
+using MelteZo;
+using MelteZo.GUI;
+using SelnoLix.Cls.ClsSetting;
+using Xunit;
+using static RenraTo.ClsSyConstants;
+
+// The start of 021: the side menu from its rows, the licence check on a leaf, the catalogue's handler,
+// the sign-in and the role entry, against the SQL Server stand-in.
+[Collection("SqlStandIn")]
+public class StartTests
+{
+    readonly SqlStandIn db;
+
+    public StartTests(SqlStandIn db) { this.db = db; }
+
+    [Fact]
+    public void MenuBuildsItsTreeAndALeafIsRefusedByTheLicenceCheck()
+    {
+        ClsSetUserAccess._dcidRole = -1;
+        using (var host = new Form { IsMdiContainer = true })
+        {
+            var menu = new MelteZo.Menu { Width = 250 };
+            host.Controls.Add(menu);
+            // The rows the menu builds from, in the columns of ClsMenuMaker.GetDataTableForTreeView (the stand-in has none).
+            var rows = new DataTable();
+            foreach (string c in "dcid vcName vcText dcidDomain dcidParent dcField_1 dcField_2 bEnable bVisible".Split(' '))
+                rows.Columns.Add(c, c.StartsWith("vc") ? typeof(string) : c.StartsWith("b") ? typeof(bool) : typeof(int));
+            rows.Rows.Add(1, "Setting", "تنظيمات", 1, null, 0, 0, true, true);
+            rows.Rows.Add(2, "", "گروه هاي کاربري", 3, 1, 88, -1, true, true);
+            rows.Rows.Add(3, "", "ليست کاربران", 3, 1, 87, -1, true, false);
+            typeof(MelteZo.Menu).GetField("dtMenuMaker", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(menu, rows);
+            menu.FormList = ClsForm_MenuMaker.GetLsForms(host);
+            menu.init();
+
+            ButtonItem root = Assert.Single(menu.Items.OfType<ButtonItem>(), i => i.Tag is treeNodeProperty);
+            Assert.Equal("تنظيمات", root.Text);
+            RibbonTabItem leaf = Assert.IsType<RibbonTabItem>(Assert.Single(root.SubItems.Cast<BaseItem>()));
+            Assert.Equal(88, ((treeNodeProperty)leaf.Tag).dcidDomainForm);
+            Assert.NotNull(((treeNodeProperty)leaf.Tag).EventOpenForm);
+
+            string shown = null;
+            ZARA.Message.Answer = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
+            try { leaf.RaiseClick(); } finally { ZARA.Message.Answer = null; }
+            Assert.Contains("این آیتم برای شما فعال نمی باشد", shown);
+            Assert.Empty(host.MdiChildren);
+        }
+    }
+
+    [Fact]
+    public void CatalogueHandlerOpensTheRoleListInTheMainWindow()
+    {
+        ClsSetUserAccess._dcidRole = 1;
+        using (var main = new Main())
+        {
+            main.Show();
+            Assert.NotNull(db.WaitForLine("tctr.dcidRole= 1"));
+            new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.لیست_گروههای_کاربری)(null, EventArgs.Empty);
+            Assert.IsType<frmRoleGrid>(Assert.Single(main.MdiChildren));
+        }
+    }
+
+    [Fact]
+    public void SignInRefusesAnEmptyFieldAndAnUnknownUser()
+    {
+        using (var login = new FrmLogin())
+        {
+            login.Show();
+            login.txtUserName.Text = "empty-pw-021";
+            login.btnOk.PerformClick();
+            Assert.DoesNotContain(db.Lines, l => l.Contains(ZARA.CryptorEngine.Encrypt("empty-pw-021", true)));
+            login.txtUserName.Text = "nobody-021";
+            login.txtPassWord.Text = "pw";
+            login.btnOk.PerformClick();
+            Assert.NotNull(db.WaitForLine(ZARA.CryptorEngine.Encrypt("nobody-021", true)));
+            Assert.NotEqual(DialogResult.OK, login.DialogResult);
+            Assert.NotEqual("", login.lblMessage.Text);
+        }
+    }
+
+    [Fact]
+    public void RoleEntrySendsTheTypedName()
+    {
+        using (var grid = new frmRoleGrid())
+        using (var entry = new frmRole(grid))
+        {
+            grid.Show();
+            entry.Show();
+            entry.Controls.Find("txtvcName", true)[0].Text = "Role-021";
+            ((Button)entry.Controls.Find("btnok", true)[0]).PerformClick();
+            Assert.Contains("Role-021", db.WaitForLine("addtblRole"));
+        }
+    }
+}
