@@ -17,7 +17,8 @@ namespace Drarivo.Bpms.BI
     /// the top); a dashboard's .qvw is a pfw.VERSIONS row of type 168 for its object; its load script
     /// parts and script parameters are pfw.OBJECT_ITEMS rows of types 170 and 171 whose PROPERTIES hold
     /// &lt;Script&gt;text&lt;/Script&gt; and &lt;Parameter Name Title DataType DefaultValue Modifiers/&gt;.
-    /// A failed query shows its error and gives null, as Create_Properties.select does.
+    /// A failed query shows its error and gives null, as Create_Properties.select does. The ids that
+    /// the forms select in their lists by an int come back as int.
     /// </summary>
     public class ClsDashboard
     {
@@ -115,19 +116,19 @@ DELETE FROM pfw.OBJECTS WHERE ID = @ID", P("@IdVersion", idVersion), P("@ID", id
 
         public DataTable selobjectInfo(int id)
         {
-            return Fill("SELECT ID, OBJ_ID, NAME, TITLE FROM pfw.OBJECTS WHERE ID = @ID", P("@ID", id));
+            return Fill("SELECT ID, CAST(OBJ_ID AS int) AS OBJ_ID, NAME, TITLE FROM pfw.OBJECTS WHERE ID = @ID", P("@ID", id));
         }
 
         /// <summary>The domain's values (ID, TITLE), e.g. 4: the row types.</summary>
         public DataTable GetDomains(int domId)
         {
-            return Fill("SELECT ID, TITLE FROM pfw.DOMAINS WHERE DOM_ID = @DomId ORDER BY [ORDER], ID", P("@DomId", domId));
+            return Fill("SELECT CAST(ID AS int) AS ID, TITLE FROM pfw.DOMAINS WHERE DOM_ID = @DomId ORDER BY [ORDER], ID", P("@DomId", domId));
         }
 
         /// <summary>The objects of the row type with their full title path (ID, fulltitle).</summary>
         public DataTable objects_getFullParent(int rowType)
         {
-            return Fill("SELECT ID, pfw.FN_GetObjectFullTitle(ID) AS fulltitle FROM pfw.OBJECTS WHERE ROW_TYPE = @RowType", P("@RowType", rowType));
+            return Fill("SELECT CAST(ID AS int) AS ID, pfw.FN_GetObjectFullTitle(ID) AS fulltitle FROM pfw.OBJECTS WHERE ROW_TYPE = @RowType", P("@RowType", rowType));
         }
 
         /// <summary>The dashboard's script parameters (Name, Title, DataType, DefultValue, Modifiers).</summary>

@@ -29,6 +29,9 @@ namespace ZARA
         /// <summary>Double-click on the title maximizes / restores the form.</summary>
         public bool MaximizeDblClick { get; set; }
 
+        /// <summary>Set by screens' designers (e.g. SMS.frmPanelSms); nothing of the product reads it.</summary>
+        public bool showDateAndTime { get; set; }
+
         private void lbFormText_DoubleClick(object sender, EventArgs e)
         {
             if (!MaximizeDblClick) return;

@@ -2,7 +2,7 @@
 // web services (Send.asmx, Schedule.asmx, namespace http://tempuri.org/) and the ParsGreen API services
 // (SendSMS, ScheduleService, ProfileService, MsgService and the SendSMSSoap WCF contract, namespace
 // http://ParsGreen.com/). It listens on http://127.0.0.1:<port>/ (port 8023, or the first argument; 0 picks
-// a free one) and answers SOAP 1.1 document/literal calls by the operation's element name, whatever the path.
+// a free one; the second argument is the starting credit, default 0) and answers SOAP 1.1 document/literal calls by the operation's element name, whatever the path.
 // It sends nothing anywhere: it keeps in memory the messages and schedules it is given and answers credit,
 // delivery and inbox queries from what it kept (see Gateway.cs). Operations it keeps nothing for answer a
 // SOAP fault. Each call is written to standard output, one line: "<Operation> name=value; …" (array items

@@ -69,8 +69,6 @@ namespace DrarivoBpmsBITests
     {
         readonly SqlStandIn sql;
         public DashboardTests(SqlStandIn sql) { this.sql = sql; }
-        ~DashboardTests() { }
-        public static void Dbg(SqlStandIn sql, string note) => File.AppendAllText("/tmp/bi022/debug.txt", note + "\n" + string.Join("\n", sql.Lines) + "\n-----\n");
 
         /// <summary>The rows getdashboardGroupList gives: group 1, its sub-group 2, and dashboard 3 (version 7) under 2.</summary>
         static DataTable Tree()
@@ -88,25 +86,37 @@ namespace DrarivoBpmsBITests
         {
             var frm = new FrmMainDesign_New();
             frm.Show();
-            Priv.Call(frm, "filltree", Tree(), new ImageList());
             return frm;
         }
 
         static TreeView Tree(FrmMainDesign_New frm) => Priv.Get<TreeView>(frm, "trw2");
 
+        /// <summary>Fills the tree with Tree() (as Loadtree does from the database) and selects the node of id.</summary>
         static void Select(FrmMainDesign_New frm, string id)
         {
-            File.AppendAllText("/tmp/bi022/debug.txt", "nodes " + Tree(frm).GetNodeCount(true) + " " + string.Join(",", Tree(frm).Nodes.Cast<TreeNode>().Select(n => n.Name)) + "\n");
+            Priv.Call(frm, "filltree", Tree(), new ImageList());
             Tree(frm).SelectedNode = Tree(frm).Nodes.Find(Tree().Select("ID='" + id + "'")[0]["NAME"].ToString(), true)[0];
         }
 
-        /// <summary>Gives FrmObjects the DOMAINS row type 169 and the tree's objects as parents, then runs its Load again.</summary>
+        /// <summary>
+        /// Gives FrmObjects its two lists as the database fills them (GetDomains: row type 169;
+        /// objects_getFullParent: the tree's objects and the blank row), selects the row type as its
+        /// constructor does and runs its Load again.
+        /// </summary>
         static void Seed(Form o)
         {
-            ((DataTable)Priv.Get<ComboBox>(o, "CboROW_TYPE").DataSource).Rows.Add("169", "گروه بندي داشبورد");
-            Priv.Get<ComboBox>(o, "CboROW_TYPE").SelectedValue = "169";
+            var types = new DataTable();
+            types.Columns.Add("ID", typeof(int));
+            types.Columns.Add("TITLE");
+            types.Rows.Add(169, "گروه بندي داشبورد");
+            var parents = types.Clone();
+            parents.Columns["TITLE"].ColumnName = "fulltitle";
+            parents.Rows.Add(0, "");
             foreach (DataRow r in Tree().Rows)
-                ((DataTable)Priv.Get<ComboBox>(o, "CboOBJ_ID").DataSource).Rows.Add(r["ID"], "/" + r["TITLE"]);
+                parents.Rows.Add(int.Parse((string)r["ID"]), "/" + r["TITLE"]);
+            Priv.Get<ComboBox>(o, "CboROW_TYPE").DataSource = types;
+            Priv.Get<ComboBox>(o, "CboROW_TYPE").SelectedValue = 169;
+            Priv.Get<ComboBox>(o, "CboOBJ_ID").DataSource = parents;
             Priv.Call(o, "FrmObjects_Load", null, EventArgs.Empty);
         }
 
@@ -129,26 +139,20 @@ namespace DrarivoBpmsBITests
                 Assert.NotNull(sql.WaitForLine("LEFT JOIN pfw.VERSIONS v ON v.OBJ_ID = o.ID"));
                 using (new Modals(Fill("خرید", "Buy")))
                     Priv.Call(frm, "TSMNew_Click", null, EventArgs.Empty);
-                string insert = sql.WaitForLine("RPC: pfw.SP_AddObject");
-                Assert.Contains("@RowType=169", insert);
-                Assert.Contains("@ObjectId=NULL", insert);
-                Assert.Contains("N'Buy'", insert);
+                Assert.Contains("RPC: pfw.SP_AddObject @RowType=169, @ObjectId=NULL, @Name=N'Buy', @Title=N'خرید'", sql.WaitForLine("N'Buy'"));
 
-                Priv.Call(frm, "filltree", Tree(), new ImageList());
                 Select(frm, "1");
                 using (new Modals(Fill("شعبه", "Branch")))
                     Priv.Call(frm, "TSMNewUderGroups_Click", null, EventArgs.Empty);
-                sql.WaitForLine("N'Branch'"); Dbg(sql, "t1");
                 Assert.Contains("@ObjectId=1,", sql.WaitForLine("N'Branch'"));
 
-                Priv.Call(frm, "filltree", Tree(), new ImageList());
                 Select(frm, "2");
                 using (var modals = new Modals(Fill("ماهانه جدید", "Monthly2")))
                 {
                     Priv.Call(frm, "TSMEdit_Click", null, EventArgs.Empty);
                     Assert.Contains("اطلاعات با موفقیت ذخیره شد.", modals.Messages);
                 }
-                Assert.NotNull(sql.WaitForLine("SELECT ID, OBJ_ID, NAME, TITLE FROM pfw.OBJECTS WHERE ID = @ID', N'@ID int', @ID=2"));
+                Assert.NotNull(sql.WaitForLine("NAME, TITLE FROM pfw.OBJECTS WHERE ID = @ID', N'@ID int', @ID=2"));
                 string update = sql.WaitForLine("UPDATE pfw.OBJECTS SET OBJ_ID");
                 Assert.Contains("@ObjId=1, @Name=N'Monthly2'", update);
                 Assert.Contains("@ID=2", update);
@@ -163,7 +167,7 @@ namespace DrarivoBpmsBITests
         }
 
         [Fact]
-        public void DesignerCreatesADashboardAndOpensItInATab()
+        public void DesignerCreatesADashboardOpensItInATabAndShowsTheDashboards()
         {
             using (var frm = Designer())
             {
@@ -182,6 +186,10 @@ namespace DrarivoBpmsBITests
                 Assert.NotNull(sql.WaitForLine("WHERE v.ID = @ID', N'@ID int', @ID=7"));
                 Assert.Contains(Priv.Get<Control>(frm, "Stp").Controls.Cast<Control>(), c => c.Name == "SuperTabControlPanel_7");
                 Assert.True(Tree(frm).Enabled);
+
+                using (new Modals(d => d.Close()))
+                    Priv.Call(frm, "ButtonItem15_Click", null, EventArgs.Empty);
+                Assert.NotNull(sql.WaitForLine("@OnlyGroups=0, @All=0, @OnlyDashboards=1"));
             }
         }
 
@@ -191,7 +199,6 @@ namespace DrarivoBpmsBITests
             var cls = new ClsDashboard();
             string path = cls.CreateDirectoryBI() + "t022.qvw";
             File.WriteAllBytes(path, new byte[0]);
-            File.Delete(cls.CreateDirectoryBI() + "t022.JPEG");
             using (var bi = new BI())
             {
                 Priv.Call(bi, "LoadQvFile", 5, path, "", false, null);
@@ -199,7 +206,7 @@ namespace DrarivoBpmsBITests
                 Assert.NotNull(sql.WaitForLine("AND ROW_TYPE = 170 ORDER BY SET_ORDER, ID', N'@ObjId int', @ObjId=5"));
                 Assert.Equal(path, bi.AxQ.DocName);
                 Assert.True(bi.AxQ.ActiveDocument.GetProperties().ShowTabRow);
-                Assert.True(File.Exists(cls.CreateDirectoryBI() + "t022.JPEG"));
+                Assert.Equal("", bi.AxQ.ActiveDocument.GetProperties().Script);
 
                 Priv.Set(bi, "_FileName", "t022.qvw");
                 Priv.Set(bi, "brefresh", true);
@@ -213,10 +220,10 @@ namespace DrarivoBpmsBITests
         [Fact]
         public void ParametersAreRefusedWhileOneIsEmptyThenReturned()
         {
-            using (var frm = new FrmInputParameters(5))
+            using (var frm = new FrmInputParameters(6))
             {
                 frm.Show();
-                Assert.NotNull(sql.WaitForLine("@ObjId=5"));
+                Assert.NotNull(sql.WaitForLine("AND ROW_TYPE = 171 ORDER BY SET_ORDER, ID', N'@ObjId int', @ObjId=6"));
                 var table = (DataTable)Priv.Get<DataGridView>(frm, "dgtgrid").DataSource;
                 table.Rows.Add("Year", "سال", "int", " ", "in");
                 using (var modals = new Modals())

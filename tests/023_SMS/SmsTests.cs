@@ -40,6 +40,18 @@ public class SmsTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
+    public void PanelSettings_OpenFromTheMenuCatalogue()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            EventHandler open = new SelnoLix.Cls.ClsSetting.ClsEvents(null, main, null)
+                .FillEvents(null, SelnoLix.Cls.ClsSetting.ClsForm_MenuMaker.enuForms.باشگاه_تنظیمات_پنل_پیامک);
+            open(null, EventArgs.Empty);
+            Assert.IsType<SMS.frmPanelSms>(main.MdiChildren.Single());
+        }
+    }
+
+    [Fact]
     public void PanelSettings_SavedOnThisMachine_AreReadBackBySendVariables()
     {
         using (var frm = PanelFilled(0, "30004455"))
@@ -51,6 +63,24 @@ public class SmsTests : IClassFixture<SmsGatewayStandIn>
         Assert.Equal("30004455", SMS.SendVariables.vcNumber);
         using (var again = new SMS.frmPanelSms(0))
             Assert.Equal("panel-user", Field<TextBox>(again, "txtvcUserName").Text);
+    }
+
+    [Fact]
+    public void OldPlainRegistryValues_AreEncryptedOnceAndLoaded()
+    {
+        var registry = new ZARA.Registry();
+        registry.Write("pnlSmsUserName", "old-user");
+        registry.Write("pnlSmsPass", "old-pass");
+        registry.Write("pnlSmsNumber", "3000");
+
+        SMS.ClsSetting.ConvertNewVersio();
+        object converted = registry.Read("pnlSmsPass");
+        SMS.ClsSetting.ConvertNewVersio();
+        SMS.ClsSetting.LoadVaribleFromFile();
+
+        Assert.Equal(converted, registry.Read("pnlSmsPass"));
+        Assert.Equal("old-user", SMS.SendVariables.vcUseName);
+        Assert.Equal("old-pass", SMS.SendVariables.vcPass);
     }
 
     [Fact]

@@ -81,6 +81,9 @@ public sealed class SmsGatewayStandIn : IDisposable
 
     static string FindExe()
     {
+        string beside = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SmsGateway.exe");
+        if (File.Exists(beside))
+            return beside;
         for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
         {
             var bin = new DirectoryInfo(Path.Combine(dir.FullName, "stubs", "SmsGateway", "bin"));

@@ -1,4 +1,4 @@
-using AryanDbConnection;
+using Create_Properties;
 using System.Data.SqlClient;
 
 namespace RalroLor.DataClasses

@@ -1,5 +1,5 @@
 using System;
-using AryanDbConnection;
+using Create_Properties;
 using System.Data.SqlClient;
 
 namespace RalroLor.DataClasses

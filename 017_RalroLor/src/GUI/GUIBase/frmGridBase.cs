@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using AryanDbConnection;
+using Create_Properties;
 using BraroRio;
 using BraroRio.Controls;
 using BraroRio.SelvivikGrid;

@@ -27,6 +27,7 @@ namespace SelnoLix.Cls.ClsSetting
             {
                 case enuForms.تعیین_سطوح_دسترسی: return Open(() => new MelteZo.ManagePermissions());
                 case enuForms.لیست_گروههای_کاربری: return Open(() => new MelteZo.GUI.frmRoleGrid());
+                case enuForms.باشگاه_تنظیمات_پنل_پیامک: return Open(() => new SMS.frmPanelSms(SMS.SendVariables.domain));
                 default: return null;
             }
         }
