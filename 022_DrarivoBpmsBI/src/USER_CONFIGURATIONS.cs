@@ -14,8 +14,8 @@ namespace Drarivo.Bpms.BI
     /// </summary>
     public class USER_CONFIGURATIONS
     {
-        /// <summary>The signed-in user whose settings are read and saved; the program sets it at sign-in.</summary>
-        public static int UserId = -1;
+        /// <summary>The signed-in user whose settings are read and saved.</summary>
+        private static int UserId => MelteZo.ClsSetUserAccess._dcidUser;
 
         private DataTable userConfiguration;
 

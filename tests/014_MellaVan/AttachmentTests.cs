@@ -55,6 +55,9 @@ public class AttachmentTests : IDisposable
             panel.dtFiles.Rows.Add("8", "old.pdf", "", "1", "pdf", "-1", "3", null, "", "12");
             panel.dtFiles.Rows.Add("7", "new.pdf", "", "1", "pdf", "-1", "3", null, "", "-1");
             panel.dtFiles.Rows.Add("9", "drop.pdf", "", "1", "pdf", "-1", "3", null, "", "-1");
+            // Mono, unlike .NET, keeps the currency manager's position while binding is suspended and
+            // refuses to hide the row there: the current row is one that stays.
+            panel.Grid.Gv.CurrentCell = panel.Grid.Gv.Rows[1].Cells["vcfileName"];
             foreach (int i in new[] { 0, 2 })
             {
                 panel.Grid.Gv.ClearSelection();
@@ -63,8 +66,7 @@ public class AttachmentTests : IDisposable
             }
             panel.SaveAttachment();
 
-            string add = db.WaitForLine("RPC: addtblFileToObject");
-            Assert.Contains("@dcidFile=7,", add);
+            string add = db.WaitForLine("RPC: addtblFileToObject @dcidFile=7,");
             Assert.Contains("@dcidObject=55,", add);
             Assert.Contains("@dcidDomain=813,", add);
             Assert.Contains("@dcidUser=3,", add);
@@ -105,7 +107,7 @@ public class AttachmentTests : IDisposable
                 using (Modals.Answer(text => shown = text))
                     ((Button)entry.Controls.Find("btnok", true)[0]).PerformClick();
                 Assert.NotNull(db.WaitForLine("And vcfileName='O''Brien.txt'"));
-                string rpc = db.WaitForLine("RPC: addtblFiles ");
+                string rpc = db.WaitForLine("RPC: addtblFiles @vcfileName=N'O''Brien.txt'");
                 Assert.Contains("@binaryFile=0x616263", rpc);
                 Assert.Contains("@dcfileSize=3,", rpc);
                 // The stand-in returns no new id: the failure is shown and the dialog stays open.

@@ -9,6 +9,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Drarivo.Bpms.BI;
+using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
 namespace DrarivoBpmsBITests
@@ -82,11 +83,18 @@ namespace DrarivoBpmsBITests
             return dt;
         }
 
-        static FrmMainDesign_New Designer()
+        /// <summary>Opens the catalogue member's screen as the menu does, under a main window.</summary>
+        static Form Open(Form main, ClsForm_MenuMaker.enuForms member)
         {
-            var frm = new FrmMainDesign_New();
-            frm.Show();
-            return frm;
+            new ClsEvents(null, main, null).FillEvents(null, member)(null, EventArgs.Empty);
+            return main.MdiChildren.Last();
+        }
+
+        static Form Main()
+        {
+            var main = new Form { IsMdiContainer = true };
+            main.Show();
+            return main;
         }
 
         static TreeView Tree(FrmMainDesign_New frm) => Priv.Get<TreeView>(frm, "trw2");
@@ -134,8 +142,9 @@ namespace DrarivoBpmsBITests
         [Fact]
         public void DesignerAddsRenamesAndDeletesGroups()
         {
-            using (var frm = Designer())
+            using (var main = Main())
             {
+                var frm = (FrmMainDesign_New)Open(main, ClsForm_MenuMaker.enuForms.طراحی_داشبورد_هوش_تجاری);
                 Assert.NotNull(sql.WaitForLine("LEFT JOIN pfw.VERSIONS v ON v.OBJ_ID = o.ID"));
                 using (new Modals(Fill("خرید", "Buy")))
                     Priv.Call(frm, "TSMNew_Click", null, EventArgs.Empty);
@@ -169,8 +178,9 @@ namespace DrarivoBpmsBITests
         [Fact]
         public void DesignerCreatesADashboardOpensItInATabAndShowsTheDashboards()
         {
-            using (var frm = Designer())
+            using (var main = Main())
             {
+                var frm = (FrmMainDesign_New)Open(main, ClsForm_MenuMaker.enuForms.طراحی_داشبورد_هوش_تجاری);
                 Select(frm, "2");
                 using (var modals = new Modals(Fill("فروش روزانه", "daily")))
                 {
@@ -190,6 +200,7 @@ namespace DrarivoBpmsBITests
                 using (new Modals(d => d.Close()))
                     Priv.Call(frm, "ButtonItem15_Click", null, EventArgs.Empty);
                 Assert.NotNull(sql.WaitForLine("@OnlyGroups=0, @All=0, @OnlyDashboards=1"));
+                Assert.IsType<FrmPresentBIWin8>(Open(main, ClsForm_MenuMaker.enuForms.نمایش_داشبورد_هوش_تجاری));
             }
         }
 

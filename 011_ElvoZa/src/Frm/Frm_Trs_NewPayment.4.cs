@@ -16,8 +16,6 @@ namespace ElvoZa.Frm
 {
     public partial class Frm_Trs_NewPayment : ZARAForm
     {
-        private NumericUpDown TxtCode;
-
         private async void BtnPrintBody_Click(object sender, EventArgs e)
         {
             var reportData = await Cls.clsPaymentHeaders.PrintPaymentBody(EditingID);

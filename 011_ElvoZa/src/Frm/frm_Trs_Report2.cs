@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using ZARA;
+using Message = ZARA.Message;
 using BraroRio.SelvivikGrid;
 using ElvoZa.Cls;
 using SelnoLix;

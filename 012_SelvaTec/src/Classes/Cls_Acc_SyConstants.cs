@@ -265,6 +265,32 @@ namespace SelvaTec.Classes
             خزانه_فرمت_های_اکسل_حساب_های_بانکی = 404,
             انتخاب_آخرین_عطف_در_هر_تاریخ_به_عنوان_عطف_پیشفرض_در_انبار = 745,
             انتخاب_آخرین_عطف_در_هر_تاریخ_به_عنوان_عطف_پیشفرض_در_فروش = 746,
+
+            /// <summary>
+            /// Names other parts use. A voucher's source system (dcidDomainSystemReference,
+            /// dcidDomainAttach) is its system's number: sale 107, cost of goods sold -107, stock
+            /// 108, treasury 109, production 721.
+            /// </summary>
+            اسناد_حسابداری_عملیات_فروش = حسابداری_فروش,
+            اسناد_حسابداری_عملیات_فروش_بهای_تمام_شده = حسابداری_بهای_کالای_فروش_رفته,
+            اسناد_حسابداری_عملیات_مدیریت_انبار = حسابداری_انبار,
+            ثبت_سند_مالي = حسابداری_خزانه,
+            تجمیع_حسابداری_سیستم_تولید = حسابداری_تولید,
+            سند_تولید = حسابداری_تولید,
+            /// <summary>
+            /// Template auto-fill kinds (frm_Acc_Shablon_Item): 0 is a fixed code, 300 the
+            /// identity cards.
+            /// </summary>
+            ثابت = 0,
+            شناسنامه = شناسنامه_ها,
+            طبق_شناسنامه = شناسنامه_ها,
+            /// <summary>
+            /// Production cost templates (018 FrmProduction). The code gives them no number; these
+            /// are numbers no other member uses.
+            /// </summary>
+            هزینه_تولید = 747,
+            هزینه_تولی_برای_کارخا = 748,
+            کد_متمرکز = 749,
         }
         /// <summary>
         /// Numbered independently of enuConstant. 61 to 69 also appear there with other meanings,

@@ -26,7 +26,12 @@ namespace SelvaTec.Classes
             گروه=1 , کل=2 ,
             معین=3 , گروه_تفصیل=4,
             تفصیل=5, 
-            سرجمع = 6
+            سرجمع = 6,
+            // Names other parts use for the same levels.
+            KOL = کل, MoeenNormal = معین, Tafsili = تفصیل, Moein_Certain = معین, Trrteeb_Moin = معین,
+            Tafsil_1 = تفصیل, Trrteeb_Tafsil = تفصیل, Leval5AndKol = تفصیل,
+            // Collection groupings that no level above names (cls_Acc_Collection.Select_All).
+            MoeenMovghat = 7, Sanadi = 8
         }
         #endregion
 

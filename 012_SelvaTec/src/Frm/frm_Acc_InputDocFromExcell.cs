@@ -20,7 +20,7 @@ namespace SelvaTec.Frm
         private bool bOk;
 
         private IContainer components;
-        private SelvaTec.Classes.Grid_EnterSelectNextColomn Grid;
+        private ElvoZa.Cls.Grid_EnterSelectNextColomn Grid;
         private Button btnPath;
         private Label label1;
         private TextBox txt_path;
@@ -337,7 +337,7 @@ namespace SelvaTec.Frm
             this.btnPath = new Button();
             this.label1 = new Label();
             this.txt_path = new TextBox();
-            this.Grid = new SelvaTec.Classes.Grid_EnterSelectNextColomn(this.components);
+            this.Grid = new ElvoZa.Cls.Grid_EnterSelectNextColomn(this.components);
             this.btnRecheck = new BraroRio.Controls.ButtonA(this.components);
             this.btnExit = new BraroRio.Controls.ButtonA(this.components);
             this.btnSave = new BraroRio.Controls.ButtonA(this.components);

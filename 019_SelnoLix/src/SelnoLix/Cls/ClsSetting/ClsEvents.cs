@@ -28,6 +28,8 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.تعیین_سطوح_دسترسی: return Open(() => new MelteZo.ManagePermissions());
                 case enuForms.لیست_گروههای_کاربری: return Open(() => new MelteZo.GUI.frmRoleGrid());
                 case enuForms.باشگاه_تنظیمات_پنل_پیامک: return Open(() => new SMS.frmPanelSms(SMS.SendVariables.domain));
+                case enuForms.طراحی_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmMainDesign_New());
+                case enuForms.نمایش_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmPresentBIWin8());
                 default: return null;
             }
         }

@@ -10,8 +10,6 @@ using SelvaTec.Classes;
 using BraroRio.Controls;
 using SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls.CRM;
-using SelnoLix.Cls.MinorSetting.Kala;
-using SelnoLix.Cls.MinorSetting.Person;
 using SelnoLix.Cls.BONS;
 
 namespace SelnoLix.Frm.FrmSale

@@ -5,22 +5,14 @@ using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
 using SelnoLix.Cls.ClsSale;
-using SelnoLix.Cls.ClsStock;
 using ZARA;
 using FarsiLibrary.Win;
 using FarsiLibrary.Win.Controls;
 using static SelnoLix.Cls.ClsSyConstants;
 using TelleRel;
-using AryanLibrary;
-using ShatootFile;
-using ShatootClient.ShatootWeb;
 using System.Windows.Forms.VisualStyles;
-using ShatootAccount;
 using MelteZo;
-using Shatoot;
 using DevComponents.DotNetBar;
-using SelnoLix.Cls.ClsPromotion;
-using SelnoLix.Cls.ClsClients;
 
 namespace SelnoLix.Frm.FrmSale
 {

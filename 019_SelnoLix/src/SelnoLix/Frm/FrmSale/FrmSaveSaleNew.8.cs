@@ -1,6 +1,5 @@
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSale;
-using SelnoLix.Cls.UserAccess.CommonAcc;
 using SelvaTec.Classes;
 using System;
 using System.Data;

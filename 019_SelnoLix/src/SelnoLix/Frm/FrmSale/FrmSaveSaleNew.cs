@@ -7,16 +7,8 @@ using ZARA;
 using ZARA.Controls;
 using SelnoLix.Cls;
 using SelnoLix.Frm.FrmSale;
-using SmsWebServises;
 using FarsiLibrary.Utils;
-using SelnoLix.Frm.FrmClients;
 using BraroRio.Controls;
-using ShatootInterface;
-using SelnoLix.Frm.Frm;
-using SelnoLix.Frm.FrmWallet.TGWallet;
-using SelnoLix.Frm.FrmWallet;
-using SelnoLix.Cls.WebService;
-using SelnoLix.Frm.FrmSale.frmWalletList;
 
 namespace SelnoLix.Frm.FrmSale
 {

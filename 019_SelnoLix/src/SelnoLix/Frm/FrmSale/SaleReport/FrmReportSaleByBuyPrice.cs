@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
 using SelnoLix.Cls.ClsSale;
-using SelnoLix.Cls.ClsTreasury;
 using SelnoLix.Cls.Stock;
-using SelnoLix.Cls.Stock.ClsStockDate;
 using BraroRio.SelvivikGrid;
 using BraroRio;
-using SelnoLix.Properties;
-using SelnoLix.Cls.Stock.History;
 
 namespace SelnoLix.Frm.FrmSale.SaleReport
 {

@@ -6,12 +6,8 @@ using System.Linq;
 using System.Windows.Forms;
 using SelnoLix;
 using SelnoLix.Cls;
-using SelnoLix.Cls_Iran;
 using System.Data.SqlClient;
 using System.Data.Entity;
-using SelnoLix.Frm.FrmGardeshHesab;
-using SelnoLix.Frm.FrmGardeshHesab.FrmKasriVaAfzayesh;
-using SelnoLix.Frm.FrmGardeshHesab.FrmParent;
 
 namespace SelnoLix.Frm.FrmSale.SaleReport
 {
