@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using TelleRel;
-using Phonebook.Project;
-using Create_Properties.CommandBox;
 using Create_Properties;
 using MellaVan;
 

@@ -13,7 +13,6 @@ using Phonebook.DataClasses;
 using BraroRio.SelvivikGrid;
 using MellaVan.Utility;
 using TelleRel;
-using MellaVan.Controls.Card;
 
 using System.Data.SqlClient;
 using Popup;

@@ -9,6 +9,7 @@ using TelleRel.Interface;
 using TelleRel.DataClasses;
 using System.Drawing;
 using TelleRel.GUI.GUIBase;
+using Message = ZARA.Message;
 
 namespace Phonebook.GUI
 {

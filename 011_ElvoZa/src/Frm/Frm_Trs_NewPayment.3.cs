@@ -1,8 +1,6 @@
 using FarsiLibrary.Win.Controls;
 using Popup;
-using ElvoZa.Classess;
 using ElvoZa.Cls;
-using ElvoZa.Frm.Dialog;
 using SelvaTec.Classes;
 using System;
 using System.Data;

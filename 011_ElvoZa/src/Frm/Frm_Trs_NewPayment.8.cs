@@ -5,8 +5,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using FarsiLibrary.Utils;
 using ElvoZa;
-using ElvoZa.Class;
-using ElvoZa.Data;
 using ElvoZa.Properties;
 using ZARA;
 using static System.Windows.Forms.ListViewItem;

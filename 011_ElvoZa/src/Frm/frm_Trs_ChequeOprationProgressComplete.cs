@@ -1103,7 +1103,7 @@ namespace ElvoZa.Frm
         {
             // Reference codes are fetched for the single day of the document date, so changing the
             // date reloads this list.
-            DataTable CodeReferenceTable = SelvaTec.Classes.cls_Acc_OtherSysMethods.GetCodeRefrenceTable(SelvaTec.Classes.Cls_Acc_SyConstants.enuConstant.ثبت_سند_مالي, txtDate.SelectedDateTime.Date, txtDate.SelectedDateTime.Date);
+            DataTable CodeReferenceTable = SelvaTec.Classes.cls_Acc_OtherSysMethods.GetCodeRefrenceTable(SelvaTec.Classes.Cls_Acc_SyConstants.enuConstant.ثبت_سند_مالي, txtDate.SelectedDateTime.Date, txtDate.SelectedDateTime.Date, null);
 
             txtAccDocHeader.DataSource = CodeReferenceTable;
 

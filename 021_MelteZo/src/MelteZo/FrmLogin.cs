@@ -55,6 +55,11 @@ WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
             }
             ClsSetUserAccess._dcidUser = Convert.ToInt32(dt.Rows[0]["dcid"]);
             ClsSetUserAccess._dcidRole = Convert.ToInt32(dt.Rows[0]["dcidRole"]);
+            // The users list that the attachment screens (014) name users from.
+            clsConstant.dcidUser = ClsSetUserAccess._dcidUser;
+            dboperation dboUsers = new dboperation();
+            dboUsers.objcmd.CommandText = "SELECT dcid AS dcidUser, vcFName + ' ' + vcLName AS vcName FROM tblUser";
+            clsConstant.dtUsers = dboUsers.filldata().Tables[0];
             DialogResult = DialogResult.OK;
         }
     }

@@ -19,6 +19,9 @@ namespace MelteZo
             // then the user signs in, and only a signed-in user gets the main window.
             if (Create_Properties.Class.ClsDbConfig.ISDBNULL())
                 new Create_Properties.FrmConnection2("").ShowDialog();
+            // The attachments (014, 017) live in a database of their own, with settings of their own.
+            if (Create_Properties.Class.ClsDbConfig.GetRegisterySoftWare(Create_Properties.Class.ClsConstants.vcKey_DataBase + TelleRel.Utility.clsConstant.dbKeyAttachment) == null)
+                new TelleRel.Utility.dboperation().showSelectdbForm(TelleRel.Utility.clsConstant.dbKeyAttachment);
             if (new FrmLogin().ShowDialog() != DialogResult.OK)
                 return;
             Application.Run(new Form1());

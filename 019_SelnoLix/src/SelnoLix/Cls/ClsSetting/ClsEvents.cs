@@ -30,6 +30,7 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.باشگاه_تنظیمات_پنل_پیامک: return Open(() => new SMS.frmPanelSms(SMS.SendVariables.domain));
                 case enuForms.طراحی_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmMainDesign_New());
                 case enuForms.نمایش_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmPresentBIWin8());
+                case enuForms.کارتابل_اداری: return Open(() => new RalroLor.GUI.frmKartabl_LetterGrid());
                 default: return null;
             }
         }

@@ -5,6 +5,9 @@ using System.Windows.Forms;
 
 namespace SelnoLix.Cls.ClsSetting
 {
+    // The menu (021) reads the catalogue as RenraTo's treeNodeProperty; SelnoLix.Cls.ClsSyConstants would win here otherwise.
+    using ClsSyConstants = RenraTo.ClsSyConstants;
+
     /// <summary>
     /// Builds and holds the list of every screen the menu system knows about. Each entry carries a
     /// numeric id taken from enuForms, an internal name, a caption and the handler that opens the
