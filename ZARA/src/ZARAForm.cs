@@ -32,6 +32,12 @@ namespace ZARA
         /// <summary>Set by screens' designers (e.g. SMS.frmPanelSms); nothing of the product reads it.</summary>
         public bool showDateAndTime { get; set; }
 
+        /// <summary>Set by screens' designers (e.g. CydeZo.Form.Setting.frmSMSSetting); nothing of the product reads it.</summary>
+        public double CloseSpeed { get; set; }
+
+        /// <summary>Set by screens' designers (e.g. DorriLor.Frm.FrmSendSms); nothing of the product reads it.</summary>
+        public bool ShowSettingAndAboutButtons { get; set; }
+
         private void lbFormText_DoubleClick(object sender, EventArgs e)
         {
             if (!MaximizeDblClick) return;

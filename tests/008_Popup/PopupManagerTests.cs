@@ -8,6 +8,7 @@ public class PopupManagerTests
     [Fact]
     public void SecondToastStacksAboveTheFirst()
     {
+        PopupManager.CloseAll(); // toasts other tests' screens left
         PopupManager.ShowPopup("first");
         PopupManager.ShowPopup("second", 1);
         try

@@ -279,8 +279,7 @@ namespace Phonebook.GUI
                 }
                 OnNew();
             }
-            // This resets the flag on TelleRel.Utility.BLUtil, which is a different class
-            // from the MellaVan.Utility.BLUtil flag set above.
+            // MellaVan.Utility.BLUtil above and TelleRel.Utility.BLUtil are one flag.
             TelleRel.Utility.BLUtil.bOkForClose = false;
         }
         /// <summary>

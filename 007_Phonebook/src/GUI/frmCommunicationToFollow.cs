@@ -210,7 +210,7 @@ namespace Phonebook.GUI
 
 		protected void BindCombos()
 		{
-			DataTable dt = iobj.GettblCommunicationToFollowThroughQuery("select dcid as ValueMember ,  as DisplayMember from tblCommunication ").Tables[0];
+			DataTable dt = iobj.GettblCommunicationToFollowThroughQuery("select dcid as ValueMember , vcTitle as DisplayMember from tblCommunication ").Tables[0];
 			cbodcidCommunication.DataSource = dt;
 			cbodcidCommunication.ValueMember = dt.Columns[0].ToString();
 			cbodcidCommunication.DisplayMember = dt.Columns["DisplayMember"].ToString();
@@ -221,7 +221,7 @@ namespace Phonebook.GUI
 		{
 			frmCommunicationGrid Frm = new frmCommunicationGrid(-1);
 			Frm.ShowDialog();
-			DataTable dt = iobj.GettblCommunicationToFollowThroughQuery("select dcid as ValueMember ,  as DisplayMember from tblCommunication ").Tables[0];
+			DataTable dt = iobj.GettblCommunicationToFollowThroughQuery("select dcid as ValueMember , vcTitle as DisplayMember from tblCommunication ").Tables[0];
 			cbodcidCommunication.DataSource = dt;
 			cbodcidCommunication.ValueMember = dt.Columns[0].ToString();
 			cbodcidCommunication.DisplayMember = dt.Columns["DisplayMember"].ToString();

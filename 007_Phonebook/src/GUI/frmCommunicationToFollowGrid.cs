@@ -125,9 +125,9 @@ namespace Phonebook.GUI
 			{
 				DataTable dt;
 				if (!searchflag)
-					dt = iobj.GettblCommunicationToFollowThroughQuery("select T1.dcid,T1.dcidFollow,T1.dcidCommunication ,A2. as dcidCommunication,T1.dcidInserter from tblCommunicationToFollow T1  left join tblCommunication A2 on T1.dcidCommunication = A2.dcid").Tables[0];
+					dt = iobj.GettblCommunicationToFollowThroughQuery("select T1.dcid,T1.dcidFollow,T1.dcidCommunication ,A2.vcTitle as dcidCommunication,T1.dcidInserter from tblCommunicationToFollow T1  left join tblCommunication A2 on T1.dcidCommunication = A2.dcid").Tables[0];
 				else
-					dt = iobj.GettblCommunicationToFollowThroughQuery("select T1.dcid,T1.dcidFollow,T1.dcidCommunication ,A2. as dcidCommunication,T1.dcidInserter from tblCommunicationToFollow T1  left join tblCommunication A2 on T1.dcidCommunication = A2.dcid" + " where " + searchfield + " like '" + (searchtext ?? "").Replace("'", "''") + "%'").Tables[0];
+					dt = iobj.GettblCommunicationToFollowThroughQuery("select T1.dcid,T1.dcidFollow,T1.dcidCommunication ,A2.vcTitle as dcidCommunication,T1.dcidInserter from tblCommunicationToFollow T1  left join tblCommunication A2 on T1.dcidCommunication = A2.dcid" + " where " + searchfield + " like '" + (searchtext ?? "").Replace("'", "''") + "%'").Tables[0];
 
 				Grid.DataSource = dt;
 				/////////

@@ -13,7 +13,10 @@ namespace TelneLix.Classes
         {
             تفضیل_در_مالی = 1,
             گروه_آشخاص_فروش = 2,
-            اقساط = 3
+            اقساط = 3,
+            // Names 012 reads for the accounting tafsil groups' property sets (frm_Acc_NoteBook_All, Frm_Acc_CodingTree).
+            GroupCoding = تفضیل_در_مالی,
+            شخص = تفضیل_در_مالی
         }
     }
 }

@@ -63,7 +63,8 @@ namespace TelneLix.Classes
         }
 
         /// <summary>
-        /// The INSERT branch only runs when dcid is -1, so the dcid column is given the text '-1'.
+        /// dcid is an identity column (see clsScript): the insert leaves it to the server and the
+        /// update only names it in the WHERE clause.
         /// </summary>
         private string addOrUpdate()
         {
@@ -71,14 +72,13 @@ namespace TelneLix.Classes
             {
                 return "Insert Into" +
                        "[tbl_Propertys] " +
-                       "([dcid]," +
+                       "(" +
                         "[vcName]" +
                         ",[dcidUser]" +
                         ",[dDate]" +
                         ",[dcidUserModify]" +
                         ",[dLastDate])" +
                         " Values('" +
-                        this._dcid.ToString() + "','" +
                         (this._vcName ?? string.Empty).Replace("'", "''") + "','" +
                         this._dcidUser.ToString() + "', GETDATE(),'" +
                         this._dcidUserModify.ToString() + "', GETDATE())";
@@ -88,7 +88,6 @@ namespace TelneLix.Classes
             {
                 // An update refreshes only dLastDate and leaves dDate as first stored.
                 return "UPDATE [tbl_Propertys] SET " +
-                        "[dcid]='" + this._dcid.ToString() + "'," +
                         "[vcName]='" + (this._vcName ?? string.Empty).Replace("'", "''") + "'" +
                         ",[dcidUser]='" + this._dcidUser.ToString() + "'" +
                         ",[dcidUserModify]='" + this._dcidUserModify.ToString() + "'" +

@@ -325,7 +325,7 @@ WHERE otp.dcid= @dcidObjectTypeToProperty";
                     if (sql == "")
                     {
                         sql += @"( SELECT fv.dcidObject FROM dbo.tbl_FieldValues AS fv 
- WHERE fv.dcidObjectTypeToProperty = 1 
+ WHERE fv.dcidObjectTypeToProperty = " + dcidObjectTypeToProperty + @" 
 " + strWhere + " ) as T1";
 
                     }
@@ -338,7 +338,7 @@ WHERE otp.dcid= @dcidObjectTypeToProperty";
                         // T5.
                         sql += @" Inner JOIN 
 ( SELECT fv.dcidObject FROM dbo.tbl_FieldValues AS fv 
- WHERE fv.dcidObjectTypeToProperty = 1 
+ WHERE fv.dcidObjectTypeToProperty = " + dcidObjectTypeToProperty + @" 
 " + strWhere + @" ) as T" + (i + 2) + "  ON  T1.dcidObject=T" + (i + 2) + ".dcidObject";
                     }
                 }

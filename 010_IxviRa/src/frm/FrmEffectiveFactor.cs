@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using ZARA;
+using Message = ZARA.Message;
 
 namespace IxviRa.frm
 {

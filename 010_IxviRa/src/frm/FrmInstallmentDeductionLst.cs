@@ -8,13 +8,13 @@ using IxviRa.cls;
 using MelteZo;
 using System.Data;
 using System.Linq;
-using ZENRITOR;
-using Message = ZENRITOR.Message;
+using ZARA;
+using Message = ZARA.Message;
 using static IxviRa.cls.ClsConstants;
 
 namespace IxviRa.frm
 {
-    public partial class FrmInstallmentDeductionLst : ZENRITORForm
+    public partial class FrmInstallmentDeductionLst : ZARAForm
     {
         /// <summary>
         /// A value of 0 means the list is not limited to one person. Any positive value filters by
@@ -357,7 +357,7 @@ WHERE tid.bDel = 0";
             {
                 // The sender is the child form that is closing. The list reloads only when that
                 // form closed with DialogResult.Yes.
-                Form ofrm = sender as ZENRITORForm;
+                Form ofrm = sender as ZARAForm;
                 if (ofrm.DialogResult == DialogResult.Yes)
                     FrmDeducationlst_Load(null, null);
             }

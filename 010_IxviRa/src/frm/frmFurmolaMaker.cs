@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ZENRITOR;
+using ZARA;
 
 namespace IxviRa.frm
 {
@@ -16,7 +16,7 @@ namespace IxviRa.frm
     /// Dialog that builds a salary formula from benefits, work items and two fixed counters. On
     /// confirm it exposes the readable text and its coded form and returns DialogResult.Yes.
     /// </summary>
-    public class frmFurmolaMaker : ZENRITORForm
+    public class frmFurmolaMaker : ZARAForm
     {
         private int _dcidRole;
 

@@ -78,7 +78,7 @@ namespace ElvoZa.Cls
 									{
 										// Otherwise the source is searched by Title; on no match
 										// the cell value is left as it was.
-										BindingList<frm_Trs_Payment.clsTypes> Source = (this.CurrentCell as DataGridViewComboBoxCell).DataSource as BindingList<frm_Trs_Payment.clsTypes>;
+										BindingList<Frm_Trs_NewPayment.ClsTypes> Source = (this.CurrentCell as DataGridViewComboBoxCell).DataSource as BindingList<Frm_Trs_NewPayment.ClsTypes>;
 										if (Source != null)
 										{
 											for (int z = 0; z < Source.Count; z++)

@@ -23,8 +23,43 @@ namespace ElvoZa.Cls
 			/// Implicitly 403, following the 402 before it.
 			/// </summary>
 			عملیات_پرداخت,
-			عملیات_نقل_و_انتقال = 410
+			عملیات_نقل_و_انتقال = 410,
+			// Names 012 uses: its opening-cheque screens open this form as a payment or a receipt.
+			پرداخت_چک = عملیات_پرداخت,
+			دریافت_چک = عملیات_دریافت,
+			/// <summary>
+			/// Neither receipt nor payment: 012 asks Proc_Trs_Get_TafsilChequeSummary for a
+			/// detail account's cheques with this code.
+			/// </summary>
+			انتخاب_از_میان_بدهکاران = 0
 		};
+
+		/// <summary>
+		/// tbl_Trs_PaymentHeaders.FromSystemDomain: the treasury's own saves send 1
+		/// (clsPaymentHeaders); headers of the accounting opening document carry Acc_Press.
+		/// </summary>
+		public enum SyDomain
+		{
+			Acc_Press = 2
+		};
+
+		/// <summary>
+		/// Domain type of the accounting document a payment header is posted to.
+		/// </summary>
+		public enum AccDomain
+		{
+			Acc_DocHeader_101_Nagd = 101
+		};
+
+		/// <summary>
+		/// tblDictionary_2 domains of the lists the cheque screens show (frm_Trs_Branch reads the
+		/// same two: 405 banks, 409 cities).
+		/// </summary>
+		public static class StaticDictionary
+		{
+			public const int بانک_shobe = 405;
+			public const int شهر_shobe = 409;
+		}
 
 		public enum Print_Name
 		{

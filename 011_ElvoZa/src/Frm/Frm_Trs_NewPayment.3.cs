@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using ZARA;
 using ZARA.Controls;
 using ZARA.Persian;
+using SelvaTec;
 
 namespace ElvoZa.Frm
 {
@@ -500,7 +501,7 @@ namespace ElvoZa.Frm
                 if (cls_Acc_Configs.bConfigTrsSimple && GrdAllPayment.Rows.Count > 0)
                 {
                     await Edit(0);
-                    FillLbBedBesRemain();
+                    FillLbBedBesRemain(0);
                     SetEnablePrintbtn();
                 }
             }

@@ -104,7 +104,7 @@ namespace ElvoZa.Frm
                 try
                 {
                     string debtortraz = "";
-                    long Deptorremain = ClsAcc.GetRemaindAccByCodeType(mainkind, long.Parse(GrdAllPayment.Gv.Rows[dcSelectedIndex].Cells["GrdMasterTaf1Source"].Value.ToString()), ref debtortraz);
+                    long Deptorremain = ClsAcc.GetRemaindAccByCodeType(mainkind, long.Parse(GrdAllPayment.Gv.Rows[dcSelectedIndex].Cells["GrdMasterTaf1Source"].Value.ToString()), out debtortraz);
                     // The label format is "مانده <explanation> : <balance> | <traz>". The balance
                     // is grouped in thousands, so 1234567 shows as 1,234,567. The same long is
                     // parsed from the cell again here for the coding lookup.
@@ -132,7 +132,7 @@ namespace ElvoZa.Frm
                 try
                 {
                     string creditortraz = "";
-                    long creditorremain = ClsAcc.GetRemaindAccByCodeType(secondkind, long.Parse(GrdAllPayment.Gv.Rows[dcSelectedIndex].Cells["GrdMasterDCTaf1"].Value.ToString()), ref creditortraz);
+                    long creditorremain = ClsAcc.GetRemaindAccByCodeType(secondkind, long.Parse(GrdAllPayment.Gv.Rows[dcSelectedIndex].Cells["GrdMasterDCTaf1"].Value.ToString()), out creditortraz);
                     lbRemind.Text = "مانده " + ccoding.GetOfflineCoding(long.Parse(GrdAllPayment.Gv.Rows[dcSelectedIndex].Cells["GrdMasterDCTaf1"].Value.ToString()), 99)["vcExplain"] + " : " + creditorremain.ToString("#,##0") + " | " + creditortraz;
                 }
                 catch (Exception)

@@ -17,7 +17,7 @@ namespace ElvoZa.Frm
         /// Lookup entry for the form's selection lists, pairing a display title with a numeric code
         /// held either as an int or as a byte.
         /// </summary>
-        private class ClsTypes
+        internal class ClsTypes
         {
             public int Value { get; set; }
             /// <summary>

@@ -5,6 +5,7 @@ using System.Data.Entity;
 using System.Data.Entity.Core.EntityClient;
 using System.Linq;
 using System.Windows.Forms;
+using SelvaTec.Classes;
 
 namespace ElvoZa.Frm
 {
@@ -15,7 +16,7 @@ namespace ElvoZa.Frm
         /// controls for editing. Edit is refused when a cheque on the entry has later operations or
         /// the entry carries a sales invoice number.
         /// </summary>
-        private async void GrdAllPayment_Edit(object sender, EventArgs e, long RowIndex)
+        private async void GrdAllPayment_Edit(object sender, EventArgs e, int RowIndex)
         {
             try
             {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ZARA.Persian;
 using ZARA.CLS_Constance;
 using ZARA;
+using SelvaTec;
 
 namespace ElvoZa.Frm
 {

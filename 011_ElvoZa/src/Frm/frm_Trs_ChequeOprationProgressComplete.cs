@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.Entity;
 using System.Windows.Forms;
 using System.Threading.Tasks;
+using SelvaTec;
 
 namespace ElvoZa.Frm
 {

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 
 using ElvoZa.Cls;
 using ZARA;
+using SelvaTec;
 
 namespace ElvoZa.Frm
 {

@@ -28,8 +28,10 @@ namespace SelvaTec.Classes
             تفصیل=5, 
             سرجمع = 6,
             // Names other parts use for the same levels.
-            KOL = کل, MoeenNormal = معین, Tafsili = تفصیل, Moein_Certain = معین, Trrteeb_Moin = معین,
+            حساب = معین, KOL = کل, MoeenNormal = معین, Tafsili = تفصیل, Moein_Certain = معین, Trrteeb_Moin = معین,
             Tafsil_1 = تفصیل, Trrteeb_Tafsil = تفصیل, Leval5AndKol = تفصیل,
+            // frm_Acc_NoteBook_All's name for the certain level of its account box.
+            نگه_داری = معین,
             // Collection groupings that no level above names (cls_Acc_Collection.Select_All).
             MoeenMovghat = 7, Sanadi = 8
         }

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using BraroRio.SelvivikGrid;
 using SelnoLix.Cls.ClsSetting;
 using SelvaTec.Classes;
-using FentenorKartabl;
 using ZARA;
 
 namespace SelvaTec.Frm

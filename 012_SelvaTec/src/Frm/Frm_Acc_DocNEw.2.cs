@@ -1,7 +1,6 @@
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsInterface;
 using SelnoLix.Cls.ClsSetting;
-using CheckBoxComboBox;
 using Create_Properties;
 using DevComponents.DotNetBar;
 using FarsiLibrary.Win.BaseClasses;

@@ -16,6 +16,7 @@ using ZARA;
 using SelnoLix.Docs;
 using SelnoLix.Docs.frm;
 using SelvaTec.Entity;
+using Message = ZARA.Message;
 
 namespace SelvaTec.Frm
 {
@@ -618,7 +619,7 @@ WHERE  adh.dcCodeReference = " + txtdcCodeReference.Value.ToString(System.Global
 
         private void Item_format_2_Click(object sender, EventArgs e)
         {
-            objHeader.Print();
+            objHeader.Print(cls_Acc_DocumentHeader.EnuPrintType.هر_معین_تفصیل_در_یک_سطر);
         }
 
         private void روکش3ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -831,7 +832,7 @@ WHERE  adh.dcCodeReference = " + txtdcCodeReference.Value.ToString(System.Global
             // The access check is skipped only when the caller has tagged the form
             // "AccessChecked".
             if (this.Tag != "AccessChecked")
-                MelteZo.ClsSetUserAccess.setUserAcess(this, (int)ClsSetting.ClsForm_MenuMaker.enuForms.DocAcc);
+                MelteZo.ClsSetUserAccess.setUserAcess(this, (int)SelnoLix.Cls.ClsSetting.ClsForm_MenuMaker.enuForms.DocAcc);
 
             Grid_SizeChanged(null, null);
         }
@@ -856,7 +857,7 @@ WHERE  adh.dcCodeReference = " + txtdcCodeReference.Value.ToString(System.Global
             // The lock is refreshed on each tick only while editing.
             if (bInEditMode)
             {
-                LockOrUnLock();
+                LockOrUnLock(true);
             }
 
         }

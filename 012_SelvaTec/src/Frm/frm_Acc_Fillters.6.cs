@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using ZARA;
+using Message = ZARA.Message;
 
 using FarsiLibrary.Win;
 

@@ -28,7 +28,7 @@ namespace SelvaTec.Frm
             this.lbDcCodeCollection = new System.Windows.Forms.Label();
             this.txt_From_dcCode = new System.Windows.Forms.TextBox();
             this.pnlDate = new System.Windows.Forms.GroupBox();
-            this.shatootDatePeriodPicker2 = new BraroRio.Controls.FentenorDatePeriodPicker();
+            this.fentenorDatePeriodPicker2 = new BraroRio.Controls.FentenorDatePeriodPicker();
             this.lbFromDate = new System.Windows.Forms.Label();
             this.lbToDate = new System.Windows.Forms.Label();
             this.dFromDate = new ZARA.Controls.DatePicker();
@@ -452,7 +452,7 @@ namespace SelvaTec.Frm
             // 
             // pnlDate
             // 
-            this.pnlDate.Controls.Add(this.shatootDatePeriodPicker2);
+            this.pnlDate.Controls.Add(this.fentenorDatePeriodPicker2);
             this.pnlDate.Controls.Add(this.lbFromDate);
             this.pnlDate.Controls.Add(this.lbToDate);
             this.pnlDate.Controls.Add(this.dFromDate);
@@ -466,14 +466,14 @@ namespace SelvaTec.Frm
             this.pnlDate.TabStop = false;
             this.pnlDate.Text = "تاریخ";
             // 
-            // shatootDatePeriodPicker2
+            // fentenorDatePeriodPicker2
             // 
-            this.shatootDatePeriodPicker2.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
-            this.shatootDatePeriodPicker2.Location = new System.Drawing.Point(8, 10);
-            this.shatootDatePeriodPicker2.Name = "shatootDatePeriodPicker2";
-            this.shatootDatePeriodPicker2.Size = new System.Drawing.Size(200, 34);
-            this.shatootDatePeriodPicker2.TabIndex = 4;
-            this.shatootDatePeriodPicker2.Visible = false;
+            this.fentenorDatePeriodPicker2.FlowDirection = System.Windows.Forms.FlowDirection.RightToLeft;
+            this.fentenorDatePeriodPicker2.Location = new System.Drawing.Point(8, 10);
+            this.fentenorDatePeriodPicker2.Name = "fentenorDatePeriodPicker2";
+            this.fentenorDatePeriodPicker2.Size = new System.Drawing.Size(200, 34);
+            this.fentenorDatePeriodPicker2.TabIndex = 4;
+            this.fentenorDatePeriodPicker2.Visible = false;
             // 
             // lbFromDate
             // 

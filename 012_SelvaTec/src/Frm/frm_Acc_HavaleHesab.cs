@@ -8,9 +8,7 @@ using SelvaTec.Classes;
 using Create_Properties;
 using SelnoLix.Cls;
 using SelnoLix.Frm;
-using SelnoLix.Public;
 using ElvoZa.Cls;
-using FentenorKartabl.Classes;
 using dorraVik;
 using Message = ZARA.Message;
 

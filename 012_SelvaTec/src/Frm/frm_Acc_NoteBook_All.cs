@@ -11,7 +11,6 @@ using System.Text.RegularExpressions;
 using DevComponents.DotNetBar;
 using SelvaTec.Classes;
 using ZARA;
-using SelvaTec.Report;
 using TelneLix;
 using TelneLix.Classes;
 using Create_Properties;
@@ -1771,7 +1770,7 @@ WHERE dcidObjectType = @dcidObjectType
 
         private void frm_Acc_NoteBook_All_Load(object sender, EventArgs e)
         {
-            ClsSetting.ClsEvents.SetFormSize(this, MdiParent);
+            SelnoLix.Cls.ClsSetting.ClsEvents.SetFormSize(this, MdiParent);
         }
 
         private void ContexPrintItem_Click(object sender, EventArgs e)

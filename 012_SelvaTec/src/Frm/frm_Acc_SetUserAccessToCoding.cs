@@ -9,8 +9,7 @@ using Create_Properties;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using SelvaTec.Classes;
-using SelvaTec.Classes.cls_Acc_Taraz_Az;
-using SelvaTec.DB;
+using static SelvaTec.Classes.cls_Acc_Taraz_Az;
 using ZARA;
 
 namespace SelvaTec.Frm

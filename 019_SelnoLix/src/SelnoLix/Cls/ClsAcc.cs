@@ -14,7 +14,10 @@ namespace SelnoLix.Cls
         {
             تفصیل = 1,
             بانک = 341,
-            صندوق = 340
+            صندوق = 340,
+            // Names 012's frm_Acc_Fillters uses for the treasury bank and cash turnovers.
+            گردش_تک_بانک_کسان = بانک,
+            گردش_تک_صندوق_کسان = صندوق
         }
 
         /// <summary>

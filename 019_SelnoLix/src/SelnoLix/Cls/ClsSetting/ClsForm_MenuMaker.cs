@@ -2482,6 +2482,10 @@ namespace SelnoLix.Cls.ClsSetting
             حسابداری_لیست_قراردادها = 228,
             حسابداری_قرارداد_جدید = 229,
             حسابداری_گزارشات_قانونی = 230,
+            // Names 012's screens use for their own catalogue members (Excel column settings, grid settings, access).
+            FrmInputFromExcell = حسابداری_ورودی_اکسل_کدینگ_کل_و_معین,
+            لیست_حواله_حساب = حسابداری_لیست_حواله_ها,
+            DocAcc = حسابداری_سند_جدید,
 
             #endregion
 

@@ -25,7 +25,7 @@ namespace SelnoLix.Cls.ClsSetting
 
         private static void item_Click(object sender, EventArgs e)
         {
-            Message.ShowMessage("کاربر گرامی :\n شما امکان دسترسی به این بخش از نرم افزار را ندارید");
+            ZARA.Message.ShowMessage("کاربر گرامی :\n شما امکان دسترسی به این بخش از نرم افزار را ندارید");
         }
 
         public static void RemoveClickEvent(Control b)
@@ -63,7 +63,7 @@ namespace SelnoLix.Cls.ClsSetting
 
         private static void ClsSetPermision_Click(object sender, EventArgs e)
         {
-            Message.ShowMessage("امکان دسترسی به این بخش را ندارید");
+            ZARA.Message.ShowMessage("امکان دسترسی به این بخش را ندارید");
         }
     }
 }

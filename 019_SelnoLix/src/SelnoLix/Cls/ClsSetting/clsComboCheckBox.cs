@@ -24,6 +24,12 @@ namespace SelnoLix.Cls.ClsSetting
             }
         }
 
+        /// <summary>The rows' vcName as the items, none checked.</summary>
+        public static void FillCheckBoxComboBox(CheckBoxComboBox cboCheckBoxComboBox, DataTable dt)
+        {
+            FillCheckBoxComboBox(cboCheckBoxComboBox, dt, "vcName", false);
+        }
+
         public static string GetSelectedValue(CheckBoxComboBox cboCheckBoxComboBox, string vcSelectedValueColumn)
         {
             string vcId = string.Empty;

@@ -1,6 +1,6 @@
 using BraroRio;
 using SelnoLix.Cls;
-using static SelnoLix.Cls.ClsSale;
+using SelnoLix.Cls.ClsSale;
 
 using TelleRel.Helpers;
 using System;

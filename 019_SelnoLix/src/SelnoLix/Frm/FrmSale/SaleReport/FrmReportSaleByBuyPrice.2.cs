@@ -50,7 +50,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
             ClsSyConstants.cheackDateFrom(txt_dDateFrom);
 
-            string idSale = ClsSetting.clsComboCheckBox.GetSelectedValue(Cbo_Sale, "dcid");
+            string idSale = Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(Cbo_Sale, "dcid");
             string idGoodSelected = btnFilter.vcIdSelectedKala;
             string idperson = btnPersons.vcIdSelectedPerson;
             if (chkOtherClient.Checked)
@@ -278,7 +278,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
                         // A left join keeps products that have no property value;
                         // CreateReport_WithProperties then groups the joined rows.
-                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties(_joinedTable);
                         dgrMaster.DataSource = _tblReport;
                         dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
@@ -358,7 +358,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                             DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                            DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
+                            DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
 
                             DataTable _tblReport = null;
                             _joinedTable.DefaultView.Sort = "vcName";
@@ -458,7 +458,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                             DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                            DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
+                            DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
 
                             DataTable _tblReport = null;
                             _joinedTable.DefaultView.Sort = "vcName";
@@ -549,7 +549,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties(_joinedTable);
 
 
@@ -660,7 +660,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties_ForStockProidly(_joinedTable);
 
 

@@ -1,0 +1,252 @@
+using IxviRa.cls;
+using MelteZo;
+using Popup;
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using ZARA;
+
+namespace IxviRa.frm
+{
+    /// <summary>
+    /// One work item (slr.tblFunctions): name, type (tbSyConstants under 507) and four account codes. dcid
+    /// zero or less opens it for a new item. Closes with DialogResult.Yes after a save.
+    /// </summary>
+    public class frmFunction : ZARAForm
+    {
+        int _dcid;
+        tblFunction enRow;
+
+        public frmFunction(int dcid)
+        {
+            InitializeComponent();
+            this._dcid = dcid;
+            using (db_SalaryEntities db = new db_SalaryEntities())
+            {
+                cboDomainType.DataSource = db.tbSyConstants.Where(q => q.dcidParent == (int)ClsConstants.EnuConstants.انواع_کارکرد).Select(q => new { q.dcid, q.vcName }).ToList();
+                cboDomainType.DisplayMember = "vcName";
+                cboDomainType.ValueMember = "dcid";
+            }
+
+            // In a closed period the screen only shows the data.
+            if (ClsConstants.bIsClosedPeriod)
+            {
+                btnSave.Visible = false;
+            }
+        }
+
+        private void frmFunction_Load(object sender, EventArgs e)
+        {
+            if (this._dcid > 0)
+            {
+                using (db_SalaryEntities db = new db_SalaryEntities())
+                {
+                    enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault();
+                    txtName.Text = enRow.vcName;
+                    cboDomainType.SelectedValue = enRow.dcidDomainType;
+                    txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
+                    txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
+                    txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
+                    txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
+                }
+            }
+        }
+
+        private void BtnSave_Click(object sender, EventArgs e)
+        {
+            if (txtName.Text == "")
+            {
+                ZARA.Message.ShowMessage("لطفا شرح را وارد کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                txtName.Focus();
+                return;
+            }
+            if (cboDomainType.SelectedValue == null)
+            {
+                ZARA.Message.ShowMessage("لطفا نوع را انتخاب کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                cboDomainType.Focus();
+                return;
+            }
+            using (db_SalaryEntities db = new db_SalaryEntities())
+            {
+                enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblFunction();
+                enRow.vcName = txtName.Text;
+                enRow.dcidDomainType = (int)cboDomainType.SelectedValue;
+                try { enRow.dcCodeCertain = long.Parse(txtCodeCertain.Text); }
+                catch { enRow.dcCodeCertain = null; }
+                try { enRow.dcCodeTafsil_1 = long.Parse(txtCodeTafsil_1.Text); }
+                catch { enRow.dcCodeTafsil_1 = null; }
+                try { enRow.dcCodeTafsil_2 = long.Parse(txtCodeTafsil_2.Text); }
+                catch { enRow.dcCodeTafsil_2 = null; }
+                try { enRow.dcCodeTafsil_3 = long.Parse(txtCodeTafsil_3.Text); }
+                catch { enRow.dcCodeTafsil_3 = null; }
+
+                // A new row gets its creator and creation time, an edit its last user and time; both
+                // times come from the database server.
+                if (_dcid <= 0)
+                {
+                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
+                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
+                    db.tblFunctions.Add(enRow);
+                }
+                else
+                {
+                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
+                }
+                db.SaveChanges();
+            }
+            PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
+            this.DialogResult = DialogResult.Yes;
+            this.Close();
+        }
+
+        private void BtnExit_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private System.ComponentModel.IContainer components = null;
+        private Label label1;
+        private TextBox txtName;
+        private Label label2;
+        private ComboBox cboDomainType;
+        private Label label3;
+        private SelvaTec.Classes.usrAccCodeSelector txtCodeCertain;
+        private Label label4;
+        private SelvaTec.Classes.usrAccCodeSelector txtCodeTafsil_1;
+        private Label label5;
+        private SelvaTec.Classes.usrAccCodeSelector txtCodeTafsil_2;
+        private Label label6;
+        private SelvaTec.Classes.usrAccCodeSelector txtCodeTafsil_3;
+        private BraroRio.Controls.ButtonA btnSave;
+        private BraroRio.Controls.ButtonA btnExit;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new Label();
+            this.txtName = new TextBox();
+            this.label2 = new Label();
+            this.cboDomainType = new ComboBox();
+            this.label3 = new Label();
+            this.txtCodeCertain = new SelvaTec.Classes.usrAccCodeSelector();
+            this.label4 = new Label();
+            this.txtCodeTafsil_1 = new SelvaTec.Classes.usrAccCodeSelector();
+            this.label5 = new Label();
+            this.txtCodeTafsil_2 = new SelvaTec.Classes.usrAccCodeSelector();
+            this.label6 = new Label();
+            this.txtCodeTafsil_3 = new SelvaTec.Classes.usrAccCodeSelector();
+            this.btnSave = new BraroRio.Controls.ButtonA(this.components);
+            this.btnExit = new BraroRio.Controls.ButtonA(this.components);
+            this.SuspendLayout();
+            this.lbFormText.Size = new System.Drawing.Size(480, 30);
+            this.lbFormText.Text = "کارکرد";
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(350, 49);
+            this.label1.Name = "label1";
+            this.label1.Text = "شرح";
+            this.txtName.Location = new System.Drawing.Point(15, 45);
+            this.txtName.Name = "txtName";
+            this.txtName.Size = new System.Drawing.Size(330, 22);
+            this.txtName.TabIndex = 0;
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(350, 81);
+            this.label2.Name = "label2";
+            this.label2.Text = "نوع";
+            this.cboDomainType.Location = new System.Drawing.Point(15, 77);
+            this.cboDomainType.Name = "cboDomainType";
+            this.cboDomainType.Size = new System.Drawing.Size(330, 22);
+            this.cboDomainType.TabIndex = 1;
+            this.cboDomainType.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.label3.AutoSize = true;
+            this.label3.Location = new System.Drawing.Point(350, 113);
+            this.label3.Name = "label3";
+            this.label3.Text = "معین";
+            this.txtCodeCertain.Location = new System.Drawing.Point(15, 109);
+            this.txtCodeCertain.Name = "txtCodeCertain";
+            this.txtCodeCertain.Size = new System.Drawing.Size(330, 28);
+            this.txtCodeCertain.TabIndex = 2;
+            this.txtCodeCertain.Enable = true;
+            this.txtCodeCertain.EnuCodeType = SelvaTec.Frm.frm_Acc_Fast_SearchCode.EnuCodeType.Certain;
+            this.label4.AutoSize = true;
+            this.label4.Location = new System.Drawing.Point(350, 145);
+            this.label4.Name = "label4";
+            this.label4.Text = "تفصیل 1";
+            this.txtCodeTafsil_1.Location = new System.Drawing.Point(15, 141);
+            this.txtCodeTafsil_1.Name = "txtCodeTafsil_1";
+            this.txtCodeTafsil_1.Size = new System.Drawing.Size(330, 28);
+            this.txtCodeTafsil_1.TabIndex = 3;
+            this.txtCodeTafsil_1.Enable = true;
+            this.txtCodeTafsil_1.EnuCodeType = SelvaTec.Frm.frm_Acc_Fast_SearchCode.EnuCodeType.Tafsil_1;
+            this.label5.AutoSize = true;
+            this.label5.Location = new System.Drawing.Point(350, 177);
+            this.label5.Name = "label5";
+            this.label5.Text = "تفصیل 2";
+            this.txtCodeTafsil_2.Location = new System.Drawing.Point(15, 173);
+            this.txtCodeTafsil_2.Name = "txtCodeTafsil_2";
+            this.txtCodeTafsil_2.Size = new System.Drawing.Size(330, 28);
+            this.txtCodeTafsil_2.TabIndex = 4;
+            this.txtCodeTafsil_2.Enable = true;
+            this.txtCodeTafsil_2.EnuCodeType = SelvaTec.Frm.frm_Acc_Fast_SearchCode.EnuCodeType.Tafsil_2;
+            this.label6.AutoSize = true;
+            this.label6.Location = new System.Drawing.Point(350, 209);
+            this.label6.Name = "label6";
+            this.label6.Text = "تفصیل 3";
+            this.txtCodeTafsil_3.Location = new System.Drawing.Point(15, 205);
+            this.txtCodeTafsil_3.Name = "txtCodeTafsil_3";
+            this.txtCodeTafsil_3.Size = new System.Drawing.Size(330, 28);
+            this.txtCodeTafsil_3.TabIndex = 5;
+            this.txtCodeTafsil_3.Enable = true;
+            this.txtCodeTafsil_3.EnuCodeType = SelvaTec.Frm.frm_Acc_Fast_SearchCode.EnuCodeType.Tafsil_3;
+            this.btnSave.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+            this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Save;
+            this.btnSave.Location = new System.Drawing.Point(386, 249);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(82, 34);
+            this.btnSave.TabIndex = 6;
+            this.btnSave.Text = "ثبت";
+            this.btnSave.Click += new EventHandler(this.BtnSave_Click);
+            this.btnExit.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+            this.btnExit.Kind = BraroRio.Controls.ButtonA.TypeButton.Exit;
+            this.btnExit.Location = new System.Drawing.Point(12, 249);
+            this.btnExit.Name = "btnExit";
+            this.btnExit.Size = new System.Drawing.Size(82, 34);
+            this.btnExit.TabIndex = 7;
+            this.btnExit.Text = "خروج";
+            this.btnExit.Click += new EventHandler(this.BtnExit_Click);
+            this.ClientSize = new System.Drawing.Size(480, 295);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.txtName);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.cboDomainType);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.txtCodeCertain);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.txtCodeTafsil_1);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.txtCodeTafsil_2);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.txtCodeTafsil_3);
+            this.Controls.Add(this.btnSave);
+            this.Controls.Add(this.btnExit);
+            this.FormBorderStyle = FormBorderStyle.FixedSingle;
+            this.MaximizeBox = false;
+            this.MaximizeDblClick = false;
+            this.Name = "frmFunction";
+            this.RightToLeft = RightToLeft.Yes;
+            this.Text = "";
+            this.Load += new EventHandler(this.frmFunction_Load);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

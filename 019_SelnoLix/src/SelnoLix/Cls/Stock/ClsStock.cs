@@ -1,0 +1,11 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using Create_Properties;
+
+namespace SelnoLix.Cls.Stock
+{
+    public class ClsStock
+    {
+    }
+}
