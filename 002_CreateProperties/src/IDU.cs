@@ -67,8 +67,8 @@ namespace Create_Properties
                    try
                    {
                        con.open();
-                       CMDD.ExecuteNonQuery();
-                       CMDD.CommandText = "select SCOPE_IDENTITY() ";
+                       // SCOPE_IDENTITY() sees only its own batch: ask for it in the insert's batch.
+                       CMDD.CommandText += "\nselect SCOPE_IDENTITY() ";
                        try
                        {
                            returns = Convert.ToInt32(CMDD.ExecuteScalar());
@@ -102,8 +102,8 @@ namespace Create_Properties
                    {
                        con.open();
 
-                       CMDD.ExecuteNonQuery();
-                       CMDD.CommandText = "select SCOPE_IDENTITY() ";
+                       // SCOPE_IDENTITY() sees only its own batch: ask for it in the insert's batch.
+                       CMDD.CommandText += "\nselect SCOPE_IDENTITY() ";
                        try
                        {
                            returns = Convert.ToInt32(CMDD.ExecuteScalar());

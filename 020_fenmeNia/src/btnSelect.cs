@@ -13,8 +13,8 @@ namespace fenmeNia
         Color _ColorDefault = SystemColors.Control;
         bool _bISSelected = false;
 
-        public int dcid = -1;
-        public string vcExplain = "";
+        public int dcid { get; set; } = -1;
+        public string vcExplain { get; set; } = "";
         public event EventHandler Event_AfterSelected;
 
         public btnSelect()

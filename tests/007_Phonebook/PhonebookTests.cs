@@ -146,4 +146,38 @@ public class PhonebookTests
             Assert.Contains("FROM   tblCommunication T1", db.WaitForLine("@vcCallers=N'4070'"));
         }
     }
+
+    [Fact]
+    public void TheCallListControlNarrowsToTheRelatedItem()
+    {
+        using (var host = new Form())
+        {
+            var list = new CominucationListUserControl();
+            host.Controls.Add(list);
+            host.Show();
+            list.init(4008, 88);
+            Assert.Contains("AND T1.dcFeild_1 = 88", db.WaitForLine("WHERE  T1.dcidClient = 4008"));
+        }
+    }
+
+    [Fact]
+    public void ACallTypeIsSavedWithItsContactWay()
+    {
+        using (var grid = new Phonebook.GUI.frmDictionaryGrid(-144, "نوع تماس"))
+        {
+            grid.Show();
+            Assert.Contains("AS cominucationType", db.WaitForLine("WHERE  T1.dcidDomain = -144"));
+            using (var entry = new frmDictionaryWithCombo(grid, -144, "نوع تماس", -1))
+            {
+                entry.Show();
+                Offer(entry, "cbovcCode", -177, "تلفن همراه");
+                Find<TextBox>(entry, "txtvcName").Text = "Type-007";
+                Find<Button>(entry, "btnok").PerformClick();
+            }
+        }
+        string rpc = db.WaitForLine("Type-007");
+        Assert.StartsWith("RPC: addtblDictionary_2", rpc);
+        Assert.Contains("@vcCode=N'-177'", rpc);
+        Assert.Contains("@dcidDomain=-144", rpc);
+    }
 }

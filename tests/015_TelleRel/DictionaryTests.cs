@@ -36,7 +36,7 @@ public class DictionaryTests
             ZARA.Message.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
             try { ((Button)Find(grid, "btndelete")).PerformClick(); }
             finally { ZARA.Message.Answer = null; }
-            Assert.Contains("@dcid=88", db.WaitForLine("deletetblDictionary_2"));
+            Assert.NotNull(db.WaitForLine("deletetblDictionary_2 @dcid=88"));
         }
     }
 
@@ -48,8 +48,8 @@ public class DictionaryTests
             entry.Show();
             Find(entry, "txtvcName").Text = "Added-015";
             ((Button)Find(entry, "btnok")).PerformClick();
-            string rpc = db.WaitForLine("addtblDictionary_2");
-            Assert.Contains("Added-015", rpc);
+            string rpc = db.WaitForLine("addtblDictionary_2 @vcName=N'Added-015'");
+            Assert.NotNull(rpc);
             Assert.Contains("-149", rpc);
         }
     }
@@ -67,8 +67,8 @@ public class DictionaryTests
             Assert.Equal("Old-015", Find(entry, "txtvcName").Text);
             Find(entry, "txtvcName").Text = "Edited-015";
             ((Button)Find(entry, "btnok")).PerformClick();
-            string rpc = db.WaitForLine("updatetblDictionary_2");
-            Assert.Contains("@dcid=77", rpc);
+            string rpc = db.WaitForLine("updatetblDictionary_2 @dcid=77");
+            Assert.NotNull(rpc);
             Assert.Contains("Edited-015", rpc);
         }
     }

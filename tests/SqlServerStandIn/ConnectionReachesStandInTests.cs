@@ -28,4 +28,12 @@ public class ConnectionReachesStandInTests
         Assert.Equal(new[] { "ValueMember", "DisplayMember" }, new[] { dt.Columns[0].ColumnName, dt.Columns[1].ColumnName });
         Assert.Empty(dt.Rows);
     }
+
+    [Fact]
+    public void DoingWithScop_AsksForTheNewIdInTheInsertsOwnBatch()
+    {
+        new Create_Properties.IDU().Doing_WithScop("insert into tblUnits (vcName) values (N'x')");
+
+        Assert.NotNull(sql.WaitForLine("SQL: insert into tblUnits (vcName) values (N'x')\\nselect SCOPE_IDENTITY()"));
+    }
 }

@@ -278,14 +278,15 @@ namespace Phonebook.GUI
         /// <summary>The client's active address book entries of the given kinds, after a -1 "none" row.</summary>
         void BindAddress(ComboBox cbo, string vcDomainTypes)
         {
-            Bind(cbo, "select -1 as ValueMember , N'هیچکدام' as DisplayMember \n Union All select dcid , vcAddressOrPhone from tblAddressBook where dcidClient = @dcidClient and bActive = 1 and dcidDomainType in (" + vcDomainTypes + ")");
+            Bind(cbo, "select -1 as ValueMember , N'هیچکدام' as DisplayMember \n Union All select dcid , vcAddressOrPhone from tblAddressBook where dcidClient = @dcidClient and bActive = 1 and dcidDomainType in (" + vcDomainTypes + ")", true);
         }
 
-        void Bind(ComboBox cbo, string qry)
+        void Bind(ComboBox cbo, string qry, bool byClient = false)
         {
             dboperation db = new dboperation();
             db.objcmd.CommandText = qry;
-            db.objcmd.Parameters.AddWithValue("@dcidClient", _dcidClient);
+            if (byClient)
+                db.objcmd.Parameters.AddWithValue("@dcidClient", _dcidClient);
             DataTable dt = db.filldata().Tables[0];
             cbo.DataSource = dt;
             cbo.ValueMember = dt.Columns[0].ToString();

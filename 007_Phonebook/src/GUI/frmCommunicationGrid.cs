@@ -381,9 +381,6 @@ DROP TABLE #ttt
             if (i != -1)
             {
                 frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[i], this, _dcidClient, _ClientName, -1);
-                // ShowDialog is used right after setting MdiParent. A modal form cannot be an MDI
-                // child, so this combination throws.
-                f.MdiParent = this.MdiParent;
                 f.ShowDialog();
             }
             else

@@ -6,7 +6,6 @@ using DevComponents.Editors.DateTimeAdv;
 using SelvaTec.Frm;
 using Create_Properties;
 using ZARA;
-using SelvaTec.Report;
 
 namespace SelvaTec.Classes
 {

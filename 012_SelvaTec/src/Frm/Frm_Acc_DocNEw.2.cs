@@ -1,5 +1,4 @@
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsInterface;
 using SelnoLix.Cls.ClsSetting;
 using Create_Properties;
 using DevComponents.DotNetBar;
@@ -8,8 +7,6 @@ using SelvaTec.Classes;
 using SelvaTec.Properties;
 using MellaVan.GUI;
 using TelleRel.Utility;
-using FentenorKartabl.GUI;
-using MelteZo.cls;
 using MelteZo.GUI;
 using System;
 using System.Collections.Generic;

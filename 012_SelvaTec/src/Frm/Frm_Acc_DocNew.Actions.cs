@@ -7,7 +7,6 @@ using Create_Properties;
 using SelnoLix.Cls;
 using ZARA;
 using MellaVan.GUI;
-using MellaVan.CLSes;
 
 namespace SelvaTec.Frm
 {

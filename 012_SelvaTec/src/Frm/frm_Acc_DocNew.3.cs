@@ -8,14 +8,8 @@ using BraroRio.Controls;
 using SelnoLix.Cls;
 using Create_Properties;
 using EntityFramework;
-using EntityFramework.Class;
-using EntityFramework.FillterClass;
-using ElvoZa.Classes;
 using SelvaTec.Classes;
 using ZARA;
-using SelnoLix.Docs;
-using SelnoLix.Docs.frm;
-using SelvaTec.Entity;
 using Message = ZARA.Message;
 
 namespace SelvaTec.Frm

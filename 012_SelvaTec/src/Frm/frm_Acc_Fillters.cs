@@ -2,15 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using ZARA;
-using SelvaTec.Repository;
-using SelvaTec.Data;
 using BraroRio;
 using TelleRel;
 using SelvaTec.Classes;
 using FarsiLibrary;
-using FentenorSaleStock.Classes;
-using FentenorSaleStock.Classes.VBClasses;
-using FentenorSaleStock.DataLayer;
 
 namespace SelvaTec.Frm
 {        

@@ -102,7 +102,9 @@ namespace SelnoLix.Cls
             کالاها,
             شناسنامه,
             طبق_شناسنامه,
-            کد_متمرکز
+            کد_متمرکز,
+            HavaleHesab,
+            HavaleHesabExplain
         }
 
         public enum enuServer_Client

@@ -31,6 +31,8 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.طراحی_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmMainDesign_New());
                 case enuForms.نمایش_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmPresentBIWin8());
                 case enuForms.کارتابل_اداری: return Open(() => new RalroLor.GUI.frmKartabl_LetterGrid());
+                case enuForms.باشگاه_لیست_تماسها: return Open(() => new Phonebook.GUI.frmCommunicationGrid());
+                case enuForms.گزارش_تماس_ها: return Open(() => new Phonebook.GUI.FrmCommunicationReports());
                 default: return null;
             }
         }
