@@ -149,6 +149,8 @@ namespace FenvaVia.Frm
                 var tabl = (Grid.DataSource as DataTable);
                 if (tabl.Rows.Count > 0)
                 {
+                    // A row ticked last is still in edit; its tick is committed before the copy.
+                    foreach (DataRow row in tabl.Rows) row.EndEdit();
                     //اگر فلگ مشاهده شده باشه همونو ثبت کنه
                     DataTable myTbl = (Grid.DataSource as DataTable).Copy();
 

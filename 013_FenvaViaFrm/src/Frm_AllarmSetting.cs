@@ -237,7 +237,7 @@ namespace FenvaVia.Frm
                 if (M_Entity_Pre != null && M_Entity_Pre.dcidDomain != 0)
                 {
                     chkPreAlarm.Checked = M_Entity_Pre.bActive;
-                    txtDatePre.Text = M_Entity_Pre.dcDayCount.ToString();
+                    txtDatePre.Value = M_Entity_Pre.dcDayCount;
                     chkSms_Pre.Checked = M_Entity_Pre.bActiveSms;
                     chkRobat_Pre.Checked = M_Entity_Pre.bActiveTelgeram;
                     txtText_PreUser.Text = M_Entity_Pre.vcText;
@@ -404,8 +404,7 @@ namespace FenvaVia.Frm
                             M_Entity_Pre = new tbl_Alarm_Setting();
                         }
                         M_Entity_Pre.bActive = chkPreAlarm.Checked;
-                        // The value comes from txtDatePre.Value, while LoadData sets it through
-                        // Text. NumericUpDown's default range of 0 to 100 limits the day count.
+                        // NumericUpDown's default range of 0 to 100 limits the day count.
                         M_Entity_Pre.dcDayCount = (int)txtDatePre.Value;
                         M_Entity_Pre.bActiveSms = chkSms_Pre.Checked;
                         M_Entity_Pre.bActiveTelgeram = chkRobat_Pre.Checked;

@@ -139,9 +139,66 @@ namespace SqlServerStandIn
                         Characters(p, 0xE7, null, Plp(r));
                         return;
                     }
+                case 0xF3: // table-valued parameter
+                    Table(r, p);
+                    return;
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2") + " not decoded");
             }
+        }
+
+        /// <summary>
+        /// A table-valued parameter, logged as "TypeName VALUES (value, ...), ...": each value is read as a
+        /// parameter of its column's type (the column's type information followed by the value).
+        /// </summary>
+        static void Table(BinaryReader r, RpcParameter p)
+        {
+            r.ReadBytes(r.ReadByte() * 2); // database
+            r.ReadBytes(r.ReadByte() * 2); // schema
+            string typeName = Encoding.Unicode.GetString(r.ReadBytes(r.ReadByte() * 2));
+            var columns = new List<byte[]>();
+            int count = r.ReadUInt16();
+            for (int i = 0; count != 0xFFFF && i < count; i++)
+            {
+                r.ReadUInt32(); r.ReadUInt16(); // user type, flags
+                columns.Add(TypeInfo(r));
+                r.ReadBytes(r.ReadByte() * 2); // column name (sent empty)
+            }
+            for (byte token; (token = r.ReadByte()) != 0;) // order-unique (0x10) and column-ordering (0x11) lists
+                r.ReadBytes(r.ReadUInt16() * (token == 0x10 ? 3 : 2));
+            var rows = new List<string>();
+            while (r.ReadByte() == 0x01)
+            {
+                var values = new List<string>();
+                foreach (byte[] column in columns)
+                {
+                    long at = r.BaseStream.Position;
+                    var value = new BinaryReader(new MemoryStream(column.Concat(r.ReadBytes((int)(r.BaseStream.Length - at))).ToArray()));
+                    var v = new RpcParameter();
+                    ReadValue(value, v);
+                    r.BaseStream.Position = at + value.BaseStream.Position - column.Length;
+                    values.Add(v.Literal);
+                }
+                rows.Add("(" + string.Join(", ", values) + ")");
+            }
+            p.Literal = typeName + " VALUES " + string.Join(", ", rows);
+        }
+
+        /// <summary>The type information of a table-valued parameter's column, as ReadValue reads it.</summary>
+        static byte[] TypeInfo(BinaryReader r)
+        {
+            byte type = r.ReadByte();
+            int length;
+            switch (type)
+            {
+                case 0x26: case 0x68: case 0x6D: case 0x6E: case 0x6F: case 0x24: case 0x29: case 0x2A: case 0x2B: length = 1; break;
+                case 0x6A: case 0x6C: length = 3; break;
+                case 0xE7: case 0xEF: case 0xA7: case 0xAF: length = 7; break;
+                case 0xA5: case 0xAD: length = 2; break;
+                case 0x1F: case 0x30: case 0x32: case 0x34: case 0x38: case 0x7F: case 0x3B: case 0x3E: case 0x7A: case 0x3C: case 0x3A: case 0x3D: case 0x28: length = 0; break;
+                default: throw new NotSupportedException("table column type 0x" + type.ToString("X2") + " not decoded");
+            }
+            return new[] { type }.Concat(r.ReadBytes(length)).ToArray();
         }
 
         static void Fixed(BinaryReader r, RpcParameter p, byte asType, int length) => p.Literal = Format(asType, r.ReadBytes(length));

@@ -58,7 +58,8 @@ public class PayrollTests : IDisposable
             Call(list, "BtnNew_Click");
             Assert.Contains("دوره جاری هنوز باز است . ابتدا باید دوره جاری را ببندید", asked);
             Assert.Null(db.WaitForLine("Proc_GenerateNewPeriod", 500));
-            rows.Put("[slr].[tblPeriods]");
+            rows.Put("[slr].[tblPeriods]", Period(5, true));
+            rows.Put("0 = [Extent1].[bIsClaculated]");
             Call(list, "BtnNew_Click");
             Assert.NotNull(db.WaitForLine("exec slr.[Proc_GenerateNewPeriod] 7"));
         }
@@ -79,13 +80,15 @@ sealed class PayrollRows : IDbCommandInterceptor, IDisposable
 
     public void Dispose() => DbInterception.Remove(this);
 
-    /// <summary>table as Entity Framework writes it, e.g. "[slr].[tblPeriods]"; no entities: no rows.</summary>
-    public void Put(string table, params object[] entities) => rows[table] = entities;
+    /// <summary>The rows for the queries whose text holds text (e.g. the table "[slr].[tblPeriods]"); the longest text that
+    /// a query holds decides. No entities: no rows.</summary>
+    public void Put(string text, params object[] entities) => rows[text] = entities;
 
     public void ReaderExecuted(DbCommand command, DbCommandInterceptionContext<DbDataReader> context)
     {
-        Match from = Regex.Match(command.CommandText, @"FROM (\[\w+\]\.\[\w+\]) AS \[Extent1\]");
-        if (context.Exception != null || !from.Success || !rows.TryGetValue(from.Groups[1].Value, out object[] entities) || entities.Length == 0)
+        Match from = Regex.Match(command.CommandText, @"FROM \[\w+\]\.\[\w+\] AS \[Extent1\]");
+        object[] entities = rows.Where(r => command.CommandText.Contains(r.Key)).OrderByDescending(r => r.Key.Length).Select(r => r.Value).FirstOrDefault();
+        if (context.Exception != null || !from.Success || entities == null || entities.Length == 0)
             return;
         var table = new DataTable();
         Type type = entities[0].GetType();

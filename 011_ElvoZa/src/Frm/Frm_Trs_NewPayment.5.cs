@@ -1,5 +1,4 @@
 using SelnoLix.Cls;
-using SelnoLix.Frm.Forms.Shared;
 using Create_Properties;
 using FarsiLibrary;
 using FarsiLibrary.Controls;

@@ -1,17 +1,9 @@
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsAnbar;
-using SelnoLix.Cls.ClsBimeh;
-using SelnoLix.Cls.ClsCoding;
-using SelnoLix.Cls.ClsPersenel;
-using SelnoLix.Cls.ClsShopping;
 using SelnoLix.Frm;
 using ElvoZa.Cls;
 using DevComponents.DotNetBar;
 using FarsiLibrary.Win.Controls;
 using SelvaTec.Classes;
-using SelvaTec.clss;
-using SelvaTec.Models;
-using FentenorSaleStock.frm;
 using System;
 using System.ComponentModel;
 using System.Data;
@@ -20,7 +12,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ZARA;
 using ZARA.Controls;
-using static SelvaTec.Classes.Cls_Acc;
 
 namespace ElvoZa.Frm
 {

@@ -700,11 +700,11 @@ namespace ElvoZa.Frm
             {
                 // A new font is built on every row paint. Selected rows are bold and others
                 // regular, both at 9 points.
-                dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font.FontFamily, 9, System.Drawing.FontStyle.Bold);
+                dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(dgrMaster.Gv.DefaultCellStyle.Font.FontFamily, 9, System.Drawing.FontStyle.Bold);
             }
             else
             {
-                dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font.FontFamily, 9, System.Drawing.FontStyle.Regular);
+                dgrMaster.Rows[e.RowIndex].DefaultCellStyle.Font = new System.Drawing.Font(dgrMaster.Gv.DefaultCellStyle.Font.FontFamily, 9, System.Drawing.FontStyle.Regular);
             }
             // Selected rows keep black text instead of the grid's highlight text colour.
             dgrMaster.Rows[e.RowIndex].DefaultCellStyle.SelectionForeColor = System.Drawing.Color.Black;

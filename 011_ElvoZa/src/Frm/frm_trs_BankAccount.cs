@@ -8,8 +8,9 @@ using ZARA;
 namespace ElvoZa.Frm
 {
     /// <summary>
-    /// One bank account (tbl_Trs_BankAccounts), new for dcid 0: name, type, branch, currency,
-    /// account and sheba numbers, detail account and opening date. Saving closes it with OK.
+    /// One bank account (tbl_Trs_BankAccounts), new for dcid 0: name, type, branch (the branches
+    /// open from beside it), currency, account and sheba numbers, detail account and opening date.
+    /// Saving closes it with OK.
     /// </summary>
     public class frm_trs_BankAccount : ZARAForm
     {
@@ -25,6 +26,7 @@ namespace ElvoZa.Frm
         private TextBox txtShaba;
         private TextBox txtTafsil;
         private ZARA.Controls.DatePicker txtDateOpening;
+        private Button btnBranch;
         private Button btnSave;
 
         public frm_trs_BankAccount(int dcid)
@@ -59,6 +61,15 @@ namespace ElvoZa.Frm
                 txtDateOpening.SelectedDateTime = (DateTime)dt.Rows[0]["dDateOpening"];
         }
 
+        /// <summary>
+        /// The bank branches, as the cheque dialog's branch button opens them.
+        /// </summary>
+        private async void btnBranch_Click(object sender, EventArgs e)
+        {
+            new frm_Trs_Branch().ShowDialog();
+            Bind(cboBranch, await clsBranches.GetBranches());
+        }
+
         private async void btnSave_Click(object sender, EventArgs e)
         {
             int dcidBranch = cboBranch.SelectedValue is int ? (int)cboBranch.SelectedValue : 0;
@@ -88,10 +99,13 @@ namespace ElvoZa.Frm
             txtShaba = new TextBox { Name = "txtShaba", Width = 200 };
             txtTafsil = new TextBox { Name = "txtTafsil", Width = 200 };
             txtDateOpening = new ZARA.Controls.DatePicker { Name = "txtDateOpening", Width = 200, IsAcceptNullOnLeave = true };
+            btnBranch = new Button { Name = "btnBranch", Text = "...", Width = 30 };
             btnSave = new Button { Name = "btnSave", Text = "ثبت", AutoSize = true };
             TableLayoutPanel pnl = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, AutoSize = true, RightToLeft = RightToLeft.Yes };
             string[] captions = { "نام حساب:", "نوع حساب:", "شعبه:", "نوع ارز:", "شماره حساب:", "شماره شبا:", "کد تفصیلی:", "تاریخ افتتاح:" };
-            Control[] fields = { txtName, cboAccountType, cboBranch, cboTypeArz, txtAccountNumber, txtShaba, txtTafsil, txtDateOpening };
+            FlowLayoutPanel branch = new FlowLayoutPanel { AutoSize = true, Margin = new Padding(0) };
+            branch.Controls.AddRange(new Control[] { cboBranch, btnBranch });
+            Control[] fields = { txtName, cboAccountType, branch, cboTypeArz, txtAccountNumber, txtShaba, txtTafsil, txtDateOpening };
             for (int i = 0; i < fields.Length; i++)
             {
                 pnl.Controls.Add(new Label { Text = captions[i], AutoSize = true }, 0, i);
@@ -99,11 +113,12 @@ namespace ElvoZa.Frm
             }
             pnl.Controls.Add(btnSave, 1, fields.Length);
             lbFormText.Text = "حساب بانکی";
-            ClientSize = new Size(360, 330);
+            ClientSize = new Size(400, 330);
             RightToLeft = RightToLeft.Yes;
             StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(pnl);
             Controls.SetChildIndex(lbFormText, Controls.Count - 1);
+            btnBranch.Click += btnBranch_Click;
             btnSave.Click += btnSave_Click;
             Shown += frm_trs_BankAccount_Shown;
         }

@@ -224,6 +224,8 @@ namespace SelvaTec.Frm
             // 
             // mskdDate
             // 
+            this.mskdDate.IsAcceptNullOnLeave = false;
+            this.mskdDate.IsNull = false;
             this.mskdDate.Name = "mskdDate";
             this.mskdDate.Size = new System.Drawing.Size(90, 21);
             this.mskdDate.TabIndex = 3;

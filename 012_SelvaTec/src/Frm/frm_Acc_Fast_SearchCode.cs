@@ -77,7 +77,8 @@ namespace SelvaTec.Frm
         /// rely on these being the largest values.
         /// </summary>
         public enum EnuCodeType { گروه = 82, کل = 83, معین = 84, گروه_تفصیل = 98, تفصیل = 99, تفصیل_1 = 991, تفصیل_2 = 992, تفصیل_3 = 993,
-            Certain = معین, Tafsil_1 = تفصیل_1, Tafsil_2 = تفصیل_2, Tafsil_3 = تفصیل_3 };
+            Certain = معین, Tafsil_1 = تفصیل_1, Tafsil_2 = تفصیل_2, Tafsil_3 = تفصیل_3,
+            معين = معین, تفصيل_يك = تفصیل_1, تفصيل_دو = تفصیل_2, تفصيل_سه = تفصیل_3 };
 
         #endregion
 

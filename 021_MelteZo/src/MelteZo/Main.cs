@@ -16,6 +16,8 @@ namespace MelteZo
             InitializeComponent();
             menu.FormList = ClsForm_MenuMaker.GetLsForms(this);
             menu.init();
+            // Alarms due for the signed-in user open with the window (013).
+            Shown += (s, e) => { if (FenvaVia.Frm.FrmAlarmList.CheckHasAlarm()) new FenvaVia.Frm.FrmAlarmList { MdiParent = this }.Show(); };
         }
 
         private void InitializeComponent()

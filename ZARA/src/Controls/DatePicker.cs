@@ -29,6 +29,8 @@ namespace ZARA.Controls
 
         public FarsiLibrary.Win.Enums.ThemeTypes Theme { get; set; }
 
+        public FarsiLibrary.Win.Enums.ScrollOptionTypes ScrollOption { get; set; }
+
         /// <summary>On leaving an empty or incomplete box: true keeps it empty, false puts back the last date (or today).</summary>
         public bool IsAcceptNullOnLeave { get; set; }
 

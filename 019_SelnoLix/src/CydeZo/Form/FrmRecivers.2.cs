@@ -552,6 +552,7 @@ WHERE " + vcWhere + "\nORDER BY tc.vcLastName, tc.vcFirstName";
         }
 
         private void dgrMaster_Load(object sender, EventArgs e) { }
+        private void superTabControl1_SelectedTabChanged(object sender, DevComponents.DotNetBar.SuperTabStripSelectedTabChangedEventArgs e) { }
         private void dgrMaster_Sorted(object sender, EventArgs e) { }
         private void dgrMaster_TextBoxSearch_ChangText(object sender, EventArgs e) { }
 
@@ -586,15 +587,15 @@ WHERE " + vcWhere + "\nORDER BY tc.vcLastName, tc.vcFirstName";
         /// <summary>Prints the list (the ticked persons, or all listed when none is ticked).</summary>
         private void btnprint_Click(object sender, EventArgs e)
         {
-            PrintList("لیست اشخاص");
+            PrintList(ClsPrint.Print_Name.لیست_اشخاص, "لیست اشخاص");
         }
 
         private void btnPrintAdress_Click(object sender, EventArgs e)
         {
-            PrintList("آدرس اشخاص");
+            PrintList(ClsPrint.Print_Name.آدرس_اشخاص, "آدرس اشخاص");
         }
 
-        private void PrintList(string vcName)
+        private void PrintList(ClsPrint.Print_Name enuPrint, string vcTitle)
         {
             DataTable dt = Ticked();
             if (dt != null && dt.Rows.Count == 0)
@@ -602,7 +603,7 @@ WHERE " + vcWhere + "\nORDER BY tc.vcLastName, tc.vcFirstName";
             if (dt == null || dt.Rows.Count == 0)
                 return;
             dt.TableName = "tblClient";
-            ClsPrint.Print(dt, vcName);
+            ClsPrint.Print(ClsPrint.bDesigner, dt, enuPrint, vcTitle, false);
         }
         #endregion
     }

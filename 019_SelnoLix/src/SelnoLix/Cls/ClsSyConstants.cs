@@ -55,16 +55,19 @@ namespace SelnoLix.Cls
             نقل_انتقال_فروشگاهی
         }
 
-        /// <summary>Sale invoice kinds (tblSaleHeader.dcidDomain).</summary>
+        /// <summary>
+        /// Sale invoice kinds (tblSaleHeader.dcidDomain): the database scripts count 36 as sales
+        /// and 37 as returns; the sale screen treats 37 and 70 as returns and names wholesale 69.
+        /// </summary>
         public enum enuSaleOrBackSale
         {
-            فروش = 1,
-            برگشت_از_فروش = 2,
-            فروش_عمده = 3,
-            برگشت_از_فروش_عمده = 4,
-            فروش_عمده_تحویل_نشده = 5,
-            پیش_فاکتور_فروش = 6,
-            مشتری_ضایعاتی_فروش = 7
+            فروش = 36,
+            برگشت_از_فروش = 37,
+            فروش_عمده = 69,
+            برگشت_از_فروش_عمده = 70,
+            فروش_عمده_تحویل_نشده = 71,
+            پیش_فاکتور_فروش = 72,
+            مشتری_ضایعاتی_فروش = 73
         }
 
         /// <summary>Parent rows of tbSyConstants and tblConfigs keys.</summary>
@@ -432,6 +435,14 @@ namespace SelnoLix.Cls
         {
             return ClsParamSql.Select("SELECT dcid, vcName FROM tbSyConstants WHERE dcidParent = @dcidParent AND ISNULL(bEnable, 1) = 1 ORDER BY dcid", vcServerName,
                 new SqlParameter("dcidParent", SqlDbType.Int) { Value = dcidParent });
+        }
+
+        /// <summary>Lists the enabled children of one tbSyConstants row in a combo: vcName shown, dcid the value.</summary>
+        public static void FillCombo(System.Windows.Forms.ComboBox cbo, int dcidParent, string vcServerName = "")
+        {
+            cbo.DisplayMember = "vcName";
+            cbo.ValueMember = "dcid";
+            cbo.DataSource = new ClsSyConstants().Select_All_Child(dcidParent, vcServerName);
         }
     }
 }

@@ -1,14 +1,90 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using Create_Properties;
 
 namespace SelnoLix.Cls
 {
     public partial class ClsSale
     {
+        /// <summary>
+        /// One goods' price in a price list (tblSaleKalaPriceBody), from its active date on; a
+        /// replaced price is kept with bDel set.
+        /// </summary>
         public class ClsSaleKalaPriceBody
         {
+            public long dcid = -1;
+            public int dcidHeader;
+            public int dcidKala;
+            public decimal dcPrice;
+            public decimal dcPercentDiscount;
+            public decimal dcDiscount;
+            public bool bDel;
+            public DateTime dDate;
+            public DateTime? dActiveDate;
+
+            /// <summary>Prices of the caller's "where …" with the goods' name.</summary>
+            public DataTable Select_All(string vcCondition = "", string vcServerName = "")
+            {
+                return new select().selected_DataTable(@"SELECT * FROM (SELECT b.dcid, b.dcidHeader, b.dcidKala, tkh.vcName, b.dcPrice, b.dcPercentDiscount, b.dcDiscount,
+       b.dcPrice - ISNULL(b.dcDiscount, 0) AS FinalPrice, ISNULL(b.bDel, 0) AS bDel, b.dDate, b.dActiveDate
+FROM tblSaleKalaPriceBody b INNER JOIN tblKalaHeader tkh ON tkh.dcid = b.dcidKala) t " + vcCondition, vcServerName);
+            }
+
+            public void Fill(long dcid)
+            {
+                DataTable dt = ClsParamSql.Select("SELECT dcid, dcidHeader, dcidKala, dcPrice, dcPercentDiscount, dcDiscount, bDel, dDate, dActiveDate FROM tblSaleKalaPriceBody WHERE dcid = @dcid", "", ClsParamSql.P("dcid", dcid));
+                DataRow r = dt != null && dt.Rows.Count > 0 ? dt.Rows[0] : null;
+                this.dcid = r == null ? -1 : Convert.ToInt64(r["dcid"]);
+                dcidHeader = r == null ? 0 : Convert.ToInt32(r["dcidHeader"]);
+                dcidKala = r == null ? 0 : Convert.ToInt32(r["dcidKala"]);
+                dcPrice = r == null || r["dcPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPrice"]);
+                dcPercentDiscount = r == null || r["dcPercentDiscount"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPercentDiscount"]);
+                dcDiscount = r == null || r["dcDiscount"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcDiscount"]);
+                bDel = r != null && r["bDel"] != DBNull.Value && Convert.ToBoolean(r["bDel"]);
+                dDate = r == null || r["dDate"] == DBNull.Value ? DateTime.Now : Convert.ToDateTime(r["dDate"]);
+                dActiveDate = r == null || r["dActiveDate"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r["dActiveDate"]);
+            }
+
+            /// <summary>Inserts (dcid -1) or updates the price.</summary>
+            public bool Write(string vcServerName)
+            {
+                var p = new[] { ClsParamSql.P("dcid", dcid), ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dcidKala", dcidKala), ClsParamSql.P("dcPrice", dcPrice),
+                    ClsParamSql.P("dcPercentDiscount", dcPercentDiscount), ClsParamSql.P("dcDiscount", dcDiscount), ClsParamSql.P("bDel", bDel), ClsParamSql.P("dDate", dDate),
+                    ClsParamSql.P("dActiveDate", dActiveDate) };
+                ClsParamSql.Execute(dcid == -1
+                    ? "INSERT INTO tblSaleKalaPriceBody (dcidHeader, dcidKala, dcPrice, dcPercentDiscount, dcDiscount, bDel, dDate, dActiveDate) VALUES (@dcidHeader, @dcidKala, @dcPrice, @dcPercentDiscount, @dcDiscount, @bDel, @dDate, @dActiveDate)"
+                    : "UPDATE tblSaleKalaPriceBody SET dcidHeader = @dcidHeader, dcidKala = @dcidKala, dcPrice = @dcPrice, dcPercentDiscount = @dcPercentDiscount, dcDiscount = @dcDiscount, bDel = @bDel, dDate = @dDate, dActiveDate = ISNULL(@dActiveDate, dActiveDate) WHERE dcid = @dcid",
+                    vcServerName, p);
+                return true;
+            }
+
+            /// <summary>Marks the prices of the caller's "where …" replaced (bDel).</summary>
+            public bool Delete(string vcCondition)
+            {
+                new IDU().Doing("UPDATE tblSaleKalaPriceBody SET bDel = 1 " + vcCondition);
+                return true;
+            }
+
+            /// <summary>Removes a list's prices: for good, or (bSoft) marked replaced.</summary>
+            public bool DeleteAllWithHeader(int dcidHeader, bool bSoft)
+            {
+                ClsParamSql.Execute(bSoft ? "UPDATE tblSaleKalaPriceBody SET bDel = 1 WHERE dcidHeader = @dcidHeader" : "DELETE FROM tblSaleKalaPriceBody WHERE dcidHeader = @dcidHeader", "",
+                    ClsParamSql.P("dcidHeader", dcidHeader));
+                return true;
+            }
+
+            /// <summary>
+            /// Whether the list already holds a price of these goods ("id,id"; all goods when empty)
+            /// active after dActiveDate (bIncludeSameDay: on or after it).
+            /// </summary>
+            public bool Check_ActiveDate(DateTime dActiveDate, int dcidHeader, string vcIdKala, string vcServerName, bool bIncludeSameDay)
+            {
+                object n = ClsParamSql.Scalar(@"SELECT COUNT(*) FROM tblSaleKalaPriceBody WHERE dcidHeader = @dcidHeader AND ISNULL(bDel, 0) = 0
+  AND (dActiveDate > @dActiveDate OR (@bIncludeSameDay = 1 AND dActiveDate = @dActiveDate))
+  AND (@vcIdKala = '' OR dcidKala IN (SELECT CAST(t.[Value] AS INT) FROM dbo.fn_ConvertVarcharTOTable_IndexChar(@vcIdKala, ',') t))", vcServerName,
+                    ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dActiveDate", dActiveDate), ClsParamSql.P("bIncludeSameDay", bIncludeSameDay), ClsParamSql.P("vcIdKala", vcIdKala ?? ""));
+                return n != null && n != DBNull.Value && Convert.ToInt32(n) > 0;
+            }
         }
     }
 }

@@ -33,6 +33,7 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.کارتابل_اداری: return Open(() => new RalroLor.GUI.frmKartabl_LetterGrid());
                 case enuForms.باشگاه_لیست_تماسها: return Open(() => new Phonebook.GUI.frmCommunicationGrid());
                 case enuForms.گزارش_تماس_ها: return Open(() => new Phonebook.GUI.FrmCommunicationReports());
+                case enuForms.رانندگان_تنظیمات: return Open(() => new CydaDor.frmDirverSetting());
                 default: return null;
             }
         }

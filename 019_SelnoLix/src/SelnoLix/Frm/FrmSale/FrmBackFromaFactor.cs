@@ -25,7 +25,7 @@ public class FrmBackFromaFactor : ZARAForm
 
     private DateTime dDate = DateTime.Now;
 
-    private Cls.ClsSale.ClsSaleHeader cls = new Cls.ClsSale.ClsSaleHeader();
+    private ClsSale.ClsSaleHeader cls = new ClsSale.ClsSaleHeader();
 
     public DataTable dtSelected = new DataTable();
 
@@ -149,7 +149,7 @@ public class FrmBackFromaFactor : ZARAForm
         // the last master row entered.
         int num = int.Parse(txt_Factor.Value.ToString());
         cls.FillWithFactorNumber(num, enuSale, bIsFromFilterGridSelectNext: false, dcidSys);
-        Cls.ClsSale.ClsSaleBody clsSaleBody = new Cls.ClsSale.ClsSaleBody();
+        ClsSale.ClsSaleBody clsSaleBody = new ClsSale.ClsSaleBody();
         // When no invoice matches, the previously selected invoice, label and lines stay as they
         // were.
         if (cls.dcid <= 0)

@@ -1,6 +1,6 @@
 namespace SelnoLix.Frm.FrmSale
 {
-    using SelnoLix.Cls.ClsSale;
+    using static SelnoLix.Cls.ClsSale;
     using System;
     using System.Windows.Forms;
     using ZARA;

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using BraroRio.SelvivikGrid;
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelnoLix.Frm.SetPrice;
 using SelnoLix.Frm.Kala;
 using ZARA;

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using ZARA.Controls;
 
 namespace SelnoLix.Frm.FrmSale
@@ -98,7 +98,7 @@ namespace SelnoLix.Frm.FrmSale
             Creator_lbl_number.Text = dcNumAll.ToString("0.##");
             if (bNeedCalcTax)
             {
-                decimal dcPercent = IsWholesale() || enuSale == ClsSyConstants.enuSaleOrBackSale.پیش_فاکتور_فروش ? ClsSyConstants.dcTaxPercent_SaleAll : ClsSyConstants.dcTaxPercent;
+                decimal dcPercent = (decimal)(IsWholesale() || enuSale == ClsSyConstants.enuSaleOrBackSale.پیش_فاکتور_فروش ? ClsSyConstants.dcTaxPercent_SaleAll : ClsSyConstants.dcTaxPercent);
                 decimal dcTax = ChkMaliatMaliat.Checked ? Math.Round(Math.Max(dcTaxable - dcDiscount, 0) * dcPercent / 100) : 0;
                 txt_dcTax.Text = dcTax.ToString("0.##");
             }

@@ -5,7 +5,7 @@ namespace SelnoLix.Frm.FrmSale
     using SelnoLix;
     using SelnoLix.Cls;
     using SelnoLix.Cls.BONS;
-    using SelnoLix.Cls.ClsSale;
+    using static SelnoLix.Cls.ClsSale;
     using System;
     using System.Collections.Generic;
     using System.Data;

@@ -1,6 +1,6 @@
 using BraroRio;
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 
 using TelleRel.Helpers;
 using System;

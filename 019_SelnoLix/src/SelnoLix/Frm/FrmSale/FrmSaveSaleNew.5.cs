@@ -8,7 +8,7 @@ using BraroRio.SelvivikGrid;
 using ZARA.Controls;
 using SelvaTec.Classes;
 using BraroRio.Controls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls.CRM;
 using SelnoLix.Cls.BONS;
 

@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 
 namespace SelnoLix.Frm.FrmSale
 {

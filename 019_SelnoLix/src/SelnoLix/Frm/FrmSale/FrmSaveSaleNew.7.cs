@@ -4,7 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using ZARA;
 using FarsiLibrary.Win;
 using FarsiLibrary.Win.Controls;

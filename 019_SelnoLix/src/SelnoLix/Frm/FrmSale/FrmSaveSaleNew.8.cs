@@ -1,5 +1,5 @@
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelvaTec.Classes;
 using System;
 using System.Data;

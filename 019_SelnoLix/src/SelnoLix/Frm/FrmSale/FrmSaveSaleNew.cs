@@ -15,9 +15,9 @@ namespace SelnoLix.Frm.FrmSale
     public partial class FrmSaveSaleNew : Form
     {
         #region declaration
-        Cls.ClsSale.ClsSaleHeader clsh = new Cls.ClsSale.ClsSaleHeader();
-        Cls.ClsSale.ClsSaleBody clsb = new Cls.ClsSale.ClsSaleBody();
-        Cls.ClsSale.ClsSaleMony clsm = new Cls.ClsSale.ClsSaleMony();
+        ClsSale.ClsSaleHeader clsh = new ClsSale.ClsSaleHeader();
+        ClsSale.ClsSaleBody clsb = new ClsSale.ClsSaleBody();
+        ClsSale.ClsSaleMony clsm = new ClsSale.ClsSaleMony();
         LabelMoney lbConvertText = new LabelMoney();
         bool bISVisitor = true;
         string vcNameKala = string.Empty;
@@ -224,7 +224,7 @@ namespace SelnoLix.Frm.FrmSale
                     || enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش_عمده || enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.فروش_عمده_تحویل_نشده)
                 {
                     cbo_Contract.Visible = cnt_contract_loadprice.Visible = true;
-                    DataTable dt = Cls.ClsSale.ClsSaleHeader.LoadSimpleCOntracts();
+                    DataTable dt = ClsSale.ClsSaleHeader.LoadSimpleCOntracts();
                     // A "none" row with Guid.Empty is added and selected, so a new wholesale
                     // invoice starts with no price contract.
                     dt.Rows.Add(Guid.Empty, "هیچکدام");

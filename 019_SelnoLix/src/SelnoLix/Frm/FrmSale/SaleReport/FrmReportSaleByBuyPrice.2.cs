@@ -5,6 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Linq;
 using SelnoLix.Cls;
+using static SelnoLix.Cls.ClsPrint;
 using SelnoLix.Frm.Kala;
 using ZARA;
 using System.Security.Permissions;

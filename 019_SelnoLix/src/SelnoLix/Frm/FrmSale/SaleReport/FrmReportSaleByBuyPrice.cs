@@ -2,7 +2,7 @@ using System.Data;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls.Stock;
 using BraroRio.SelvivikGrid;
 using BraroRio;

@@ -1,0 +1,47 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using SelnoLix.Cls;
+using ZARA;
+using enu_kindForm = SelnoLix.Frm.Stock.Report.FrmViewer_SoratMojooDiKala.enu_kindForm;
+
+namespace SelnoLix.Frm
+{
+    /// <summary>
+    /// The turnover of one goods item up to a date: its stock documents and invoices in date
+    /// order with the running remainder, in the given stores ("" is every store), priced by the
+    /// given costing kind.
+    /// </summary>
+    public class FrmKalaGardesh : ZARAForm
+    {
+        private DataGridView dgrMaster;
+
+        /// <param name="bShowOnly">True at every caller: the turnover is read-only.</param>
+        /// <param name="bFromFirstDocument">True at every caller: the turnover runs from the first document.</param>
+        /// <param name="dcidDocumentSelected">A document row to select (0 for none).</param>
+        /// <param name="bJustSale">False at every caller.</param>
+        public FrmKalaGardesh(int dcidKala, bool bShowOnly, string vcNameKala, string vcStockIds, DateTime dTo,
+            bool bFromFirstDocument, int dcidDocumentSelected, enu_kindForm enuKind, bool bJustSale = false)
+        {
+            InitializeComponent();
+            lbFormText.Text = Text = "گردش کالا - " + vcNameKala;
+            DataTable dt = ClsIn_OutBody.GetGardeshKala(dcidKala, vcStockIds ?? "", dTo, (int)enuKind);
+            dgrMaster.DataSource = dt;
+            if (dt != null && dcidDocumentSelected > 0 && dt.Columns.Contains("dcidHeader"))
+            {
+                foreach (DataGridViewRow row in dgrMaster.Rows)
+                    row.Selected = Convert.ToString(row.Cells["dcidHeader"].Value) == dcidDocumentSelected.ToString();
+            }
+        }
+
+        private void InitializeComponent()
+        {
+            dgrMaster = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, Name = "dgrMaster" };
+            Controls.Add(dgrMaster);
+            dgrMaster.BringToFront();
+            ClientSize = new System.Drawing.Size(800, 480);
+            RightToLeft = RightToLeft.Yes;
+            Name = "FrmKalaGardesh";
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using SelnoLix.Cls.ClsSetting;
+using SelvaTec.Classes;
+using SelvaTec.Frm;
+using Xunit;
+
+// 012's reports, account replacement and the services other parts post through, against the SQL
+// Server stand-in (which answers with no rows).
+[Collection("SqlStandIn")]
+public class ReportTests
+{
+    readonly SqlStandIn db;
+
+    public ReportTests(SqlStandIn db) { this.db = db; }
+
+    static List<string> Answering()
+    {
+        var shown = new List<string>();
+        ZARA.Message.Answer = (text, caption, buttons, icon) => { shown.Add(text); return DialogResult.OK; };
+        return shown;
+    }
+
+    [Fact]
+    public void TrialBalanceRunsForACodeAndDateRange()
+    {
+        var shown = Answering();
+        try
+        {
+            using (var main = new Form { IsMdiContainer = true })
+            {
+                main.Show();
+                new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.حسابداری_ترازـکل)(null, EventArgs.Empty);
+                Form dialog = Assert.Single(main.MdiChildren);
+                dialog.Controls.Find("txtCertain_From", true)[0].Text = "1101";
+                dialog.Controls.Find("txtCertain_To", true)[0].Text = "1199";
+                ((ZARA.Controls.DatePicker)dialog.Controls.Find("dFromDate", true)[0]).SelectedDateTime = new DateTime(2024, 3, 20);
+                ((ZARA.Controls.DatePicker)dialog.Controls.Find("dToDate", true)[0]).SelectedDateTime = new DateTime(2025, 3, 20);
+                ((Button)dialog.Controls.Find("btnSave", true)[0]).PerformClick();
+            }
+            string sql = db.WaitForLine("adb.dcCodeCertain BETWEEN 1101 AND 1199");
+            Assert.Contains("BETWEEN CAST( '2024-03-20T00:00:00'AS DATE) AND CAST( '2025-03-20T00:00:00'AS DATE)", sql);
+            Assert.Contains("هیچ حسابی یافت نشد", shown);
+        }
+        finally { ZARA.Message.Answer = null; }
+    }
+
+    [Fact]
+    public void LedgerOfACertainAccountRunsItsProcedure()
+    {
+        var book = new Cls_Acc_NoteBook
+        {
+            Type = frm_Acc_Fillters.Enu_Acc_FillterType.دفترـکلـمعین,
+            objFilter = new Cls_Acc_Fillter { dcCodeCertain = 1101, dcCodeCertainStart = 1101, dcCodeCertainEnd = 1101 },
+            dcMonthCountPeriod = 12
+        };
+        book.Fill_DdtMain();
+        Assert.Contains("@dcMonthCountPeriod=12", db.WaitForLine("Proc_Acc_GetNoteBook_Body_Certain"));
+    }
+
+    [Fact]
+    public void ReplacingAnAccountLooksTheCodeUpAndNeedsAListOfVouchers()
+    {
+        var shown = Answering();
+        try
+        {
+            using (var frm = new frm_Acc_ReplaceCode())
+            {
+                frm.Show();
+                var old = (usrAccCodeSelector)frm.Controls.Find("UsrCertainOld", true)[0];
+                old.txtCode.Text = "110177";
+                Assert.Contains("@value=110177", db.WaitForLine("@value=110177"));
+                Assert.False(old.bIsCodeOk);
+                ((Button)frm.Controls.Find("BtnExecute", true)[0]).PerformClick();
+            }
+            Assert.Contains(shown, t => t.Contains("هیچ سندی انتخاب نشده"));
+            Assert.DoesNotContain(db.Lines, l => l.Contains("Proc_Acc_ReplaceCode"));
+        }
+        finally { ZARA.Message.Answer = null; }
+    }
+
+    [Fact]
+    public void RemovingASaleFromAccountingSendsTheSaleSystem()
+    {
+        var ids = new DataTable();
+        ids.Columns.Add("dcid", typeof(int));
+        ids.Rows.Add(4242);
+        Assert.True(cls_Acc_OtherSysMethods.DeleteFromAcc(ids, cls_Acc_OtherSysMethods.enuTypeSystems.فروش));
+        Assert.Contains("@dcidDomain=107", db.WaitForLine("Proc_Acc_DeleteFromAccFRomOtherSysGroup"));
+    }
+
+    [Fact]
+    public void DatesOutsideTheFinancialYearAreRefusedWhenTheCheckIsOn()
+    {
+        var shown = Answering();
+        try
+        {
+            cls_Acc_Configs.dAccYearStart = new DateTime(2024, 3, 20);
+            cls_Acc_Configs.dAccYearEnd = new DateTime(2025, 3, 20);
+            cls_Acc_Configs.bConfigAvoidSaveAccDocOutOfYear = true;
+            Assert.True(cls_Acc_Configs.bCheckDateBeInAccYear(new DateTime(2025, 3, 20, 23, 0, 0)));
+            Assert.Empty(shown);
+            Assert.False(cls_Acc_Configs.bCheckDateBeInAccYear(new DateTime(2025, 3, 21)));
+            Assert.Single(shown);
+            cls_Acc_Configs.bConfigAvoidSaveAccDocOutOfYear = false;
+            Assert.True(cls_Acc_Configs.bCheckDateBeInAccYear(new DateTime(2030, 1, 1)));
+        }
+        finally
+        {
+            cls_Acc_Configs.bConfigAvoidSaveAccDocOutOfYear = false;
+            cls_Acc_Configs.dAccYearStart = cls_Acc_Configs.dAccYearEnd = default(DateTime);
+            ZARA.Message.Answer = null;
+        }
+    }
+}

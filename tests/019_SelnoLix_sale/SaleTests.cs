@@ -1,0 +1,264 @@
+// 019_SelnoLix sale screens (Frm/FrmSale and the screens they open), against the SQL Server stand-in.
+// The stand-in answers every statement with no rows: where a job needs rows the database would hold
+// (the invoice lines a barcode lookup returns, the goods of a group), the test puts them where the
+// code would have read them, and asserts on the statements the code sent.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelnoLix.Cls;
+using SelnoLix.Frm.FrmSale;
+using SelnoLix.Frm.FrmSale.SaleReport;
+using SelnoLix.Frm.SetPrice;
+using Xunit;
+
+namespace SelnoLixSaleTests
+{
+    static class Priv
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static T Get<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
+
+        public static object Call(object o, string name, params object[] args) =>
+            o.GetType().GetMethods(All).First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+
+        public static void Click(object o, string handler) => Call(o, handler, null, EventArgs.Empty);
+    }
+
+    [Collection("SqlStandIn")]
+    public class SaleTests : IDisposable
+    {
+        readonly SqlStandIn sql;
+        readonly List<string> messages = new List<string>();
+
+        public SaleTests(SqlStandIn sql)
+        {
+            this.sql = sql;
+            ZARA.Message.Answer = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.Yes; };
+            ClsSyConstants.Default_enuKindOfPays = ClsSyConstants.enuKindOfPays.نقدی;
+        }
+
+        public void Dispose() => ZARA.Message.Answer = null;
+
+        /// <summary>The statements logged after the mark that contain every one of the texts.</summary>
+        IEnumerable<string> Logged(int mark, params string[] texts) => sql.Lines.Skip(mark).Where(l => texts.All(l.Contains));
+
+        /// <summary>Waits until a statement with every text has been logged after the mark.</summary>
+        string WaitLogged(int mark, params string[] texts)
+        {
+            DateTime end = DateTime.UtcNow.AddSeconds(5);
+            string hit;
+            while ((hit = Logged(mark, texts).FirstOrDefault()) == null && DateTime.UtcNow < end)
+                System.Threading.Thread.Sleep(50);
+            return hit;
+        }
+
+        /// <summary>An invoice row as the goods lookup puts it in the grid.</summary>
+        static void AddRow(FrmSaveSaleNew frm, int dcidKala, decimal dcNum, decimal dcPrice, bool bHaveTax = true)
+        {
+            DataGridView grid = Priv.Get<DataGridView>(frm, "dgrMaster");
+            DataGridViewRow row = grid.Rows[grid.Rows.Add()];
+            row.Cells["dcidRow"].Value = -1;
+            row.Cells["dgr_dcidBody"].Value = row.Index * -1;
+            row.Cells["dcidKala"].Value = dcidKala;
+            row.Cells["vcName"].Value = "کالا " + dcidKala;
+            row.Cells["dcNum"].Value = dcNum;
+            row.Cells["dcPrice"].Value = dcPrice;
+            row.Cells["dcPercentDiscount"].Value = 0m;
+            row.Cells["dcDiscount"].Value = 0m;
+            row.Cells["dcOldNum"].Value = 0;
+            row.Cells["dgrdcidVisitor"].Value = 0;
+            row.Cells["bChang_RowGrid"].Value = true;
+            row.Cells["dgr_dcOrderPoint"].Value = 0m;
+            row.Cells["dgr_dcType"].Value = 249;
+            row.Cells["bHaveTax"].Value = bHaveTax;
+            Priv.Call(frm, "CalCute");
+        }
+
+        static string Text(Form frm, string field) => Priv.Get<Control>(frm, field).Text;
+
+        [Fact]
+        public void SaleWithTwoGoodsAndCash_IsSentWithItsTotal()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+            {
+                AddRow(frm, 11, 2, 1000);
+                AddRow(frm, 12, 1, 500);
+                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_pocket").Value = "1000";
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                string header = WaitLogged(mark, "INSERT INTO tblSaleHeader");
+                Assert.NotNull(header);
+                Assert.Contains("@dcTotalPrice=2500", header);
+                Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuSaleOrBackSale.فروش, header);
+            }
+        }
+
+        [Fact]
+        public void ReturnOfPartOfTheSale_IsSentAsAReturn()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش))
+            {
+                AddRow(frm, 11, 1, 1000);
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                string header = WaitLogged(mark, "INSERT INTO tblSaleHeader");
+                Assert.NotNull(header);
+                Assert.Contains("@dcTotalPrice=1000", header);
+                Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش, header);
+            }
+        }
+
+        [Fact]
+        public void InvoiceWithoutRows_IsNotSaved()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+            {
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                Assert.NotNull(WaitLogged(mark, "SELECT"));
+                Assert.Empty(Logged(mark, "INSERT INTO tblSaleHeader"));
+            }
+        }
+
+        [Fact]
+        public void CardAmountWithoutACardReader_IsRefused()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+            {
+                AddRow(frm, 11, 1, 1000);
+                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_card").Value = "1000";
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                Assert.Contains(messages, m => m.Contains("کارت خوان"));
+                Assert.Empty(Logged(mark, "INSERT INTO tblSaleHeader"));
+            }
+        }
+
+        [Fact]
+        public void Totals_TaxOnlyTheTaxableRowsLessTheInvoiceDiscount()
+        {
+            decimal dcTax = ClsSyConstants.dcTaxPercent;
+            ClsSyConstants.dcTaxPercent = 10;
+            try
+            {
+                using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+                {
+                    Priv.Get<CheckBox>(frm, "ChkMaliatMaliat").Checked = true;
+                    AddRow(frm, 11, 2, 1000);
+                    AddRow(frm, 12, 1, 500, bHaveTax: false);
+                    Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_Discount").Value = "200";
+                    Priv.Call(frm, "CalCute");
+
+                    Assert.Equal("180", Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_dcTax").Value);
+                    Assert.Equal("2480", Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_PriceForpay").Value);
+                    Assert.Equal("3", Text(frm, "Creator_lbl_number"));
+                }
+            }
+            finally { ClsSyConstants.dcTaxPercent = dcTax; }
+        }
+
+        [Fact]
+        public void PricesOfAGoodsGroup_AreWrittenForEachGoods()
+        {
+            using (var frm = new FrmSetPriceKala(5, "لیست اصلی", ""))
+            {
+                var groups = new DataTable();
+                groups.Columns.Add("dcid", typeof(int));
+                groups.Columns.Add("vcName");
+                groups.Rows.Add(3, "نوشیدنی");
+                Priv.Get<ComboBox>(frm, "cbo_Group").DataSource = groups;
+                int mark = sql.Lines.Length;
+                Priv.Click(frm, "btnLoad_Click");
+                Assert.NotNull(WaitLogged(mark, "@dcidGroup=3"));
+                var goods = (DataTable)Priv.Get<DataGridView>(frm, "dgrMaster").DataSource;
+                goods.Rows.Add(goods.NewRow().ItemArray.Select((v, i) => goods.Columns[i].ColumnName == "dcidKala" ? (object)21 : v).ToArray());
+                goods.Rows.Add(goods.NewRow().ItemArray.Select((v, i) => goods.Columns[i].ColumnName == "dcidKala" ? (object)22 : v).ToArray());
+                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_dcPriceAll").Value = "7000";
+                Priv.Click(frm, "btnApply_Click");
+                mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSave_Click");
+
+                Assert.NotNull(WaitLogged(mark, "@dcidKala=21", "@dcPrice=7000"));
+                Assert.NotNull(WaitLogged(mark, "@dcidKala=22", "@dcPrice=7000"));
+            }
+        }
+
+        [Fact]
+        public void DiscountCode_IsCreatedAndCheckedOnTheInvoice()
+        {
+            using (var code = new FrmDiscountCode(-1))
+            {
+                Priv.Get<TextBox>(code, "txt_vcCode").Text = "OFF10";
+                Priv.Get<NumericUpDown>(code, "num_dcPercentDiscount").Value = 10;
+                int mark = sql.Lines.Length;
+                Priv.Click(code, "btnSave_Click");
+                Assert.NotNull(WaitLogged(mark, "tblSale_DicountCode", "OFF10"));
+            }
+            bool bActive = ClsSyConstants.bIs_ActiveDiscountCode;
+            ClsSyConstants.bIs_ActiveDiscountCode = true;
+            try
+            {
+                using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+                {
+                    AddRow(frm, 11, 1, 1000);
+                    Priv.Get<SelnoLix.AllUserControls.textBoxWithSave>(frm, "txtDisCountCode").txt_TextBoxWithSave.Text = "OFF10";
+                    int mark = sql.Lines.Length;
+
+                    Priv.Click(frm, "btnDiscountCode_Click");
+
+                    // The stand-in holds no codes, so the code asked for is refused.
+                    Assert.NotNull(WaitLogged(mark, "tblSale_DicountCode", "OFF10"));
+                    Assert.Contains(messages, m => m.Contains("کد تخفیف نامعتبر"));
+                    Assert.Equal("0", Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_Discount").Value);
+                }
+            }
+            finally { ClsSyConstants.bIs_ActiveDiscountCode = bActive; }
+        }
+
+        [Fact]
+        public void DaysSales_AreSentToAccounting()
+        {
+            using (var frm = new FrmSendSalesToACC(FrmSendSalesToACC.enuTypeForm.ارسال_فروش_به_مالی))
+            {
+                Priv.Get<ComboBox>(frm, "cbo_Atf").Text = "0";
+                int mark = sql.Lines.Length;
+
+                // The stand-in answers the procedure with no result set, which the screen reads as
+                // its first table; that read fails after the call was sent.
+                Record.Exception(() => Priv.Call(frm, "Save"));
+
+                string call = WaitLogged(mark, "Proc_Acc_AutoGenerateDoc_Sale");
+                Assert.NotNull(call);
+                Assert.Contains("@dstartDate", call);
+            }
+        }
+
+        [Fact]
+        public void SaleByBuyPriceReport_AsksForThePeriod()
+        {
+            using (var frm = new FrmReportSaleByBuyPrice(FrmReportSaleByBuyPrice.frmkindReport.فروش_یه_قیمت_خرید))
+            {
+                Priv.Get<ZARA.Controls.DatePicker>(frm, "txt_dDateFrom").SelectedDateTime = new DateTime(2024, 3, 1);
+                Priv.Get<ZARA.Controls.DatePicker>(frm, "txt_dDateTO").SelectedDateTime = new DateTime(2024, 3, 31);
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSearch_Click");
+
+                Assert.NotNull(WaitLogged(mark, "2024-03-01", "2024-03-31"));
+            }
+        }
+    }
+}
