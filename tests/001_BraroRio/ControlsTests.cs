@@ -20,7 +20,7 @@ namespace BraroRioTests
             ZARA.Message.Answer = (text, caption, buttons, icon) => { list.Add(text); return DialogResult.OK; };
             return new Reset();
         }
-        sealed class Reset : IDisposable { public void Dispose() => ZARA.Message.Answer = null; }
+        sealed class Reset : IDisposable { public void Dispose() => ZARA.Message.Answer = Unattended.Answer; }
     }
 
     static class Priv

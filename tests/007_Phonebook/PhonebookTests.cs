@@ -91,7 +91,7 @@ public class PhonebookTests
                 AddPhone(grid, "13-007");
             }
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
         Assert.NotNull(db.WaitForLine("13-007"));
         Assert.Null(db.WaitForLine("12-007", 500));
     }

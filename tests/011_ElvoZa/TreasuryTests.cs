@@ -30,7 +30,7 @@ public class TreasuryTests : IDisposable
 
     public void Dispose()
     {
-        ZARA.Message.Answer = null;
+        ZARA.Message.Answer = Unattended.Answer;
         foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Namespace == "ElvoZa.Frm").ToList())
             form.Dispose();
         main.Dispose();
@@ -70,6 +70,9 @@ public class TreasuryTests : IDisposable
         new ClsEvents(null, main, null).FillEvents(null, member)(null, EventArgs.Empty);
         var form = (Frm_Trs_NewPayment)main.MdiChildren.Last();
         Pump();
+        // The day's accounting references come from a procedure that the stand-in answers with no result
+        // table, which 012's GetCodeRefrenceTable reports; only what the test then does is counted.
+        messages.Clear();
         Choose(form, "DpBabat", 0, 0, "انتخاب کنید");
         Choose(form, "DpProject", 1, 1, "پروژه یک");
         return form;
@@ -91,16 +94,17 @@ public class TreasuryTests : IDisposable
     [Fact]
     public void PaymentFromTheCatalogueSavesACashLineAndTheOpenedLineAgain()
     {
+        int mark = db.Lines.Length;
         var form = Open(ClsForm_MenuMaker.enuForms.خزانه_داری_عملیات_پرداخت);
         Assert.Equal(clsSyConstants.OprationTypes.عملیات_پرداخت, form.OprationType);
-        Assert.Contains("[ttb].[dcidDomainType] = 403", db.WaitForLine("FROM    [dbo].[tbl_Trs_Babat]"));
+        Assert.Contains("[ttb].[dcidDomainType] = 403", db.WaitForLine("FROM    [dbo].[tbl_Trs_Babat]", from: mark));
         // Cash (the switch's start) from bank account 5 to detail account 20001.
         Choose(form, "DpSourceCash", 5, 5, "حساب جاری");
         Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "500000";
         Get<TextBox>(form, "TxtTaf1").Text = "20001";
         Get<TextBox>(form, "TxtTitle").Text = "Pay-1";
         Click(form, "BtnSave_Click");
-        string save = db.WaitForLine("RPC: Proc_Trs_NewPayment @HID=0,");
+        string save = db.WaitForLine("RPC: Proc_Trs_NewPayment @HID=0,", from: mark);
         Assert.Contains("@dcidDomainType=403, @vcTitle=N'Pay-1', @dcidAccDocHeader=0, @dcidProject=1, @dcidUser=3", save);
         Assert.Matches(@"VALUES \(0, 1, NULL, NULL, NULL, NULL, NULL, N'', N'', '[^']+', NULL, NULL, 5, NULL, NULL, NULL, 20001, NULL, NULL, NULL, NULL, NULL, NULL, 500000, N''\), @IsChequeOpration=0, @Status=5", save);
         // The stand-in gives the procedure no new id back.
@@ -114,7 +118,7 @@ public class TreasuryTests : IDisposable
         lines.Rows[row].Cells["GrdAllChequeCashCode"].Value = (byte)1;
         lines.CurrentCell = lines.Rows[row].Cells["GrdMasterDesc"];
         form.GetType().GetMethod("GrdAllPayment_CellDoubleClick", All).Invoke(form, new object[] { null, null });
-        Assert.Contains("@p__linq__0=12", db.WaitForLine("FROM [dbo].[tbl_Trs_PaymentBody]"));
+        Assert.Contains("@p__linq__0=12", db.WaitForLine("FROM [dbo].[tbl_Trs_PaymentBody]", from: mark));
         // What the edit leaves once the line is read: its id, amount and account.
         form.GetType().GetProperty("SourceEditingRowID", All).SetValue(form, 12);
         Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "450000";
@@ -197,6 +201,7 @@ public class TreasuryTests : IDisposable
         {
             form.Show();
             Pump();
+            messages.Clear(); // the stand-in's missing reference table, reported at the start (see Open)
             Click(form, "btnHistory_Click");
             Pump();
             Assert.Contains("@dcidCheque=41", db.WaitForLine("RPC: Proc_Trs_GetAllChequeHistory"));

@@ -45,20 +45,27 @@ public class ReportTests
             Assert.Contains("BETWEEN CAST( '2024-03-20T00:00:00'AS DATE) AND CAST( '2025-03-20T00:00:00'AS DATE)", sql);
             Assert.Contains("هیچ حسابی یافت نشد", shown);
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
     [Fact]
     public void LedgerOfACertainAccountRunsItsProcedure()
     {
+        Answering();
         var book = new Cls_Acc_NoteBook
         {
             Type = frm_Acc_Fillters.Enu_Acc_FillterType.دفترـکلـمعین,
             objFilter = new Cls_Acc_Fillter { dcCodeCertain = 1101, dcCodeCertainStart = 1101, dcCodeCertainEnd = 1101 },
             dcMonthCountPeriod = 12
         };
-        book.Fill_DdtMain();
-        Assert.Contains("@dcMonthCountPeriod=12", db.WaitForLine("Proc_Acc_GetNoteBook_Body_Certain"));
+        try
+        {
+            // The stand-in's procedures return no result set, so the ledger shows that error and stays empty.
+            book.Fill_DdtMain();
+            Assert.Null(book.dtMain);
+            Assert.Contains("@dcMonthCountPeriod=12", db.WaitForLine("Proc_Acc_GetNoteBook_Body_Certain"));
+        }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
     [Fact]
@@ -79,17 +86,21 @@ public class ReportTests
             Assert.Contains(shown, t => t.Contains("هیچ سندی انتخاب نشده"));
             Assert.DoesNotContain(db.Lines, l => l.Contains("Proc_Acc_ReplaceCode"));
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
     [Fact]
-    public void RemovingASaleFromAccountingSendsTheSaleSystem()
+    public void SaleVoucherReferencesAreAskedUnderTheSaleSystem()
     {
-        var ids = new DataTable();
-        ids.Columns.Add("dcid", typeof(int));
-        ids.Rows.Add(4242);
-        Assert.True(cls_Acc_OtherSysMethods.DeleteFromAcc(ids, cls_Acc_OtherSysMethods.enuTypeSystems.فروش));
-        Assert.Contains("@dcidDomain=107", db.WaitForLine("Proc_Acc_DeleteFromAccFRomOtherSysGroup"));
+        Answering();
+        try
+        {
+            // 019's sale posting asks for the sale system's references (107).
+            int mark = db.Lines.Length;
+            cls_Acc_OtherSysMethods.GetCodeRefrenceTable(Cls_Acc_SyConstants.enuConstant.اسناد_حسابداری_عملیات_فروش, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), null);
+            Assert.Contains("@dcDomiansysRefrence=107", db.WaitForLine("Proc_Acc_GetCodeReference", from: mark));
+        }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
     [Fact]
@@ -112,7 +123,7 @@ public class ReportTests
         {
             cls_Acc_Configs.bConfigAvoidSaveAccDocOutOfYear = false;
             cls_Acc_Configs.dAccYearStart = cls_Acc_Configs.dAccYearEnd = default(DateTime);
-            ZARA.Message.Answer = null;
+            ZARA.Message.Answer = Unattended.Answer;
         }
     }
 }

@@ -105,7 +105,7 @@ public class VoucherTests
             Assert.NotNull(db.WaitForLine("Proc_Acc_InsertUpdate_Docbody"));
             Assert.DoesNotContain(db.Lines, l => l.Contains("acc012-unbalanced"));
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
     [Fact]
@@ -130,6 +130,6 @@ public class VoucherTests
             Assert.DoesNotContain(db.Lines, l => l.Contains("acc012-closing"));
             Assert.Contains("UPDATE", db.WaitForLine("acc012-edited"), StringComparison.OrdinalIgnoreCase);
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 }

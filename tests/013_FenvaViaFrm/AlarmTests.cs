@@ -32,7 +32,7 @@ public class AlarmTests : IDisposable
 
     public void Dispose()
     {
-        ZARA.Message.Answer = null;
+        ZARA.Message.Answer = Unattended.Answer;
         rows.Dispose();
     }
 

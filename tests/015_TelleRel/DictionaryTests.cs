@@ -35,7 +35,7 @@ public class DictionaryTests
             gv.Rows[0].Selected = true;
             ZARA.Message.Answer = (text, caption, buttons, icon) => DialogResult.Yes;
             try { ((Button)Find(grid, "btndelete")).PerformClick(); }
-            finally { ZARA.Message.Answer = null; }
+            finally { ZARA.Message.Answer = Unattended.Answer; }
             Assert.NotNull(db.WaitForLine("deletetblDictionary_2 @dcid=88"));
         }
     }

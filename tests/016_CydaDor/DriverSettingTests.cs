@@ -60,6 +60,7 @@ public class DriverSettingTests
         ZARA.Message.Answer = (text, caption, buttons, icon) => DialogResult.OK;
         try
         {
+            int mark = db.Lines.Length;
             using (var f = Open())
             {
                 Assert.NotNull(db.WaitForLine("@dcidVehicleType=5, @dcidPassengerType=8"));
@@ -79,10 +80,10 @@ public class DriverSettingTests
             Assert.Contains("@dcid=-1, @dcidVehicleType=6, @dcidPassengerType=8, @dcTypeDefault=2, @dcPriceDefault=16, @dcMaxPercentUser=0", commission);
             Assert.Contains("@dcidVehicleType=5, @dcMaxWaitTimeForLogout=416, @dcMaxAutoTimelogout=240", db.WaitForLine("UPDATE tblDriverTimeSetting"));
             int domain = (int)SelnoLix.Cls.ClsSyConstants.enuConstant.dcidDriverSetting;
-            string config = db.WaitForLine("INSERT INTO tblConfigs");
+            string config = db.WaitForLine("INSERT INTO tblConfigs", from: mark);
             Assert.Contains("@dcidDomain=" + domain + ", @dcF1=1, @dcF2=1, @dcF3=0, @dcF4=0, @b1=0, @b2=1", config);
-            Assert.Contains(db.Lines, l => l.Contains("FROM tblConfigs WHERE dcidDomain = @dcidDomain") && l.EndsWith("@dcidDomain=" + domain));
+            Assert.Contains(db.Lines.Skip(mark), l => l.Contains("FROM tblConfigs WHERE dcidDomain = @dcidDomain") && l.EndsWith("@dcidDomain=" + domain));
         }
-        finally { ZARA.Message.Answer = null; }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 }

@@ -113,6 +113,6 @@ public class KartablTests : IDisposable
             }
             Assert.Null(db.WaitForLine("RPC: deletetblKartabl_Letter @dcid=43", 300));
         }
-        finally { ZARA.Message.Answer = null; grid.Dispose(); }
+        finally { ZARA.Message.Answer = Unattended.Answer; grid.Dispose(); }
     }
 }

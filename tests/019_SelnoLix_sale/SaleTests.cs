@@ -41,7 +41,7 @@ namespace SelnoLixSaleTests
             ClsSyConstants.Default_enuKindOfPays = ClsSyConstants.enuKindOfPays.نقدی;
         }
 
-        public void Dispose() => ZARA.Message.Answer = null;
+        public void Dispose() => ZARA.Message.Answer = Unattended.Answer;
 
         /// <summary>The statements logged after the mark that contain every one of the texts.</summary>
         IEnumerable<string> Logged(int mark, params string[] texts) => sql.Lines.Skip(mark).Where(l => texts.All(l.Contains));
@@ -117,6 +117,39 @@ namespace SelnoLixSaleTests
         }
 
         [Fact]
+        public void ReturnAboveTheInvoiceQuantity_IsCutToTheInvoice()
+        {
+            bool bAllow = ClsSyConstants.bAllow_Save_BackSale_BeforSale;
+            ClsSyConstants.bAllow_Save_BackSale_BeforSale = true;
+            try
+            {
+                using (var frm = new FrmBackFromaFactor(ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش, DateTime.Now))
+                {
+                    frm.Show();
+                    var lines = new DataTable();
+                    lines.Columns.Add("dcNumBack", typeof(decimal));
+                    lines.Columns.Add("dcidKala", typeof(int));
+                    lines.Columns.Add("dcNum", typeof(decimal));
+                    lines.Rows.Add(5m, 11, 2m);
+                    lines.Rows.Add(DBNull.Value, 12, 1m);
+                    var grid = Priv.Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "dgrBodys");
+                    grid.DataSource = lines;
+                    grid.Rows[0].Selected = true;
+                    grid.Gv.CurrentCell = grid.Rows[0].Cells["dcNumBack"];
+
+                    Priv.Call(frm, "dgrBodys_CellEndEdit", null, new DataGridViewCellEventArgs(0, 0));
+                    Priv.Click(frm, "btnBack_Click");
+
+                    Assert.Equal(2m, lines.Rows[0]["dcNumBack"]);
+                    Assert.Contains(messages, m => m.Contains("تعداد برگشتی از مقدار فاکتور بیشتر است"));
+                    Assert.Equal(DialogResult.OK, frm.DialogResult);
+                    Assert.Equal(11, Assert.Single(frm.dtSelected.Rows.Cast<DataRow>())["dcidKala"]);
+                }
+            }
+            finally { ClsSyConstants.bAllow_Save_BackSale_BeforSale = bAllow; }
+        }
+
+        [Fact]
         public void InvoiceWithoutRows_IsNotSaved()
         {
             using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
@@ -149,7 +182,7 @@ namespace SelnoLixSaleTests
         [Fact]
         public void Totals_TaxOnlyTheTaxableRowsLessTheInvoiceDiscount()
         {
-            decimal dcTax = ClsSyConstants.dcTaxPercent;
+            double dcTax = ClsSyConstants.dcTaxPercent;
             ClsSyConstants.dcTaxPercent = 10;
             try
             {
@@ -255,9 +288,11 @@ namespace SelnoLixSaleTests
                 Priv.Get<ZARA.Controls.DatePicker>(frm, "txt_dDateTO").SelectedDateTime = new DateTime(2024, 3, 31);
                 int mark = sql.Lines.Length;
 
-                Priv.Click(frm, "btnSearch_Click");
+                // The stand-in answers the report's procedure with no result set, so the grid has
+                // none of the columns the screen then formats; the request was sent before that.
+                Record.Exception(() => Priv.Click(frm, "btnSearch_Click"));
 
-                Assert.NotNull(WaitLogged(mark, "2024-03-01", "2024-03-31"));
+                Assert.NotNull(WaitLogged(mark, "'2024-03-01 00:00:00", "'2024-03-31 23:59:59", "@dcKindCalc=0"));
             }
         }
     }

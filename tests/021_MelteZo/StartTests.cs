@@ -46,7 +46,7 @@ public class StartTests
 
             string shown = null;
             ZARA.Message.Answer = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
-            try { leaf.RaiseClick(); } finally { ZARA.Message.Answer = null; }
+            try { leaf.RaiseClick(); } finally { ZARA.Message.Answer = Unattended.Answer; }
             Assert.Contains("این آیتم برای شما فعال نمی باشد", shown);
             Assert.Empty(host.MdiChildren);
         }

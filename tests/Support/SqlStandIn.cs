@@ -49,15 +49,18 @@ public sealed class SqlStandIn : IDisposable
     /// <summary>The lines logged so far.</summary>
     public string[] Lines { get { lock (lines) return lines.ToArray(); } }
 
-    /// <summary>The first logged line that contains text, waiting up to timeoutMs for it; null if none came.</summary>
-    public string WaitForLine(string text, int timeoutMs = 5000)
+    /// <summary>
+    /// The first logged line, from line number from on (e.g. the count of Lines when the test began), that
+    /// contains text, waiting up to timeoutMs for it; null if none came.
+    /// </summary>
+    public string WaitForLine(string text, int timeoutMs = 5000, int from = 0)
     {
         DateTime end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
         lock (lines)
         {
             while (true)
             {
-                string hit = lines.FirstOrDefault(l => l.Contains(text));
+                string hit = lines.Skip(from).FirstOrDefault(l => l.Contains(text));
                 TimeSpan left = end - DateTime.UtcNow;
                 if (hit != null || left <= TimeSpan.Zero)
                     return hit;

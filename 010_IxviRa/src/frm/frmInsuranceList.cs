@@ -24,9 +24,10 @@ namespace IxviRa.frm
             this._dcid = dcid;
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                cboDicType.DataSource = db.tblDictionary_2.Where(q => q.dcidDomain == (int)ClsConstants.EnuConstants.انواع_لیست_بیمه).Select(q => new { q.dcid, q.vcName }).ToList();
-                cboDicType.DisplayMember = "vcName";
-                cboDicType.ValueMember = "dcid";
+                // The dictionary table is read by SQL: its class name is also another part's, so it stays out of the model.
+                cboDicType.DataSource = db.Database.SqlQuery<ClsNameId>("select dcid as Dcid, vcName as VcName from dbo.tblDictionary_2 where dcidDomain = @p0", (int)ClsConstants.EnuConstants.انواع_لیست_بیمه).ToList();
+                cboDicType.DisplayMember = "VcName";
+                cboDicType.ValueMember = "Dcid";
             }
 
             // In a closed period the screen only shows the data.

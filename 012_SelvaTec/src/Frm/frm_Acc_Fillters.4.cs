@@ -26,9 +26,9 @@ namespace SelvaTec.Frm
             امضا_کنترل_کننده = 26, امضا_تایید_کننده = 27, امضا_تصویب_کننده = 28, ثبت_نهایی = 29, ثبت_معکوس = 30,
             جستجوی_اقلام_سند = 31, مرتب_سازی_شماره_اسناد = 32, مرتب_سازی_عطف_اسناد = 33, گزارشات_قانونی = 34,
             گردش_حساب_با_فیلتر_نوع_شخص = 35, گردش_حساب_کل = 36, گردش_حساب_معین = 37,
-            // Turnover by object kind: tbl_Acc_Shablon, the posting templates and the treasury
-            // reports look these up by the object's domain number (frm_Acc_Shablon_Item's
-            // auto-fill list), so each takes that number.
+            // Turnover by object kind: cls_Acc_Coding looks these up in tbl_Acc_Shablon.dcidDomainType
+            // and Cls_Acc_Fillter sends them as the report's domain, so each takes its object
+            // kind's number (frm_Acc_Shablon_Item's auto-fill list; 437/438 as in enuConstant).
             گردش_حساب_فروشگاه_ها = -2, گردش_حساب_انبار_ها = -1, گردش_حساب_بانک_های_فروش = 44, گردش_حساب_صندوق_های_فروش = 49,
             گردش_حساب_مراکز_هزینه = 75, گردش_حساب_اشخاص = 168, گردش_حساب_فروشندگان = 184, گردش_حساب_سازمان_ها = 209,
             گردش_حساب_تامین_کنندگان = 210, گردش_حساب_شناسنامه_ها = 300, گردش_حساب_کالا_ها = 363,

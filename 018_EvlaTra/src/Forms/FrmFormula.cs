@@ -6,7 +6,7 @@ using Create_Properties;
 using Popup;
 using SelvaTec.Classes;
 using SelvaTec.Frm;
-using EvlaTra.Cls.ClsScript;
+using static EvlaTra.Cls.ClsScript;
 using MelteZo;
 using System;
 using System.Collections.Generic;

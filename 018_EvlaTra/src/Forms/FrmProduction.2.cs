@@ -1,5 +1,4 @@
 using SelnoLix.Cls;
-using cls;
 using SelvaTec.Classes;
 using EvlaTra.Cls;
 using System;
@@ -9,6 +8,7 @@ using System.Windows.Forms;
 using static SelvaTec.Classes.Cls_Acc_SyConstants;
 using static SelnoLix.Cls.ClsSyConstants;
 using Message = ZARA.Message;
+using enuConstant = SelvaTec.Classes.Cls_Acc_SyConstants.enuConstant;
 
 namespace EvlaTra.Forms
 {

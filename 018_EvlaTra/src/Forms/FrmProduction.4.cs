@@ -104,7 +104,7 @@ namespace EvlaTra.Forms
             // The negative x offset shifts the menu left by the width difference, so its right
             // side lines up with the button. For example, a 200-wide ContextImport and an 80-wide
             // button give x = -120.
-            ContexBack.Show((Control) sender,
+            ContextImport.Show((Control) sender,
                 new Point((ContextImport.Width - ((Control) sender).Width) * -1, 0),
                 ToolStripDropDownDirection.AboveRight);
         }

@@ -415,7 +415,7 @@ WHERE CAST(ioh.dDate as Date)
                 if (Grid_Cost.SelectedRows.Count > 0)
                 {
                     id = (int)Grid_Cost.SelectedRows[0].Cells["dcidTafsil"].Value;
-                    new FrmReportUsage(ClsSyConstants.objectType.هزینه, RdoIsCombination.Checked, 0, txt_dDateFrom.SelectedDateTime, txt_dDateTO.SelectedDateTime)
+                    new FrmReportUsage(ClsSyConstants.objectType.هزینه, RdoIsCombination.Checked, id, txt_dDateFrom.SelectedDateTime, txt_dDateTO.SelectedDateTime)
                     .Show();
                 }
             }

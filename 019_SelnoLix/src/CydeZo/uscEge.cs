@@ -26,8 +26,5 @@ namespace CydeZo
 
         public string vcResult { get { return _vcResult; } set { _vcResult = value; } }
 
-        public bool bActive { get { return chkEge.Checked; } set { chkEge.Checked = value; } }
-        public int dcFrom { get { return (int)numFrom.Value; } set { numFrom.Value = value; } }
-        public int dcTo { get { return (int)numTo.Value; } set { numTo.Value = value; } }
     }
 }

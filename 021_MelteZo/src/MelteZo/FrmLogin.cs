@@ -60,6 +60,8 @@ WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
             dboperation dboUsers = new dboperation();
             dboUsers.objcmd.CommandText = "SELECT dcid AS dcidUser, vcFName + ' ' + vcLName AS vcName FROM tblUser";
             clsConstant.dtUsers = dboUsers.filldata().Tables[0];
+            // The accounting settings (012) that the screens read, loaded at the start.
+            SelvaTec.Classes.cls_Acc_Configs.FillConfigs_Essential();
             DialogResult = DialogResult.OK;
         }
     }

@@ -21,8 +21,5 @@ namespace CydeZo.AllUserControl
         public int MEnd { get { return (int)numMEnd.Value; } set { numMEnd.Value = value; } }
         public int DEnd { get { return (int)numDEnd.Value; } set { numDEnd.Value = value; } }
 
-        /// <summary>The range as month*100+day numbers, e.g. 1 Farvardin to 15 Ordibehesht is 101..215.</summary>
-        public int Start { get { return MStart * 100 + DStart; } }
-        public int End { get { return MEnd * 100 + DEnd; } }
     }
 }

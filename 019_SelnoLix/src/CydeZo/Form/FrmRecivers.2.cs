@@ -397,6 +397,13 @@ namespace CydeZo.Form
             };
             Func<string, object, string> p = (name, value) => { lsParams.Add(new SqlParameter(name, value)); return "@" + name; };
 
+            // In the order the tabs show them: the general tab, then times/credit/counts, then occasions.
+            if (chkName.Checked)
+                add(chkName, "4", "(ISNULL(tc.vcFirstName, '') + ' ' + ISNULL(tc.vcLastName, '')) LIKE " + p("vcName", "%" + txtSerch.Text.Trim() + "%"));
+            if (chkJob.Checked)
+                add(chkJob, "41", "tc.vcJob = " + p("vcJob", cboJobs.Text));
+            if (chk_dDateRegister.Checked)
+                add(chk_dDateRegister, "42", "tc.dDate BETWEEN " + p("dRegisterFrom", txt_dRegisterStart.SelectedDateTime) + " AND " + p("dRegisterTo", txt_dRegisterEnd.SelectedDateTime));
             if (chLastTime.Checked)
                 add(chLastTime, "1", "DATEDIFF(DAY, s.dLastBuy, GETDATE()) > " + p("dcDayLast", (int)nudDayLast.Value));
             if (chkdateLastTime.Checked)
@@ -414,12 +421,6 @@ namespace CydeZo.Form
                     + p("dcInTimeFrom", Money(txt_FromdcPriceBuy_InTime)) + " AND " + p("dcInTimeTo", Money(txt_EnddcPriceBuy_InTime)));
             if (chkSumBuy.Checked)
                 add(chkSumBuy, "5", "s.dcSumBuy BETWEEN " + p("dcSumFrom", Money(txt_FromBuy)) + " AND " + p("dcSumTo", Money(txt_ToBuy)));
-            if (chkName.Checked)
-                add(chkName, "4", "(ISNULL(tc.vcFirstName, '') + ' ' + ISNULL(tc.vcLastName, '')) LIKE " + p("vcName", "%" + txtSerch.Text.Trim() + "%"));
-            if (chkJob.Checked)
-                add(chkJob, "41", "tc.vcJob = " + p("vcJob", cboJobs.Text));
-            if (chk_dDateRegister.Checked)
-                add(chk_dDateRegister, "42", "tc.dDate BETWEEN " + p("dRegisterFrom", txt_dRegisterStart.SelectedDateTime) + " AND " + p("dRegisterTo", txt_dRegisterEnd.SelectedDateTime));
             if (chkTavalod.Checked)
                 add(chkTavalod, "71", MonthDayOf("tc.dDateTavalod") + " BETWEEN " + p("dcTavalodFrom", monthDay_Tavalod.MStart * 100 + monthDay_Tavalod.DStart) + " AND " + p("dcTavalodTo", monthDay_Tavalod.MEnd * 100 + monthDay_Tavalod.DEnd));
             if (chkdDateTavalodHamsar.Checked)

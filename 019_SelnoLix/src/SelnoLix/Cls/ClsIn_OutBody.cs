@@ -85,6 +85,27 @@ WHERE sb.dcidKala = @dcidKala AND sh.dcidDomain IN (@dcSale, @dcBack) AND CAST(s
             return n == null || n == DBNull.Value ? 0 : Convert.ToDecimal(n);
         }
 
+        /// <summary>
+        /// A goods' turnover up to a date in the stocks given ("id,id"; all when empty): each stock
+        /// document and sale row with its quantity in or out and the running stock, priced the way
+        /// enuKind says (procedure Proc_Stock_GardeshKala).
+        /// </summary>
+        public static DataTable GetGardeshKala(int dcidKala, string vcStockIds, DateTime dTo, int dcKindCalc)
+        {
+            using (Create_Properties.connectin cn = new Create_Properties.connectin())
+            using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("Proc_Stock_GardeshKala", cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
+            using (System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(cmd))
+            {
+                cmd.Parameters.AddWithValue("@dcidKala", dcidKala);
+                cmd.Parameters.AddWithValue("@vcIdStocks", vcStockIds ?? "");
+                cmd.Parameters.AddWithValue("@dTo", dTo);
+                cmd.Parameters.AddWithValue("@dcKindCalc", dcKindCalc);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
         /// <summary>The goods (dcidKala) of stock documents given as "id,id".</summary>
         public DataTable SelectAll_justdcidKala(string vcidHeader)
         {

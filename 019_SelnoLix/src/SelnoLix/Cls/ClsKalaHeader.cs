@@ -49,6 +49,49 @@ namespace SelnoLix.Cls
             return true;
         }
 
+        /// <summary>
+        /// The invoice's goods (dcidGood, dcPrice) added up by the value of each of their
+        /// properties: vcNameSet (property), vcNameSubSet (value), dcPrice (total).
+        /// </summary>
+        public static DataTable GetPriceByProperties(DataTable dtGoods)
+        {
+            DataTable t = new DataTable();
+            t.Columns.Add("dcidKala", typeof(int));
+            t.Columns.Add("dcPrice", typeof(decimal));
+            if (dtGoods != null)
+                foreach (DataRow r in dtGoods.Rows)
+                    t.Rows.Add(Convert.ToInt32(r["dcidGood"]), Convert.ToDecimal(r["dcPrice"]));
+            return ClsParamSql.Select(@"SELECT s.vcName AS vcNameSet, ss.vcName AS vcNameSubSet, SUM(g.dcPrice) AS dcPrice
+FROM @tblGoods g
+INNER JOIN tblKalaBody tkb ON tkb.dcidKalaHeader = g.dcidKala
+INNER JOIN tblDictionary s ON s.dcid = tkb.dcidSet
+INNER JOIN tblDictionary ss ON ss.dcid = tkb.dcidSubSet
+GROUP BY s.vcName, ss.vcName
+ORDER BY s.vcName, ss.vcName", "", new SqlParameter("@tblGoods", SqlDbType.Structured) { TypeName = "dbo.type_KalaPrice", Value = t });
+        }
+
+        /// <summary>Brings the moving average buy price of the goods given (all when empty) up to date (procedure Proc_Stock_Update_DynamicAVG).</summary>
+        public static bool Update_DynamicAVG(DataTable tblKalaIds)
+        {
+            try
+            {
+                using (connectin cn = new connectin())
+                using (SqlCommand cmd = new SqlCommand("Proc_Stock_Update_DynamicAVG", cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
+                {
+                    cmd.Parameters.Add(Ids(tblKalaIds));
+                    cn.open();
+                    cmd.ExecuteNonQuery();
+                    cn.close();
+                }
+                return true;
+            }
+            catch (SqlException ex)
+            {
+                ZARA.Message.ShowMessage(ex.Message);
+                return false;
+            }
+        }
+
         private static SqlParameter Ids(DataTable tblIds)
         {
             DataTable t = new DataTable();

@@ -14,10 +14,13 @@ namespace SelnoLix.Cls
         /// <summary>Templates open in the designer instead of printing (the user's design mode).</summary>
         public static bool bDesigner = false;
 
-        /// <summary>Template ids (tblFastReport.dcid) of the product's prints.</summary>
+        /// <summary>
+        /// Template ids (tblFastReport.dcid) of the product's prints; clear of the ids other parts
+        /// print with (012's 56-69, 011's 412-414, 010's payroll 600-605).
+        /// </summary>
         public enum Print_Name
         {
-            Accont = 600,
+            Accont = 610,
             Taraz4Guroooh,
             TarazTafzili,
             Trs_Payment_Body,
@@ -29,6 +32,8 @@ namespace SelnoLix.Cls
             گزارش_کدهای_تخفیف_دار,
             لیست_اشخاص,
             آدرس_اشخاص,
+            گزارش_دوره_ای_انبار,
+            گزارش_دوره_ای_انبار_بر_اساس_خصوصیات,
             /// <summary>Sale receipts: this id plus the receipt kind (1-6).</summary>
             فیش_فروش = 700
         }

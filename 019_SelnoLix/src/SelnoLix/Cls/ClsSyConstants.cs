@@ -9,9 +9,10 @@ namespace SelnoLix.Cls
     /// The sale and stock system's constants: the enums whose values are tbSyConstants ids, the
     /// station and user settings the screens read, and the tbSyConstants rows themselves.
     /// The settings keep the values shown here until a settings screen sets them; those with no
-    /// screen in the program keep them. Enum numbers the code shows are kept (enuSave 9-12, the
-    /// SMS gateway 0/1 of tblConfigs.dcF2); the others number tbSyConstants rows that no file of
-    /// the program holds and only have to differ from each other.
+    /// screen in the program keep them. Enum numbers the code shows are kept (the seeded
+    /// tbSyConstants rows, the numbers other parts give the same rows, the SMS gateway 0/1 of
+    /// tblConfigs.dcF2); the others number rows that no file of the program holds and only have
+    /// to differ from each other and from the rows other parts number.
     /// </summary>
     public class ClsSyConstants
     {
@@ -38,21 +39,27 @@ namespace SelnoLix.Cls
             isComplete = 13
         }
 
-        /// <summary>Stock document types (tblIn_OutHeader.dcDomainType); the first is their parent row.</summary>
+        /// <summary>
+        /// Stock document types (tblIn_OutHeader.dcDomainType): the tbSyConstants rows under 13
+        /// that the database setup seeds (14-21) and 012's stock templates number (71 receipt
+        /// from production; 40/41, the stock count's adjustments, have no name here).
+        /// </summary>
         public enum enuIN_Out
         {
-            انواع_عملیات_نقل_انتقال = 30,
-            رسید_انبار,
-            حواله,
-            نقل_انتقال,
-            رسید_تولید,
-            حواله_تولید,
-            حواله_به_تولید,
-            برگشت_از_تولید,
-            برگشت_از_رسید,
-            حواله_به_فروشگاه,
-            برگشت_از_فروشگاه,
-            نقل_انتقال_فروشگاهی
+            انواع_عملیات_نقل_انتقال = 13,
+            رسید_انبار = 14,
+            /// <summary>Production's raw-material issue, which it names "حواله به تولید".</summary>
+            حواله = 16,
+            نقل_انتقال = 15,
+            رسید_تولید = 71,
+            /// <summary>Production reopens its waste receipt, stored as رسید_تولید, under this name.</summary>
+            حواله_تولید = 71,
+            حواله_به_تولید = 16,
+            برگشت_از_تولید = 17,
+            برگشت_از_رسید = 20,
+            حواله_به_فروشگاه = 18,
+            برگشت_از_فروشگاه = 19,
+            نقل_انتقال_فروشگاهی = 21
         }
 
         /// <summary>
@@ -70,21 +77,28 @@ namespace SelnoLix.Cls
             مشتری_ضایعاتی_فروش = 73
         }
 
-        /// <summary>Parent rows of tbSyConstants and tblConfigs keys.</summary>
+        /// <summary>
+        /// Parent rows of tbSyConstants and tblConfigs keys. The numbers the code shows: the
+        /// seeded rows (-1 stores, -2 shops, 3 groups, 5 sub-categories, 6 units), the sale
+        /// payment kinds' parent (43, as 012 numbers it) and the treasury's bank and city lists
+        /// (405, 409), which the cheque and branch screens reload after editing these kinds.
+        /// The rows no file numbers (from 1109 on) stay clear of the numbers 012 and the other parts
+        /// give their tbSyConstants rows and tblConfigs keys (up to 961; e.g. 109 treasury, 120 theme).
+        /// </summary>
         public enum enuConstant
         {
-            انبار = 100,
-            فروشگاه,
-            گروه,
-            زیردسته,
-            شهر,
-            بانک,
-            بانک_shobe,
-            City_List,
-            Bank_List,
-            شرح_عملیاتها,
-            انواع_عملیات_پرداخت_سیستم_فروش,
-            dcidDriverSetting,
+            انبار = -1,
+            فروشگاه = -2,
+            گروه = 3,
+            زیردسته = 5,
+            شهر = 409,
+            بانک = 405,
+            بانک_shobe = 405,
+            City_List = 409,
+            Bank_List = 405,
+            شرح_عملیاتها = 1109,
+            انواع_عملیات_پرداخت_سیستم_فروش = 43,
+            dcidDriverSetting = 1111,
             dcidVehicleType,
             dcidPassengerType,
             تنظیمات_محدودیت_استفاده_از_تسهیلات,
@@ -101,8 +115,8 @@ namespace SelnoLix.Cls
             کانفیگ_ذخیره_سازی_نحوه_ذخیره_سازی_کالاها_سایر_سیستمها,
             کانفیگ_پردازش_خودکار_فروشگاه_آنلاین_API_2,
             کانفیگ_کد_انبار_برای_سیستم_رانندگان_سیلوز,
-            واحد,
-            کالاها,
+            واحد = 6,
+            کالاها = 1129,
             شناسنامه,
             طبق_شناسنامه,
             کد_متمرکز,
@@ -117,11 +131,15 @@ namespace SelnoLix.Cls
             کلاینت = 2
         }
 
+        /// <summary>
+        /// A sale payment's kind (tblSaleMony.dcidDomain): cash 49 (the sale screen loads its row
+        /// into the cash box) and card 44, the tbSyConstants rows 012's templates name.
+        /// </summary>
         public enum enuPayMonyKind
         {
-            نقدی = 1,
-            کارت_خوان,
-            چک,
+            نقدی = 49,
+            کارت_خوان = 44,
+            چک = 3,
             اعتباری,
             بن,
             حواله
@@ -137,22 +155,14 @@ namespace SelnoLix.Cls
         public enum enuKindOFSaleFactor
         {
             پنل_فروش_عادی = 1,
-            پنل_فروش_خدماتی
+            پنل_فروش_خدماتی,
+            پنل_فروش_فروشگاهی = پنل_فروش_عادی
         }
 
         public enum enu_PosSystem_Reply
         {
             سوال_بعد_از_تاییده_کارت_خوان = 1,
             ثبت_خودکار_سفارش_بعد_از_تاییده_کارت_خوان
-        }
-
-        /// <summary>How stock documents are priced.</summary>
-        public enum enuRialyType
-        {
-            میانگین = 1,
-            فایفو,
-            آخرین,
-            دستی
         }
 
         public enum enuTaxType
@@ -167,11 +177,11 @@ namespace SelnoLix.Cls
             پنل = 1
         }
 
+        /// <summary>The station's scale: the index in the station settings' scale list (0 صدر, 1 رادین).</summary>
         public enum enuScale
         {
-            بدون_ترازو = 0,
-            Radin = 1,
-            صدر = 2
+            صدر = 0,
+            Radin = 1
         }
 
         public enum enu_kindOfGroupPerson
@@ -303,8 +313,8 @@ namespace SelnoLix.Cls
         public static string visitoryDefault_vcName = "";
         public static int dcidActiveHeaderPrice = 0;
         public static int dcidDefaultSelectedPriceHeader_Station = 0;
-        public static decimal dcTaxPercent = 0;
-        public static decimal dcTaxPercent_SaleAll = 0;
+        public static double dcTaxPercent = 0;
+        public static double dcTaxPercent_SaleAll = 0;
         public static decimal dcTaxpercent_Buy = 0;
         public static long dcStarterKalaCode = 0;
         public static long dcEnderKalaCode = long.MaxValue;
@@ -382,14 +392,15 @@ namespace SelnoLix.Cls
         #endregion
 
         #region stock, scale, online shop, kartabl
-        public static enuRialyType DefaultCalcInStock = enuRialyType.میانگین;
+        /// <summary>The costing kind the goods turnover opens with (the station settings' list).</summary>
+        public static SelnoLix.Frm.Stock.Report.FrmViewer_SoratMojooDiKala.enu_kindForm DefaultCalcInStock = SelnoLix.Frm.Stock.Report.FrmViewer_SoratMojooDiKala.enu_kindForm.میانگین_موزون_خرید;
         public static enuIN_Out DefaultOpenOFStock = enuIN_Out.رسید_انبار;
         /// <summary>Stock document types priced on this station, as "id,id".</summary>
         public static string ActiveDomainRialyInStocks = "";
         public static bool bAutoSaveToAccInStocks = false;
         public static bool bStock_oneStep = false;
         public static bool bActive_AutoProgress_SaveHavaleh = false;
-        public static enuScale SelectedScale = enuScale.بدون_ترازو;
+        public static enuScale SelectedScale = enuScale.صدر;
         public static bool bAutoSaveKartable = false;
         public static bool bEnableKartabl_Letter = false;
         public static bool bAPI_AutoAnalyzer = false;
@@ -398,6 +409,33 @@ namespace SelnoLix.Cls
         public static int dcidStation_onlineShop_Analayzer = 0;
         public static int dcidStock_onlineShop_Analayzer = 0;
         public static string sourcearenaToken = "";
+        #endregion
+
+        #region station settings (the station settings screen)
+        public static bool bLoad_LastPriceWithDiscountInStock = false;
+        public static bool b_ChangeRialyStateInStock = false;
+        public static bool bShowThidNameInKala = false;
+        public static bool bFocousOnCustomerAfterLoadTarazoo = false;
+        public static bool bprintUserMicrotic = false;
+        public static bool bActiveOfflineTarazoo = false;
+        public static string vcCountNumber_TarazooOffline = "";
+        public static string vcWeightNumber_TarazooOffline = "";
+        public static bool bSendToTarazoo_Tooman = false;
+        public static bool bLoadFileNumberFOrVisitory_inSale = false;
+        public static bool bIs_RepeatCodeInSaleByDiffrencePrice = false;
+        public static bool bHideUnUsedGoods = false;
+        public static bool bSaleByFormula = false;
+        public static decimal dcSaleBasicPriceFormula = 0;
+        public static string vcSaleFormulaRtf = "";
+        public static bool bActiveUpdateGoldPrice = false;
+        public static int TimeUpdateGoldPrice = 0;
+        public static int dcDayNumber_ForLoadManySalePrice = 0;
+        /// <summary>How the sale screen finds a customer: 1 by mobile, 0 by code.</summary>
+        public static int dcDomainTypeSearchCustomerByMobileOrCode = 0;
+        public static bool bCreateAlarmAftersendHavale = false;
+        public static bool bSendMessageAfterSaveFactorByAPI = false;
+        public static bool bSendMessageAfterSaveFactorByonlineShop = false;
+        public static bool bActiveBarcodePackages = false;
         #endregion
 
         /// <summary>

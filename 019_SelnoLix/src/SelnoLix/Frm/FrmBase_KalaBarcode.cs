@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using AttachFile;
-using SelnoLix.Frm.BasisFile;
 using SelnoLix.Cls;
 
 namespace SelnoLix.Frm

@@ -1,6 +1,5 @@
 using BraroRio.SelvivikGrid;
 using SelnoLix.AllUserControls;
-using SelnoLix.BaseForms;
 using SelnoLix.Cls;
 using Create_Properties;
 using System;

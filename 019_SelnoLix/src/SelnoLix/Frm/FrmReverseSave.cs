@@ -65,14 +65,15 @@ namespace SelnoLix.Frm
         }
 
         /// <summary>
-        /// Detaches every Click handler on the control. It reads Control's private EventClick key
-        /// and Events list through reflection. The indexer returns the combined delegate for the
-        /// key, so a single RemoveHandler call clears all subscribers. If the framework renames
-        /// either private member, GetField or GetProperty returns null and this throws.
+        /// Detaches every Click handler on the control. It reads Control's private click key
+        /// (EventClick in .NET Framework, ClickEvent in Mono) and Events list through reflection.
+        /// The indexer returns the combined delegate for the key, so a single RemoveHandler call
+        /// clears all subscribers.
         /// </summary>
         private static void RemoveClickEvent(Control control)
         {
-            object clickKey = typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(control);
+            object clickKey = (typeof(Control).GetField("EventClick", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)
+                ?? typeof(Control).GetField("ClickEvent", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic)).GetValue(control);
             EventHandlerList handlers = (EventHandlerList)control.GetType().GetProperty("Events", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(control, null);
             handlers.RemoveHandler(clickKey, handlers[clickKey]);
         }

@@ -1618,7 +1618,7 @@ namespace SelnoLix.Frm
             this.dgrMaster.ContextMenuStrip = this.contextMenuStrip1;
             this.dgrMaster.CurrentCell = null;
             this.dgrMaster.DataMember = null;
-            this.dgrMaster.dcCode = ((long)(0));
+            this.dgrMaster.dcCode = 0;
             this.dgrMaster.dcidReport = -1;
             this.dgrMaster.Font = new System.Drawing.Font("B Nazanin", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
             this.dgrMaster.Location = new System.Drawing.Point(3, 0);

@@ -182,6 +182,31 @@ WHERE " + (dcidKala > 0 ? "EXISTS (SELECT 1 FROM tblSaleBody sb WHERE sb.dcidHea
             }
 
             /// <summary>
+            /// Closes (1) or reopens (0) the invoices of the caller's "where …": their state
+            /// (dcidShift); returns how many were changed.
+            /// </summary>
+            public int closeFactor(string vcWhere, int dcidShift)
+            {
+                return ClsParamSql.Execute("UPDATE tblSaleHeader SET dcidShift = @dcidShift " + vcWhere, "", ClsParamSql.P("dcidShift", dcidShift));
+            }
+
+            /// <summary>The date of the last closed invoice of the kinds given ("36,37"); today when none is closed.</summary>
+            public static DateTime GetLastClosedFactor(string vcidDomain)
+            {
+                object d = ClsParamSql.Scalar(@"SELECT MAX(dDateFactor) FROM tblSaleHeader WHERE ISNULL(dcidShift, 0) >= 1
+  AND dcidDomain IN (SELECT CAST(t.[Value] AS INT) FROM dbo.fn_ConvertVarcharTOTable_IndexChar(@vcidDomain, ',') t)", "", ClsParamSql.P("vcidDomain", vcidDomain ?? ""));
+                return d == null || d == DBNull.Value ? DateTime.Now.Date : Convert.ToDateTime(d);
+            }
+
+            /// <summary>Numbers each kind's invoices 1..n again in date order; true when it ran.</summary>
+            public bool RefreshSaleFactor()
+            {
+                ClsParamSql.Execute(@"WITH n AS (SELECT dcNumFactor, ROW_NUMBER() OVER (PARTITION BY dcidDomain ORDER BY dDateFactor, vcTimeFactor, dcid) AS dcNew FROM tblSaleHeader)
+UPDATE n SET dcNumFactor = dcNew", "");
+                return true;
+            }
+
+            /// <summary>
             /// The invoices of the caller's "where …" not yet sent to the server, with their rows
             /// and payments, for the kartabl; bExist tells whether such invoices exist at all.
             /// </summary>

@@ -73,6 +73,44 @@ FROM tblSaleKalaPriceBody b INNER JOIN tblKalaHeader tkh ON tkh.dcid = b.dcidKal
                 return true;
             }
 
+            /// <summary>The goods of a group (all with 0 or less) with their current price in the list (dcidKala, vcName, dcPrice, dcPercentDiscount, dcDiscount).</summary>
+            public static DataTable SelectForSetPrice(int dcidHeader, int dcidGroup, string vcServerName)
+            {
+                return ClsParamSql.Select(@"SELECT tkh.dcid AS dcidKala, tkh.vcName, pb.dcPrice, pb.dcPercentDiscount, pb.dcDiscount
+FROM tblKalaHeader tkh
+OUTER APPLY (SELECT TOP 1 b.dcPrice, b.dcPercentDiscount, b.dcDiscount FROM tblSaleKalaPriceBody b
+             WHERE b.dcidHeader = @dcidHeader AND b.dcidKala = tkh.dcid AND ISNULL(b.bDel, 0) = 0 ORDER BY b.dActiveDate DESC, b.dcid DESC) pb
+WHERE (@dcidGroup <= 0 OR tkh.dcidGroup = @dcidGroup) AND ISNULL(tkh.bEnable, 1) = 1
+ORDER BY tkh.vcName", vcServerName, ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dcidGroup", dcidGroup));
+            }
+
+            /// <summary>Sets one goods' price in the list from today: the current price is kept as replaced (bDel) and the new one stored.</summary>
+            public static bool SetPrice(int dcidHeader, int dcidKala, decimal dcPrice, decimal dcPercentDiscount, decimal dcDiscount, string vcServerName)
+            {
+                ClsParamSql.Execute(@"UPDATE tblSaleKalaPriceBody SET bDel = 1 WHERE dcidHeader = @dcidHeader AND dcidKala = @dcidKala AND ISNULL(bDel, 0) = 0;
+INSERT INTO tblSaleKalaPriceBody (dcidHeader, dcidKala, dcPrice, dcPercentDiscount, dcDiscount, bDel, dDate, dActiveDate)
+VALUES (@dcidHeader, @dcidKala, @dcPrice, @dcPercentDiscount, @dcDiscount, 0, GETDATE(), CAST(GETDATE() AS DATE))", vcServerName,
+                    ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dcidKala", dcidKala), ClsParamSql.P("dcPrice", dcPrice),
+                    ClsParamSql.P("dcPercentDiscount", dcPercentDiscount), ClsParamSql.P("dcDiscount", dcDiscount));
+                return true;
+            }
+
+            /// <summary>
+            /// Copies the current prices of one list into another, changed by dcPercentChange percent
+            /// (e.g. 10 raises them by a tenth); the destination's prices of those goods are kept as
+            /// replaced. Returns how many prices were copied.
+            /// </summary>
+            public static int TransferPriceList(int dcidSource, int dcidDestination, decimal dcPercentChange)
+            {
+                object n = ClsParamSql.Scalar(@"UPDATE d SET bDel = 1 FROM tblSaleKalaPriceBody d
+WHERE d.dcidHeader = @dcidDestination AND ISNULL(d.bDel, 0) = 0 AND EXISTS (SELECT 1 FROM tblSaleKalaPriceBody s WHERE s.dcidHeader = @dcidSource AND s.dcidKala = d.dcidKala AND ISNULL(s.bDel, 0) = 0);
+INSERT INTO tblSaleKalaPriceBody (dcidHeader, dcidKala, dcPrice, dcPercentDiscount, dcDiscount, bDel, dDate, dActiveDate)
+SELECT @dcidDestination, s.dcidKala, ROUND(s.dcPrice * (100 + @dcPercent) / 100, 0), s.dcPercentDiscount, s.dcDiscount, 0, GETDATE(), CAST(GETDATE() AS DATE)
+FROM tblSaleKalaPriceBody s WHERE s.dcidHeader = @dcidSource AND ISNULL(s.bDel, 0) = 0;
+SELECT @@ROWCOUNT", "", ClsParamSql.P("dcidSource", dcidSource), ClsParamSql.P("dcidDestination", dcidDestination), ClsParamSql.P("dcPercent", dcPercentChange));
+                return n == null || n == DBNull.Value ? 0 : Convert.ToInt32(n);
+            }
+
             /// <summary>
             /// Whether the list already holds a price of these goods ("id,id"; all goods when empty)
             /// active after dActiveDate (bIncludeSameDay: on or after it).

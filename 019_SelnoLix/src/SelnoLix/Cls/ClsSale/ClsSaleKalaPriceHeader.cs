@@ -50,6 +50,22 @@ namespace SelnoLix.Cls
                 return dcid;
             }
 
+            /// <summary>The customer groups a price list is linked to (dcidGroup).</summary>
+            public static DataTable GetCustomerGroups(int dcidHeader)
+            {
+                return ClsParamSql.Select("SELECT dcidGroup FROM tblRelationSalePriceToCustomerGroup WHERE dcidHeader = @dcidHeader", "", ClsParamSql.P("dcidHeader", dcidHeader));
+            }
+
+            /// <summary>Links the price list to exactly the customer groups given ("id,id").</summary>
+            public static bool SaveCustomerGroups(int dcidHeader, string vcIdGroups)
+            {
+                ClsParamSql.Execute(@"DELETE FROM tblRelationSalePriceToCustomerGroup WHERE dcidHeader = @dcidHeader;
+INSERT INTO tblRelationSalePriceToCustomerGroup (dcidHeader, dcidGroup)
+SELECT @dcidHeader, CAST(t.[Value] AS INT) FROM dbo.fn_ConvertVarcharTOTable_IndexChar(@vcIds, ',') t WHERE t.[Value] <> ''", "",
+                    ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("vcIds", vcIdGroups ?? ""));
+                return true;
+            }
+
             public bool Delete(int dcid)
             {
                 ClsParamSql.Execute("DELETE FROM tblSaleKalaPriceHeader WHERE dcid = @dcid", "", ClsParamSql.P("dcid", dcid));

@@ -1,5 +1,6 @@
 using SelnoLix.Cls;
 using SelnoLix.Cls.CRM;
+using SelnoLix.Cls.Kartabl;
 using SelnoLix.Cls.Tarazoo;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;

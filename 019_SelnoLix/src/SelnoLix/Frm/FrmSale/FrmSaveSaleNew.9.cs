@@ -127,7 +127,7 @@ namespace SelnoLix.Frm.FrmSale
             this.tsmDisplayDiscountColumn = new System.Windows.Forms.ToolStripMenuItem();
             this.CalcPriceByFormula = new System.Windows.Forms.ToolStripMenuItem();
             this.cntupdateGoldPrice = new System.Windows.Forms.ToolStripMenuItem();
-            this.dgrMaster = new SelvaTec.Classes.Grid_EnterSelectNextColomn(this.components);
+            this.dgrMaster = new ElvoZa.Cls.Grid_EnterSelectNextColomn(this.components);
             this.dcidRow = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgr_dcType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dgr_dcOrderPoint = new System.Windows.Forms.DataGridViewTextBoxColumn();

@@ -92,7 +92,7 @@ namespace SelnoLix.Frm.FrmSale
         private System.Windows.Forms.ToolStripMenuItem tsmDisplayDiscountColumn;
         private System.Windows.Forms.ToolStripMenuItem CalcPriceByFormula;
         private System.Windows.Forms.ToolStripMenuItem cntupdateGoldPrice;
-        private SelvaTec.Classes.Grid_EnterSelectNextColomn dgrMaster;
+        private ElvoZa.Cls.Grid_EnterSelectNextColomn dgrMaster;
         private System.Windows.Forms.DataGridViewTextBoxColumn dcidRow;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgr_dcType;
         private System.Windows.Forms.DataGridViewTextBoxColumn dgr_dcOrderPoint;

@@ -5,11 +5,7 @@ using ZARA;
 using BraroRio.Controls;
 using BraroRio.SelvivikGrid;
 using System.Transactions;
-using FentenorBaseClasses.Class;
-using FentenorBaseClasses.FormPr;
-using FentenorBaseClasses.Properties;
 using DevComponents.DotNetBar.Controls;
-using ElnoVia;
 
 namespace SelnoLix.Frm.Kala
 {

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using SelnoLix.Cls.Stock;
 using SelnoLix.Cls;
 using ZARA;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 
 namespace SelnoLix.Frm.Setting
 {

@@ -1,5 +1,5 @@
 using SelnoLix.Cls;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls.ClsSetting;
 using SelnoLix.Cls.Stock;
 using CydeZo.Class;
@@ -8,7 +8,6 @@ using System;
 using System.Windows.Forms;
 using ZARA;
 using CydeZo;
-using SelnoLix.Cls.SC;
 
 namespace SelnoLix.Frm.Setting
 {

@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using static SelnoLix.Cls.ClsSyConstants;
 using SelnoLix.Cls.ClsSetting;
-using SelnoLix.Cls.ClsSale;
+using static SelnoLix.Cls.ClsSale;
 using SelnoLix.Cls;
 using Sale_FramWork2.Class;
 using SelnoLix.Cls.Stock;
@@ -415,6 +415,12 @@ namespace SelnoLix.Frm.Setting
         /// </summary>
         Cls.ClsSetting.ClsConfigs clsconfig = new Cls.ClsSetting.ClsConfigs();
         bool bFirtsLoadStation = true;
+        /// <summary>
+        /// Off while a message combo is refilled, so its change handler does not load a message
+        /// into the text box.
+        /// </summary>
+        bool bChangCombo_onlineShopMessage = false;
+        bool bChangCombo_onlineShopMessageAnalyzer = true;
         private void FrmStationSetting_Load(object sender, System.EventArgs e)
         {
 
@@ -423,6 +429,182 @@ namespace SelnoLix.Frm.Setting
         private void btnClose_Click(object sender, System.EventArgs e)
         {
             Close();
+        }
+
+        /// <summary>
+        /// Stores what the constructor loads, the other way round: the station's running settings
+        /// (ClsSyConstants) from their controls, and each tblConfigs setting the constructor reads
+        /// under the same domain and fields.
+        /// </summary>
+        private void btnSave_Click(object sender, System.EventArgs e)
+        {
+            if (Cls.ClsSyConstants.Server_Client != enuServer_Client.کلاینت)
+            {
+                clsconfig.FillDomain((int)enuConstant.کانفیگ_بررسی_درخواست_های_فروشگاه_آنلاین_مبنی_بر_موجود_شدن_کالا);
+                clsconfig.b1 = chkSendMEssageOnlineShop.Checked;
+                clsconfig.vcT1 = txt_messageText.Text.Replace("'", "''");
+                clsconfig.dcF1 = (int)numStartTimeOnlineShop.Value;
+                clsconfig.dcF2 = (int)numEndTimeOnlineShop.Value;
+                clsconfig.Write();
+            }
+            ClsSyConstants.bStock_oneStep = chk_OneStepStock.Checked;
+            bLoad_LastPriceWithDiscountInStock = chk_LastPriceWithDiscountINStock.Checked;
+            b_ChangeRialyStateInStock = chk_ChangForRialyStateInStock.Checked;
+            bISBarcod_Code_Much = chk_barCodeMuch.Checked;
+            bAutoSaveToAccInStocks = chk_AutoSaveToAcc.Checked;
+            bTaxSelectivity_InSale = chk_TaxSelectivity.Checked;
+            bWIthTaxByDefaultInSale = chk_TaxFillByDefault.Checked;
+            bActiveContractInSale = chkContract.Checked;
+            bSearchInAnyCodeAndBarcodes = chkSearchAnyCodeAndBarcode.Checked;
+            bShowThidNameInKala = chkActiveThirdName.Checked;
+            bLoadSaleKalaPriceHeader_byCustomerGroup = chkRelationSalePriceAndCustomerGroup.Checked;
+            bActiveSaveDriverInSale = ChkDriverInSale.Checked;
+            bAutoSaveToAccInTotalSale = chk_AutoSaveAccSaleTotal.Checked;
+            bAutoSaveToAccInSale = chk_AutoSaveAccSale.Checked;
+            bAutoSaveToAccInSaleNotDeliverd = chk_AutoSaveAccInSaleNotDeliverd.Checked;
+            bPrivate_Setting_SalePosition = chkPrivate.Checked;
+            bShowBarcodeSaleTarazoo = chk_ActiveTarazooo.Checked;
+            bActiveBarCodeTarazooPosition = chk_bActiveTarazooPosition.Checked;
+            bFocousOnCustomerAfterLoadTarazoo = chk_AfterLoadTarazooFocousCustomer.Checked;
+            bprintUserMicrotic = chk_PrintUserMicrotic.Checked;
+            bPreview_Print = chkPrivewPrint.Checked;
+            bPreview_Print_2 = chkPrivewPrint_2.Checked;
+            bActiveOfflineTarazoo = chkTarazooisOffline.Checked;
+            vcCountNumber_TarazooOffline = txt_tarazoovc_1.Text;
+            vcWeightNumber_TarazooOffline = txt_tarazoo_vc2.Text;
+            bSendToTarazoo_Tooman = chk_TarazoobeToman.Checked;
+            bLoadPrice_Sale_69 = chk_LoadSalePrice_omdeh.Checked;
+            bIs_SelnoLix = chk_Selnolix.Checked;
+            bIs_ActiveDiscountCode = chk_ActiceDiscountCode.Checked;
+            bLoadFileNumberFOrVisitory_inSale = chk_vcFileNumberActiveForVisitory.Checked;
+            bAllow_Save_BackSale_BeforSale = chkBackSale.Checked;
+            bSave_BackSale_bySalefactor = chk_BackSaleWithSales.Checked;
+            bIs_DeactiveSaleForDriver = chk_DeactiveSaleForDriver.Checked;
+            bIs_RepeatCodeInSaleByDiffrencePrice = chk_repeatCodeInSale.Checked;
+            bNeedBirthDayCustomer = chk_bNeedBirthDayCustomer.Checked;
+            bNeedPhoneCustomer = chk_bNeedPhoneCustomer.Checked;
+            bNeedCustomerInSale = chk_bNeedClientToSaveFactor.Checked;
+            bNeedTafsilCodeForSale = Chk_CheckTafsilCLient.Checked;
+            bNeedMaxCreadit_insale = chkMaxCreadit.Checked;
+            bPreSaletoSale = chkPreSaleToSale.Checked;
+            bPreSaletoSaleOmde = chkPreSaleToSale_Omde.Checked;
+            bPreSaletoSaleOmdeTahvilNashode = chkPreSaleToSaleOmdeTahvilNashode.Checked;
+            bHideUnUsedGoods = chkHideUnUsedGoods.Checked;
+            bTransferAllItemToSale = chkTransferAllItemToSale.Checked;
+            bShowSimpleFormInSale = chkSmallBusinense_ClientSelector.Checked;
+            bPrivate_Setting_loadLocalGood = chk_LoadAllGoodFast.Checked;
+            bLoadCashInSale = chk_loadCashInSale.Checked;
+            bShowPropertyVcCodeIn = chkShowPropertVcCode.Checked;
+            bSaleByFormula = chk_ActiveSaleFormula.Checked;
+            decimal.TryParse(txt_salePriceFormula.Value, out dcSaleBasicPriceFormula);
+            sourcearenaToken = txt_Token.Text;
+            vcSaleFormulaRtf = txt_SaleFormula.Rtf;
+            bActiveUpdateGoldPrice = chkAutoUpdateGoldPrice.Checked;
+            TimeUpdateGoldPrice = (int)txt_TimeUpdateGoldPrice.Value;
+            if (CboScale.SelectedIndex >= 0)
+                SelectedScale = (enuScale)CboScale.SelectedIndex;
+            bActiveBarcodePackagesInsales = chkBarcodePackage.Checked;
+            Default_dcidPersonGroup = chkDefaultPersonGroup.Checked && CboDefaultPersonGroup.SelectedValue != null ? Convert.ToInt32(CboDefaultPersonGroup.SelectedValue) : 0;
+            bLoadManySalePrice = chkSelectablePriceByUser.Checked;
+            dcDayNumber_ForLoadManySalePrice = (int)numDayOfSelectablePriceByUser.Value;
+            bAddGoodsINSeprateRowINSale = chkSaveGoodInSeprateRow.Checked;
+            dcDomainTypeSearchCustomerByMobileOrCode = rbnSearchCustomer_ByMobile.Checked ? 1 : 0;
+            if (cbo_Price.SelectedValue != null)
+                dcidActiveHeaderPrice = Convert.ToInt32(cbo_Price.SelectedValue);
+            dcidDefaultSelectedPriceHeader_Station = chk_ACtiveDefaultPrice.Checked ? dcidActiveHeaderPrice : 0;
+            bSaleFromSelectionList = chkPriceFromSelectionList.Checked;
+            if (Cls.ClsSyConstants.dcidStation > 0 && cbo_Stock.DataSource != null)
+            {
+                clsconfig.FillDomain((int)enuConstant.کانفیگ_ذخیره_سازی_انبار_صندوق_سایر_سیستمها);
+                clsconfig.dcF2 = Id(cbo_Stock);
+                clsconfig.dcF3 = Id(cbo_Cash);
+                clsconfig.dcF4 = Id(cbo_ActivePriceWeb);
+                clsconfig.Write();
+                clsconfig.FillDomain((int)enuConstant.کانفیگ_بروز_کردن_موجودی_انبار_فروشگاه_آنلاین);
+                clsconfig.dcF2 = (int)numSynOnlineShop.Value;
+                clsconfig.b1 = chkOnlineShop.Checked;
+                clsconfig.vcT1 = Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(cboStocksInStation, "dcid");
+                clsconfig.Write();
+            }
+            clsconfig.FillDomain((int)enuConstant.کانفیگ_ذخیره_سازی_نحوه_تسویه_کاربر_سایر_سیستمها);
+            clsconfig.dcF2 = Id(cbo_KindPay);
+            clsconfig.dcF3 = clsconfig.dcF2 == enuPayMonyKind.کارت_خوان.GetHashCode() ? Id(cbo_Cart) : 0;
+            clsconfig.dcF4 = Id(cboUserDefault);
+            clsconfig.Write();
+            clsconfig.FillDomain((int)enuConstant.کانفیگ_ذخیره_سازی_نحوه_ذخیره_سازی_کالاها_سایر_سیستمها);
+            clsconfig.dcF2 = Id(cbo_GroupsKala);
+            clsconfig.dcF3 = Id(cbo_Properties);
+            clsconfig.dcF4 = Id(cbo_Units);
+            clsconfig.Write();
+            dcTaxPercent = chkActiveTax.Checked ? (double)txt_dcTax.Value : 0;
+            dcTaxPercent_SaleAll = chkTax_SaleAll.Checked ? (double)txt_TaxSaleAll.Value : 0;
+            dcTaxpercent_Buy = chkTax_buy.Checked ? txtTax_Buy.Value : 0;
+            bDefaultPosition_Cursor_InvisitoryLocation = chk_ActivePositionVisitory.Checked;
+            bLoad_SaleKala_WithPrice = chk_LoadPriceInSale.Checked;
+            bLoad_SaleKala_WithBuyPrice = chk_LoadBuyPriceInSale.Checked;
+            bShowOnlySaleFactor_ForMe = chk_ShowMyFactorOnly.Checked;
+            bDirectConnectionServer = chk_DirectServer.Checked;
+            bUseBarcodeTender = chk_UseBarcodeSoft.Checked;
+            dcNumberBarcodeTender = (int)num_BarcodeTender.Value;
+            bUseBarcodeTender_withUserGroup = chkUserGroupBarcode.Checked;
+            Default_bActivePosBankSystem = chk_ActivePosSystem.Checked;
+            Default_enu_PosSystemReply = rbn_QuestionAfterSave.Checked ? enu_PosSystem_Reply.سوال_بعد_از_تاییده_کارت_خوان : enu_PosSystem_Reply.ثبت_خودکار_سفارش_بعد_از_تاییده_کارت_خوان;
+            bEnableKartabl_Letter = chkEnableKartabl_Letter.Checked;
+            if (cbo_KindOfPanel.SelectedValue != null)
+                Default_enuKindOFSaleFactor = (enuKindOFSaleFactor)Convert.ToInt32(cbo_KindOfPanel.SelectedValue);
+            if (cbo_KindOfPay.SelectedValue != null)
+                Default_enuKindOfPays = (enuKindOfPays)Convert.ToInt32(cbo_KindOfPay.SelectedValue);
+            bActiveGroupVisitory = chk_AutoVisitory.Checked;
+            bPrintAutoVistory_InSale = chk_PrintVisitory.Checked;
+            if (cboDefaultStockCalc.SelectedValue != null)
+                DefaultCalcInStock = (enu_kindForm)Convert.ToInt32(cboDefaultStockCalc.SelectedValue);
+            clsconfig.FillDomain((int)enuConstant.کانفیگ_پردازش_خودکار_فروشگاه_آنلاین_API_2);
+            clsconfig.b1 = bCreateAlarmAftersendHavale = chk_CreateAlarmAftersendHavale.Checked;
+            clsconfig.b2 = bSendMessageAfterSaveFactorByAPI = chk_SendMessageAfterSaveFactorByAPI.Checked;
+            clsconfig.b3 = bSendMessageAfterSaveFactorByonlineShop = chk_SendMessageAfterSaveFactorByOnlineShop.Checked;
+            clsconfig.vcT1 = txt_number1.Text;
+            clsconfig.vcT2 = txt_number2.Text;
+            clsconfig.vcT3 = txt_number3.Text;
+            clsconfig.vcT4 = txt_AnalyzerMessage.Text.Replace("'", "''");
+            clsconfig.Write();
+            bShow_AlarmOnlineShopinMySystem = chkShowAlarmInMySystem.Checked;
+            if (cboStationonlineshopNalayzer.SelectedValue != null)
+                dcidStation_onlineShop_Analayzer = Id(cboStationonlineshopNalayzer);
+            if (cboStockOnlineShopAnalayzer.SelectedValue != null)
+                dcidStock_onlineShop_Analayzer = Id(cboStockOnlineShopAnalayzer);
+            bOnlineShop_AutoAnalyzer = chk_onlineshop_autoAnalyzer.Checked;
+            bAPI_AutoAnalyzer = chk_API_AutoAnalayzer.Checked;
+            bActive_AutoProgress_SaveHavaleh = chk_ProgressAutoSendHavaleh.Checked;
+            bAutoSaveKartable = chk_AutoSaveKartable.Checked;
+            ActiveDomainRialyInStocks = Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(cboStockRialiWays, "dcid");
+            bForceChoosenSalePriceLIstAfterAnySave = ChkForceChoosePriceList.Checked;
+            clsconfig.FillDomain((int)enuConstant.کانفیگ_نمایش_مبلغ_بر_حسب_خصوصیات_فاکتور_فروش, "", "and dcF1=" + 0);
+            clsconfig.b1 = chkShowPosPprop.Checked;
+            clsconfig.Write();
+            // One row a group (dcF1) holds its property (dcF2), as chkShowPosPprop_CheckedChanged reads them.
+            foreach (Control c in flpMain.Controls)
+            {
+                if (c is SelnoLix.AllUserControls.GroupPropSelector gps)
+                {
+                    clsconfig.FillDomain((int)enuConstant.کانفیگ_نمایش_مبلغ_بر_حسب_خصوصیات_فاکتور_فروش, "", "and dcF1=" + gps.dcidGroup.ToString());
+                    clsconfig.dcF1 = gps.dcidGroup;
+                    clsconfig.dcF2 = gps.dcidProp;
+                    clsconfig.Write();
+                }
+            }
+            bActiveBarcodePackages = chkBarcodePackages.Checked;
+            // The driver code is kept once it is stored (the constructor locks its control then).
+            if (numDriverCode.Enabled && numDriverCode.Value > 99)
+            {
+                clsconfig.FillDomain((int)enuConstant.کانفیگ_کد_انبار_برای_سیستم_رانندگان_سیلوز, "", "");
+                clsconfig.dcF1 = (int)numDriverCode.Value;
+                clsconfig.Write();
+            }
+        }
+
+        private static int Id(ComboBox cbo)
+        {
+            return cbo.SelectedValue == null || cbo.SelectedValue == DBNull.Value ? 0 : Convert.ToInt32(cbo.SelectedValue);
         }
     }
 }

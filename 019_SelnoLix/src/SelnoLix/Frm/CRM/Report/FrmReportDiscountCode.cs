@@ -23,7 +23,7 @@ namespace SelnoLix.Frm.CRM.Report
             DataTable dt = ClsSale.ClsSale_DicountCode.ReportDiscountCode(txt_dStartDate.SelectedDateTime.Date, txt_dEndDate.SelectedDateTime.Date);
             // The grid is tagged with this report's form code before it is bound, so the grid's
             // per-form features know which report they are serving.
-            dgrMaster.dcCode = (int)ClsSetting.ClsForm_MenuMaker.enuForms.گزارش_کدهای_تخفیف_دار;
+            dgrMaster.dcCode = (int)Cls.ClsSetting.ClsForm_MenuMaker.enuForms.گزارش_کدهای_تخفیف_دار;
             dgrMaster.DataSource = dt;
 
             if (dt != null)

@@ -1,0 +1,281 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelnoLix.Cls.ClsSetting;
+using SelvaTec.Classes;
+using SelvaTec.Frm;
+using Xunit;
+
+// 012's screens (all but the voucher and the report dialog) against the SQL Server stand-in. The
+// stand-in returns no rows: the rows the database would hold are put where the screen reads them.
+[Collection("SqlStandIn")]
+public class AccountingScreensTests : IDisposable
+{
+    readonly SqlStandIn db;
+    readonly List<string> shown = new List<string>();
+
+    public AccountingScreensTests(SqlStandIn db)
+    {
+        this.db = db;
+        ZARA.Message.Answer = (text, caption, buttons, icon) => { shown.Add(text); return DialogResult.OK; };
+    }
+
+    public void Dispose() => ZARA.Message.Answer = Unattended.Answer;
+
+    const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+    static T F<T>(object o, string name) => (T)o.GetType().GetField(name, All).GetValue(o);
+
+    static void Click(object form, string handler) => form.GetType().GetMethod(handler, All).Invoke(form, new object[] { null, EventArgs.Empty });
+
+    /// <summary>Opens the catalogue member's screen under a main window, as the menu does.</summary>
+    static Form Open(Form main, ClsForm_MenuMaker.enuForms member)
+    {
+        new ClsEvents(null, main, null).FillEvents(null, member)(null, EventArgs.Empty);
+        return main.MdiChildren.Last();
+    }
+
+    [Fact]
+    public void ChartAddsACertainAccountUnderItsGeneral()
+    {
+        // As the coding tree's newItem opens it for a General node (dcid 12) whose certains have
+        // two digits: the account's number is typed, its code is the parent's code followed by it.
+        using (var item = new Frm_Acc_CodingNewItem(cls_Acc_Taraz_Az.Enu_Taraz_Level.معین)
+        { dcidParent = 12, dcLen = 2, DefultCode = 10, dcidDomainType = cls_Acc_Coding.EnuDomainTypeHesab.General })
+        {
+            item.Show();
+            Assert.Equal("10", F<TextBox>(item, "txtCode").Text);
+            F<TextBox>(item, "txtExplain").Text = "صندوق مرکزی";
+            Click(item, "btnSave_Click");
+            Assert.Equal(DialogResult.Yes, item.DialogResult);
+            Assert.NotNull(db.WaitForLine("from [tbl_Acc_Coding] ac where dcid=12"));
+            // The parent has no row here: group 0, general 0, certain 10, code 10, type 84.
+            Assert.Contains("Insert Into[tbl_Acc_Coding]", db.WaitForLine("Values(0,0,10,2,10,'صندوق مرکزی','84','86','96'"));
+            Assert.Equal((int)cls_Acc_Coding.EnuDomainTypeHesab.Certain, item.ObjClsCoding.dcidDomainType);
+        }
+    }
+
+    [Fact]
+    public void ChartRefusesAnAccountWithoutTitle()
+    {
+        using (var item = new Frm_Acc_CodingNewItem(cls_Acc_Taraz_Az.Enu_Taraz_Level.تفصیل)
+        { dcidParent = 31, dcLen = 3, DefultCode = 100, dcidDomainType = cls_Acc_Coding.EnuDomainTypeHesab.Tafzil })
+        {
+            item.Show();
+            Click(item, "btnSave_Click");
+            Assert.NotEqual(DialogResult.Yes, item.DialogResult);
+            Assert.Contains("شرح حساب را وارد نمایید", shown);
+            F<TextBox>(item, "txtExplain").Text = "Tafsil-012";
+            Click(item, "btnSave_Click");
+            // A tafsil hangs under its group's row and keeps its own code.
+            Assert.Contains("Values(31,0,0,3,100,'Tafsil-012','99'", db.WaitForLine("'Tafsil-012'"));
+        }
+    }
+
+    [Fact]
+    public void PostingTemplateSavesItsCodesAndAutomaticDetails()
+    {
+        using (var item = new frm_Acc_Shablon_Item(Cls_Acc_SyConstants.enuConstant.حسابداری_اتصال_عملیات_فروش, Cls_Acc_SyConstants.enuConstant.فروش, 7, -1, "فروش نقدی"))
+        {
+            item.Show();
+            Assert.NotNull(db.WaitForLine("and dcidObject=7"));
+            F<TextBox>(item, "txtdcCodeCertain").Text = "1101";
+            F<TextBox>(item, "txtdcCodetafsill_1").Text = "5001";
+            // An automatic detail (persons) clears and locks its fixed code.
+            F<ComboBox>(item, "cboTafsil_1").SelectedValue = 168;
+            Assert.Equal("", F<TextBox>(item, "txtdcCodetafsill_1").Text);
+            Click(item, "btnSave_Click");
+            string insert = db.WaitForLine("Insert Into[tbl_Acc_Shablon]");
+            Assert.Contains("Values('" + (int)Cls_Acc_SyConstants.enuConstant.حسابداری_اتصال_عملیات_فروش + "','36',7,1101,NULL,'168',NULL,'0',NULL,'0',NULL,", insert);
+            Assert.Contains("'فروش نقدی')", insert);
+        }
+    }
+
+    [Fact]
+    public void CodingFromExcelInsertsEachLevelUnderItsParent()
+    {
+        using (var frm = new frm_Acc_CodingExcelInput())
+        {
+            frm.Show();
+            // The sheet as ExcellInput hands it over: group, general, certain; a blank cell repeats the one above.
+            var sheet = new DataTable();
+            foreach (string c in new[] { "vcGroup", "vcGeneral", "vcCertain" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("دارایی", "موجودی نقد", "صندوق");
+            sheet.Rows.Add("", "", "بانک");
+            F<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "Grid").DataSource = sheet;
+            // The stand-in returns no rows, so the first insert's returned number is missing and the import stops there.
+            Assert.ThrowsAny<Exception>(() => Click(frm, "btnSave_Click"));
+            Assert.NotNull(db.WaitForLine("select * from tbl_Acc_Coding where dcidDomainType < 85"));
+            string insert = db.WaitForLine("'دارایی'");
+            Assert.Contains("declare @dcidDomainType int =82", insert);
+            Assert.Contains("insert into tbl_Acc_Coding", insert);
+        }
+    }
+
+    [Fact]
+    public void ReplaceCodeMovesTheAccountAndRefusesPermanentVouchers()
+    {
+        using (var frm = new frm_Acc_ReplaceCode())
+        {
+            frm.Show();
+            // The two accounts as the code boxes find them in tbl_Acc_Coding.
+            var oldCode = F<usrAccCodeSelector>(frm, "UsrCertainOld");
+            var newCode = F<usrAccCodeSelector>(frm, "UsrCertainNew");
+            oldCode.GetType().GetField("_dcCode", All).SetValue(oldCode, 1101L);
+            newCode.GetType().GetField("_dcCode", All).SetValue(newCode, 1102L);
+            var lines = new DataTable();
+            foreach (string c in new[] { "dcid", "dcidSaveType", "dcControlOpinionDomain", "dcConfirmOpinionDomain", "dcApproveOpinionDomain", "dcidUserControl", "dcidUserConfirm", "dcidUserApprove" })
+                lines.Columns.Add(c, typeof(int));
+            lines.Rows.Add(1, 118, 0, 0, 0, 0, 0, 0);
+            var grid = F<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "Grid");
+            grid.DataSource = lines;
+            Click(frm, "BtnExecute_Click");
+            Assert.Contains(shown, s => s.Contains("ثبت دائم"));
+            Assert.DoesNotContain(db.Lines, l => l.Contains("Proc_Acc_ReplaceCode"));
+
+            lines.Rows[0]["dcidSaveType"] = 117;
+            Click(frm, "BtnExecute_Click");
+            string rpc = db.WaitForLine("RPC: Proc_Acc_ReplaceCode");
+            Assert.Contains("@dcCodeCertainBefore=1101", rpc);
+            Assert.Contains("@dcCodeCertainAfter=1102", rpc);
+        }
+    }
+
+    [Fact]
+    public void SupportPasswordRefusesAnyOtherText()
+    {
+        using (var frm = new frm_Acc_AskPassword())
+        {
+            frm.Show();
+            F<TextBox>(frm, "txtPass").Text = "guess";
+            Click(frm, "btnSaveAndNew_Click");
+            Assert.Contains("رمز وارد شده صحیح نیست", shown);
+            Assert.NotEqual(DialogResult.Yes, frm.DialogResult);
+        }
+    }
+
+    [Fact]
+    public void CatalogueOpensTheAccountingScreens()
+    {
+        var screens = new Dictionary<ClsForm_MenuMaker.enuForms, Type>
+        {
+            { ClsForm_MenuMaker.enuForms.حسابداری_دفترـکلـمعین, typeof(frm_Acc_NoteBook_All) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_شابلون, typeof(frm_Acc_Main_Shablon) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_گروه_بندی_حسابهای_کل_و__معین, typeof(Frm_Acc_CodingTree) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_گروه_بندی_حسابهای_تفصیل, typeof(Frm_Acc_CodingTree) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_لیست_مجموعه_ها, typeof(frm_Acc_CollectionLst) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_ورودی_اکسل_کدینگ_کل_و_معین, typeof(frm_Acc_CodingExcelInput) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_جابجایی_حسابها, typeof(frm_Acc_ReplaceCode) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_لیست_حواله_ها, typeof(frm_Acc_HavaleHesabLst) },
+            { ClsForm_MenuMaker.enuForms.بستن_سال_مالی, typeof(Frm_Acc_CheckDataBeforCloseYear) },
+        };
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            foreach (var screen in screens)
+                Assert.IsType(screen.Value, Open(main, screen.Key));
+        }
+    }
+
+    [Fact]
+    public void LedgerRunsForACodeAndDateRange()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var ledger = (frm_Acc_NoteBook_All)Open(main, ClsForm_MenuMaker.enuForms.حسابداری_دفترـکلـمعین);
+            F<RadioButton>(ledger, "rdoCertain").Checked = true;
+            F<ZARA.Controls.DatePicker>(ledger, "dFromDate").SelectedDateTime = new DateTime(2024, 3, 20);
+            F<ZARA.Controls.DatePicker>(ledger, "dToDate").SelectedDateTime = new DateTime(2024, 9, 22);
+            F<TextBox>(ledger, "txtCodeCertainGeneral").Text = "1101";
+            ledger.GetType().GetMethod("RunSelect", All, null, Type.EmptyTypes, null).Invoke(ledger, null);
+            string rpc = db.WaitForLine("RPC: Proc_Acc_GetNoteBook_All", 20000);
+            Assert.Contains("dcCode in (1101)", rpc);
+            Assert.Contains("2024-03-20", rpc);
+            Assert.Contains("2024-09-22", rpc);
+        }
+    }
+
+    [Fact]
+    public void AccountTransferSavesItsSourceAndTarget()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var frm = (frm_Acc_HavaleHesab)Open(main, ClsForm_MenuMaker.enuForms.حسابداری_حواله_جدید);
+            // From person 15 (as the persons list returns it) to bank account 3.
+            F<RadioButton>(frm, "rdoPersonBes").Checked = true;
+            F<TextBox>(frm, "TxtPersonBes").Tag = 15;
+            var banks = F<ComboBox>(frm, "cboBankFundBed");
+            var bankRows = new DataTable();
+            bankRows.Columns.Add("dcDomain", typeof(int));
+            bankRows.Columns.Add("dcid", typeof(int));
+            bankRows.Columns.Add("vcName");
+            bankRows.Rows.Add(441, 3, "بانک - ملی");
+            banks.DataSource = bankRows;
+            F<RadioButton>(frm, "rdoBankFundBed").Checked = true;
+            banks.SelectedValue = 3;
+            F<ZARA.Controls.TextBoxMoney>(frm, "TxtAmount").Value = "0";
+            Click(frm, "BtnSaveAndExit_Click");
+            Assert.Contains("لطفا مبلغ را وارد نمایید", shown);
+            F<ZARA.Controls.TextBoxMoney>(frm, "TxtAmount").Value = "250000";
+            F<TextBox>(frm, "txtExplain").Text = "Havale-012";
+            Click(frm, "BtnSaveAndExit_Click");
+            string insert = db.WaitForLine("Havale-012");
+            Assert.Contains("INSERT INTO tbl_Acc_HavaleHesab", insert);
+            foreach (string p in new[] { "@dcidDomainTypeBes=439", "@dcidObjectBes=15", "@dcidDomainTypeBed=441", "@dcidObjectBed=3", "@dcPrice=250000" })
+                Assert.Contains(p, insert);
+        }
+    }
+
+    [Fact]
+    public void SettingsAreSaved()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var frm = (frm_Acc_Configs)Open(main, ClsForm_MenuMaker.enuForms.حسابداری_تنظیمات);
+            F<CheckBox>(frm, "chkTakhfif_368").Checked = true;
+            Click(frm, "BtnSave_Click");
+            Assert.Contains("DECLARE @Val BIT= 1;", db.WaitForLine("DECLARE @dcidDomain INT= 368;"));
+        }
+    }
+
+    [Fact]
+    public void TrialBalanceSumsEachLevelAndOpensTheLedgerOfARow()
+    {
+        // The general-certain trial balance as the report dialog hands it over: a group, its
+        // general and the general's two certains.
+        var dt = new DataTable();
+        dt.Columns.Add("dcDomainType", typeof(int));
+        foreach (string c in new[] { "dcCodeGroup", "dcCodeGeneral", "dcCodeCertain", "dcCodeGroupTafzill", "dcCodeTafzill", "dcCode", "dcBedehKar", "dcBesTankar", "MondeBed", "MondeBes", "dcLastbed", "dcLastbes" })
+            dt.Columns.Add(c, typeof(long));
+        dt.Columns.Add("vcExplane");
+        dt.Columns.Add("bIsFake", typeof(bool));
+        dt.Columns.Add("dLastDate");
+        dt.Rows.Add(1, 1, null, null, null, null, 1, 900, 300, 600, 0, 0, 0, "دارایی", false, "");
+        dt.Rows.Add(2, 1, 11, null, null, null, 11, 900, 300, 600, 0, 0, 0, "موجودی نقد", false, "");
+        dt.Rows.Add(3, 1, 11, 1101, null, null, 1101, 700, 100, 600, 0, 0, 0, "صندوق", false, "");
+        dt.Rows.Add(3, 1, 11, 1102, null, null, 1102, 200, 200, 0, 0, 0, 0, "بانک", false, "");
+        var filter = new Cls_Acc_Fillter { dTimeStart = new DateTime(2024, 3, 20), dTimeEnd = new DateTime(2024, 9, 22) };
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var taraz = new frm_Acc_Taraz_Az(frm_Acc_Fillters.Enu_Acc_FillterType.ترازـکل_معین, dt, filter, cls_Acc_Taraz_Az.Enu_Taraz_Level.کل) { MdiParent = main };
+            taraz.Show();
+            Assert.Equal("900", F<ZARA.Controls.TextBoxMoney>(taraz, "txtBedehkar").Value);
+            Assert.Equal("600", F<ZARA.Controls.TextBoxMoney>(taraz, "txtMondeBed").Value);
+            Click(taraz, "btnCetain_Click");
+            var grid = F<BraroRio.SelvivikGrid.SelvivikDataGridView>(taraz, "Grid");
+            var rows = grid.Gv.Rows.Cast<DataGridViewRow>().ToList();
+            grid.Gv.ClearSelection();
+            rows.Single(r => (long)r.Cells["dcCode"].Value == 1101).Selected = true;
+            Click(taraz, "btnNoteBook_Click");
+            // The ledger checks the row's certain code before it searches.
+            Assert.Contains("ac.dcidDomainType = 84", db.WaitForLine("dcCode in (1101)"));
+        }
+    }
+}

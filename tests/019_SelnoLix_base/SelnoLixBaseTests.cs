@@ -1,0 +1,227 @@
+// 019 without its Frm screens: the customer-club, SMS, poll, goods-control and sale/stock classes as the
+// program joins them (the menu catalogue's handlers), against the SQL Server and SMS gateway stand-ins.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelnoLix.Cls;
+using SelnoLix.Cls.ClsSetting;
+using Xunit;
+
+[Collection("SqlStandIn")]
+public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
+{
+    readonly SqlStandIn sql;
+    readonly SmsGatewayStandIn gateway;
+    readonly List<string> shown = new List<string>();
+
+    public SelnoLixBaseTests(SqlStandIn sql, SmsGatewayStandIn gateway)
+    {
+        this.sql = sql;
+        this.gateway = gateway;
+        ZARA.Message.Answer = (text, caption, buttons, icon) => { shown.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+    }
+
+    static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+    static void Click(object o, string handler) =>
+        o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
+
+    static Form OpenFromCatalogue(Form main, ClsForm_MenuMaker.enuForms enu)
+    {
+        new ClsEvents(null, main, null).FillEvents(null, enu)(null, EventArgs.Empty);
+        return main.MdiChildren.Last();
+    }
+
+    [Fact]
+    public void SmsToAGroup_GoesOutInOneBatch_AndAnEmptyTextIsRefused()
+    {
+        SMS.SendVariables.domain = 0;
+        using (var panel = new SMS.frmPanelSms(0))
+        {
+            Field<RadioButton>(panel, "rbnsmsonline").Checked = true;
+            Field<TextBox>(panel, "txtvcUserName").Text = "club";
+            Field<TextBox>(panel, "txtPass1").Text = Field<TextBox>(panel, "txtPass2").Text = "secret";
+            Field<TextBox>(panel, "txtNumber").Text = "30001234";
+            Click(panel, "btnSave_Click");
+        }
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            var frm = (DorriLor.Frm.FrmSendSms)OpenFromCatalogue(main, ClsForm_MenuMaker.enuForms.باشگاه_مشتریان_ارسال_پیام_انبوه);
+            var list = Field<ListBox>(frm, "lsPhones");
+            list.Items.AddRange(new object[] { "09121110001", "09351110002" });
+
+            Click(frm, "btnSendToAll_Click");
+            Assert.Equal("لطفا متن پیام را وارد نمایید", shown.Last());
+            Assert.Null(gateway.WaitForLine(l => l.Contains("09121110001"), 500));
+
+            Field<CydeZo.AllUserControl.uac_Texbox_Messanger>(frm, "Creator_txt_Message").Text = "club news";
+            Click(frm, "btnSendToAll_Click");
+            Assert.NotNull(gateway.WaitForLine(l => l.StartsWith("SendSms ") && l.Contains("to=09121110001,09351110002") && l.Contains("text=club news")));
+        }
+    }
+
+    [Fact]
+    public void QueuedSms_KeepsOnlyValidNumbers()
+    {
+        using (var frm = new DorriLor.Frm.FrmSendSms())
+        {
+            Field<ListBox>(frm, "lsPhones").Items.AddRange(new object[] { "09121110003", "0912abc0003" });
+            Field<CydeZo.AllUserControl.uac_Texbox_Messanger>(frm, "Creator_txt_Message").Text = "later";
+            Click(frm, "btnSendSms_Click");
+        }
+        Assert.NotNull(sql.WaitForLine("09121110003"));
+        Assert.Null(sql.WaitForLine("0912abc0003", 500));
+    }
+
+    [Fact]
+    public void Inbox_ReadsThePanelsMessages_AndDeletesOneThere()
+    {
+        string id = gateway.Receive("09120000777", "3000", "is my order ready?");
+        var rows = (DataTable)typeof(DorriLor.Class.ClsSmsInbox).GetMethod("FromPanel", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+        DataRow row = Assert.Single(rows.Rows.Cast<DataRow>(), r => (string)r["vcKeySMS"] == id);
+        Assert.Equal("is my order ready?", row["vcBody"]);
+        Assert.Equal(1, row["dcidDomainPanel"]);
+
+        using (var inbox = new DorriLor.Frm.FrmInbox())
+        {
+            Assert.NotNull(sql.WaitForLine("FROM tblSmsInbox"));
+            var grid = Field<BraroRio.SelvivikGrid.SelvivikDataGridView>(inbox, "dgrMaster");
+            inbox.Show();
+            grid.DataSource = rows;
+            grid.Rows[rows.Rows.IndexOf(row)].Selected = true;
+            Click(inbox, "btnDel_Click");
+        }
+        Assert.NotNull(gateway.WaitForLine(l => l.StartsWith("DeleteMsg") && l.Contains(id)));
+        Assert.NotNull(sql.WaitForLine("vcKeySMS = @vcKeySMS"));
+    }
+
+    [Fact]
+    public void PollGroupQuestionAndAnswer_AreAddedThroughTheirDialogs()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            Form group = OpenFromCatalogue(main, ClsForm_MenuMaker.enuForms.باشگاه_نظرسنجی_آفلاین);
+            Field<TextBox>(group, "textBox_GroupName").Text = "service";
+            Click(group, "button_AddEdit_Click");
+        }
+        using (var question = new Polls.Forms.frm_AddEditQuetions("-1", 4, ""))
+        {
+            Field<TextBox>(question, "textBox_Question").Text = "how fast?";
+            Click(question, "button_AddEdit_Click");
+        }
+        using (var answer = new Polls.Forms.frm_AddEditAnswer("-1", 9, ""))
+        {
+            Field<TextBox>(answer, "textBox_Answer").Text = "fast";
+            Click(answer, "button_AddEdit_Click");
+        }
+        Assert.NotNull(sql.WaitForLine("InsertIntblGroupQuestion @vcName = 'service'"));
+        Assert.NotNull(sql.WaitForLine("[InsertInQuestion] @dcidGroup = 4"));
+        Assert.NotNull(sql.WaitForLine("[InsertInAnswer] @dicdQuestion = 9"));
+    }
+
+    [Fact]
+    public void GoodsPropertyValues_TickedInTheList_FilterTheGoodsQuery()
+    {
+        var grid = new SelnoLix.AllUserControls.UC_kalaListGrid("رنگ", 12);
+        var values = new DataTable();
+        values.Columns.Add("dcid", typeof(int));
+        values.Columns.Add("vcName");
+        values.Columns.Add("vcCode");
+        values.Rows.Add(3, "red", "r");
+        values.Rows.Add(4, "green", "g");
+        values.Rows.Add(5, "blue", "b");
+        grid.DataSource = values;
+        values.Rows[0]["bCheck"] = values.Rows[2]["bCheck"] = true;
+
+        string join = grid.GetResult();
+
+        Assert.StartsWith(" INNER JOIN   tblKalaBody tkb12 ON  tkb12.dcidKalaHeader = tkh.dcid", join);
+        Assert.Contains("dcidSet =12", join);
+        Assert.Contains("dcidSubSet IN (3,5)", join);
+        Assert.Equal("red,blue", grid.vcNameSelected);
+    }
+
+    [Fact]
+    public void Organ_AndTheBonsUsedOnAnInvoice_AreStored()
+    {
+        Type organ = typeof(ClsSyConstants).Assembly.GetType("SelnoLix.Cls.BONS.ClsOrgan");
+        object o = Activator.CreateInstance(organ);
+        organ.GetProperty("dcid").SetValue(o, -1);
+        organ.GetProperty("vcName").SetValue(o, "Refinery co-op");
+        var saved = ClsSyConstants.Server_Client;
+        ClsSyConstants.Server_Client = ClsSyConstants.enuServer_Client.کلاینت;
+        try { organ.GetMethod("Write").Invoke(o, null); }
+        finally { ClsSyConstants.Server_Client = saved; }
+
+        var bon = new SelnoLix.Cls.BONS.ClsBonUsed { dcidOrgan = 6, dcBonNumBer = 900100, dcidFactor = 31, dcidClient = 2, dDateUsed = DateTime.Today };
+        bon.Write();
+
+        Assert.NotNull(sql.WaitForLine("Refinery co-op"));
+        string line = sql.WaitForLine("INSERT INTO tblBonUsed");
+        Assert.Contains("@dcBonNumBer=900100", line.Replace(" ", ""));
+        Assert.Contains("@dcidOrgan=6", line.Replace(" ", ""));
+    }
+
+    [Fact]
+    public void SaleReceipt_CarriesThePrintConfigOfItsShop()
+    {
+        ClsPrint.Fish_Print(55, 1, ClsSyConstants.enuSaleOrBackSale.فروش, 7, 0, false, true, true);
+
+        string line = sql.WaitForLine("FROM tblConfigPrint WHERE dcidSale = @dcidStock");
+        Assert.Contains("@dcidStock=7", line.Replace(" ", ""));
+        Assert.NotNull(sql.WaitForLine("FROM tblFastReport WHERE dcid=701"));
+        Assert.Contains(shown, s => s.Contains("فایل پرینت یافت نشد"));
+    }
+
+    [Fact]
+    public void CallerIdRing_IsRecordedAndLookedUpAmongTheClients()
+    {
+        var call = new CydeZo.Class.CallerID.ClsCallerID { dcid = -1, vcNumber = "02188776655", vcLine = "2" };
+        Assert.True(call.Write());
+        call.Select_All_Call(" AND t.vcNumber = '02188776655'");
+
+        Assert.NotNull(sql.WaitForLine("[tblCallerId] ([vcNumber],[vcLine],[bDel]) Values('02188776655','2'"));
+        string lookup = sql.WaitForLine("LEFT JOIN tblClient tc ON EXISTS");
+        Assert.Contains("RIGHT(t.vcNumber, 8)", lookup);
+    }
+
+    [Fact]
+    public void ClubSetting_NotStoredYet_IsInsertedUnderItsKey_AndOnlyOneServerSendsSms()
+    {
+        int mark = sql.Lines.Length;
+        var config = new ClsConfigs();
+        config.FillDomain((int)ClsSyConstants.enuConstant.کانفیگ_حداکثر_میزان_مصرف_تسهیلات_مشتری);
+        Assert.Equal(-1, config.dcid);
+        config.dcF1 = 40;
+        Assert.True(config.Write());
+        config.UnCheck_ServerSMS();
+
+        string insert = sql.WaitForLine("INSERT INTO tblConfigs", from: mark).Replace(" ", "");
+        Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_حداکثر_میزان_مصرف_تسهیلات_مشتری, insert);
+        Assert.Contains("@dcF1=40", insert);
+        string uncheck = sql.WaitForLine("UPDATE tblConfigs SET b1 = 0", from: mark).Replace(" ", "");
+        Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_سرور_ارسال_کننده_پیام, uncheck);
+    }
+
+    [Fact]
+    public void PersonSearch_JoinsFiltersInOrderWithTheirAndOr()
+    {
+        using (var frm = new CydeZo.Form.FrmRecivers(null))
+        {
+            Field<CheckBox>(frm, "chkName").Checked = true;
+            Field<TextBox>(frm, "txtSerch").Text = "Karimi";
+            Field<CheckBox>(frm, "chCountBuy").Checked = true;
+            frm.GetType().GetMethod("btnOr_1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { Field<CydeZo.btnPermission>(frm, "btnOr_3"), EventArgs.Empty });
+            Field<CheckBox>(frm, "chk_bIsHaveNumber").Checked = true;
+
+            Click(frm, "btnSearch_Click");
+        }
+        string line = sql.WaitForLine("FROM tblClient tc").Replace("''", "'");
+        Assert.Contains("((ISNULL(tc.vcFirstName, '') + ' ' + ISNULL(tc.vcLastName, '')) LIKE @vcName OR s.dcCountBuy BETWEEN @dcCountFrom AND @dcCountTo)", line);
+        Assert.Contains("AND (ISNULL(tc.vcMobile, '') <> '' OR ISNULL(tc.vcMobile_2, '') <> '')", line);
+        Assert.Contains("@vcName=N'%Karimi%'", line.Replace(" ", ""));
+    }
+}

@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using SelnoLix.Cls;
+using SelnoLix.Cls.ClsSetting;
+using Xunit;
+
+// 019's stock, goods and settings screens against the SQL Server stand-in (no rows: a screen's lists
+// are filled in the test where a database would fill them). Screens open as the menu opens them,
+// through the catalogue's handlers (ClsEvents.FillEvents) under a main window.
+[Collection("SqlStandIn")]
+public class ScreensTests : IDisposable
+{
+    readonly SqlStandIn db;
+    readonly Form main = new Form { IsMdiContainer = true };
+    readonly List<string> messages = new List<string>();
+
+    public ScreensTests(SqlStandIn db)
+    {
+        this.db = db;
+        ZARA.Message.Answer = (text, caption, buttons, icon) => { messages.Add(text); return buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK; };
+        main.Show();
+    }
+
+    public void Dispose()
+    {
+        ZARA.Message.Answer = Unattended.Answer;
+        main.Dispose();
+    }
+
+    Form Open(ClsForm_MenuMaker.enuForms enu)
+    {
+        EventHandler open = new ClsEvents(null, main, null).FillEvents(null, enu);
+        Assert.NotNull(open);
+        open(null, EventArgs.Empty);
+        return main.MdiChildren.Last();
+    }
+
+    /// <summary>
+    /// Builds a screen whose constructor stops on the stand-in's empty answers (a SELECT * answer has no
+    /// columns, a lookup no rows); the screen is kept as the constructor left it.
+    /// </summary>
+    static T Build<T>(params object[] args) where T : Form
+    {
+        var f = (T)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(T));
+        try { typeof(T).GetConstructor(args.Select(a => a.GetType()).ToArray()).Invoke(f, args); } catch (TargetInvocationException) { }
+        return f;
+    }
+
+    static T Get<T>(Control f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
+
+    static object Call(object o, string method, params object[] args) =>
+        o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(o, args);
+
+    static object Field(object o, string name) =>
+        o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+    static DataTable Table(string columns, params object[] values)
+    {
+        var t = new DataTable();
+        string[] c = columns.Split(',');
+        foreach (string n in c)
+            t.Columns.Add(n);
+        for (int i = 0; i < values.Length; i += c.Length)
+            t.Rows.Add(values.Skip(i).Take(c.Length).ToArray());
+        return t;
+    }
+
+    static DataTable Stores() => Table("dcid,vcName", 1, "انبار مرکزی", 2, "فروشگاه");
+
+    void Click(Form f, string handler) => Call(f, handler, null, EventArgs.Empty);
+
+    [Fact]
+    public void AStockReceiptGoesIntoItsStoreAndATransferNeedsTwoDifferentStores()
+    {
+        Form receipt = Open(ClsForm_MenuMaker.enuForms.رسید_انبار);
+        Assert.False(Get<ComboBox>(receipt, "cbo_Sender").Visible);
+        Get<ComboBox>(receipt, "cbo_Reciver").DataSource = Stores();
+        Get<ComboBox>(receipt, "cbo_Reciver").SelectedValue = "2";
+        ((DataTable)Field(receipt, "dtBody")).Rows.Add(12, "شیر", 3m, 100m);
+        Click(receipt, "btnSave_Click");
+        string header = db.WaitForLine("INSERT INTO tblIn_OutHeader");
+        Assert.Contains("@dcidSender=0, @dcidReciver=2", header);
+        Assert.Contains("@dcDomainType=" + (int)ClsSyConstants.enuIN_Out.رسید_انبار + ", @dcDomainFlag=9", header);
+        Assert.Contains("@dcPrice=300", header);
+
+        Form transfer = Open(ClsForm_MenuMaker.enuForms.نقل_و_انتقال_جدید);
+        Get<ComboBox>(transfer, "cbo_Sender").DataSource = Stores();
+        Get<ComboBox>(transfer, "cbo_Reciver").DataSource = Stores();
+        Get<ComboBox>(transfer, "cbo_Sender").SelectedValue = "1";
+        Get<ComboBox>(transfer, "cbo_Reciver").SelectedValue = "1";
+        ((DataTable)Field(transfer, "dtBody")).Rows.Add(12, "شیر", 2m, 0m);
+        Click(transfer, "btnSave_Click");
+        Assert.Equal("انبار فرستنده و گیرنده یکی است", messages.Last());
+        Get<ComboBox>(transfer, "cbo_Reciver").SelectedValue = "2";
+        Click(transfer, "btnSave_Click");
+        Assert.NotNull(db.WaitForLine("@dcidSender=1, @dcidReciver=2, @dDate="));
+    }
+
+    [Fact]
+    public void TheStockCountOpensAnIssueForShortagesAndAReceiptForSurplusesOfItsStore()
+    {
+        Form count = Open(ClsForm_MenuMaker.enuForms.انبار_عملیات_انبارگردانی);
+        Get<ComboBox>(count, "cbo_Stock").DataSource = Stores();
+        Get<ComboBox>(count, "cbo_Stock").DisplayMember = "vcName";
+        Get<ComboBox>(count, "cbo_Stock").ValueMember = "dcid";
+        Get<ComboBox>(count, "cbo_Stock").SelectedValue = "2";
+        DataTable counted = Table("dcid,vcName,Difrence,dcidDomain", 12, "شیر", -4, 41, 15, "نان", 6, 40, 17, "ماست", 0, -1);
+        count.GetType().GetField("dtGeneral", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(count, counted);
+        Click(count, "btnSave_Click");
+        var docs = Application.OpenForms.OfType<SelnoLix.Frm.FrmIn_Out_Header>().Reverse().Take(2).Reverse().ToArray();
+        Assert.Equal(2, docs.Length);
+        Assert.False(Get<ComboBox>(docs[0], "cbo_Reciver").Visible);
+        Assert.Equal(4m, ((DataTable)Field(docs[0], "dtBody")).Rows[0]["dcNum"]);
+        Assert.False(Get<ComboBox>(docs[1], "cbo_Sender").Visible);
+        Assert.Equal(6m, ((DataTable)Field(docs[1], "dtBody")).Rows[0]["dcNum"]);
+        foreach (Form f in docs)
+            f.Dispose();
+    }
+
+    [Fact]
+    public void GoodsAreSwitchedOffAndOnInBulkOrOneByOne()
+    {
+        Assert.Throws<ArgumentException>(() => Open(ClsForm_MenuMaker.enuForms.فعال_غیرفعال_کردن_کالاها));
+        var f = Build<SelnoLix.Frm.Kala.FrmEnableDisableKala>();
+        Get<ComboBox>(f, "cboGroup").DataSource = Table("dcid,vcName", -1, "همه");
+        Get<ComboBox>(f, "cboGroup").ValueMember = "dcid";
+        Call(f, "Search");
+        Assert.NotNull(db.WaitForLine("EXEC Proc_LoadKalaForDisable_Enable @vcIdKala='' ,@dcidGroup=-1"));
+        var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "dgrMaster");
+        grid.DataSource = Table("dcid,vcName,bEnable", 12, "شیر", true, 15, "نان", true);
+        f.Show();
+        Click(f, "حذفانتخابهمهToolStripMenuItem_Click");
+        Assert.NotNull(db.WaitForLine("@bEnable=0, @vcIds=N'12,15'"));
+        grid.Gv.ClearSelection();
+        grid.Rows[1].Selected = true;
+        Click(f, "تیکزدنمواردانتخابیToolStripMenuItem_Click");
+        Assert.NotNull(db.WaitForLine("@bEnable=1, @vcIds=N'15'"));
+        f.Dispose();
+    }
+
+    [Fact]
+    public void TheStationSettingsAreKeptForTheStationAndStoredInTheirConfigs()
+    {
+        bool oneStep = ClsSyConstants.bStock_oneStep;
+        try
+        {
+            using (var f = Build<SelnoLix.Frm.Setting.FrmStationSetting>())
+            {
+                Get<CheckBox>(f, "chk_OneStepStock").Checked = !oneStep;
+                Get<TextBox>(f, "txt_number1").Text = "09120000001";
+                Click(f, "btnSave_Click");
+                Assert.Equal(!oneStep, ClsSyConstants.bStock_oneStep);
+                Assert.Contains("@vcT1=N'09120000001'", db.WaitForLine("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_پردازش_خودکار_فروشگاه_آنلاین_API_2 + ", @dcF1"));
+            }
+        }
+        finally { ClsSyConstants.bStock_oneStep = oneStep; }
+    }
+
+    [Fact]
+    public void ADepartmentIsSavedWithItsGroupRows()
+    {
+        Open(ClsForm_MenuMaker.enuForms.دپارتمان_کالا);
+        Assert.NotNull(db.WaitForLine("FROM tblDepartments d"));
+        using (var f = Build<SelnoLix.Frm.Kala.FrmKalaDepartments>(-1))
+        {
+            Call(f, "createColumns", Field(f, "dtm2"));
+            Get<TextBox>(f, "txtVcName").Text = "لبنیات";
+            ((DataTable)Field(f, "dtm2")).Rows.Add("گروه", "دسته", "زیردسته", 3, 4, 5);
+            Click(f, "btnSave_Click");
+            Assert.Contains("@vcName=N'لبنیات'", db.WaitForLine("INSERT INTO tblDepartments "));
+            Assert.Contains("@dcidGroup=3, @dcidSet=4, @dcidSubSet=5", db.WaitForLine("INSERT INTO tblDepartmentsBody"));
+        }
+    }
+
+    [Fact]
+    public void TheFormsOfOneOperationAreRenumberedOrTheUserIsToldThereAreNone()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.ردیف_کردن_فرم_ها);
+        Get<ComboBox>(f, "cbo_Amaliat").DataSource = Table("dcid,vcName", (int)ClsSyConstants.enuIN_Out.نقل_انتقال, "نقل و انتقال");
+        Click(f, "btnOk_Click");
+        Assert.NotNull(db.WaitForLine("FROM tblIn_OutHeader  where dcDomainType=" + (int)ClsSyConstants.enuIN_Out.نقل_انتقال));
+        Assert.Equal("موردی یافت نشد", messages.Last());
+    }
+
+    [Fact]
+    public void AnExternalCodeIsLinkedToGoodsUnlessItFallsInTheSystemsOwnCodeRange()
+    {
+        Open(ClsForm_MenuMaker.enuForms.لیست_کدهای_خارجی);
+        Form f = Open(ClsForm_MenuMaker.enuForms.افزودن_لیست_کدهای__خارجی);
+        Get<TextBox>(f, "txt_kalaCode").Text = "12";
+        Get<TextBox>(f, "txt_Barcode").Text = "1234567";
+        Click(f, "btnAdd_Click");
+        Assert.StartsWith("کاربر گرامی بارکد انتخاب شده در رنج کدهای اصلی سیستم", messages.Last());
+        Get<TextBox>(f, "txt_kalaCode").Text = "12";
+        Get<TextBox>(f, "txt_Barcode").Text = "A-6260";
+        Click(f, "btnAdd_Click");
+        Assert.NotNull(db.WaitForLine("@dcOldKala=N'A-6260', @dcNewkala=12"));
+    }
+
+    [Fact]
+    public void TheSettingsScreenListsTheExchangedTablesAndItsCreationScriptRunsBatchByBatch()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.تنظیمات);
+        Assert.NotNull(db.WaitForLine("FROM tblRSDataServer WHERE  bDel =0"));
+        Get<CheckBox>(f, "chk_SyncCRMOnline").Checked = true;
+        Click(f, "btnSave_Click");
+        Assert.True(ClsSyConstants.bSyncCRM_Online);
+        ClsSyConstants.bSyncCRM_Online = false;
+        using (var create = new SelnoLix.Frm.FrmCreateDb(true, "CREATE TABLE tblOne (dcid INT) \nGO \nINSERT INTO tblOne VALUES (1) GO \n"))
+        {
+            Call(create, "btnCreate_Click", null, EventArgs.Empty);
+            Assert.NotNull(db.WaitForLine("CREATE TABLE tblOne (dcid INT)"));
+            Assert.NotNull(db.WaitForLine("INSERT INTO tblOne VALUES (1)"));
+            Assert.Null(db.Lines.FirstOrDefault(l => l.Contains("tblOne") && l.Contains("GO")));
+        }
+    }
+
+    [Fact]
+    public void TheFastSearchesListPersonsAndAddAValueTypedInTheGoodsProperty()
+    {
+        using (var persons = new SelnoLix.Frm.FrmFastSearchClient())
+        {
+            persons.RefreshData();
+            Assert.NotNull(db.WaitForLine("FROM   tblClient c"));
+        }
+        using (var values = new SelnoLix.Frm.FrmFastCodeSearch { dcidParent = 44 })
+        {
+            var grid = (BraroRio.SelvivikGrid.SelvivikDataGridView)Field(values, "Grid");
+            grid.txtSearch.Text = "قرمز";
+            Call(values, "TxtSearch_KeyDown", grid.txtSearch, new KeyEventArgs(Keys.Insert));
+            Assert.NotNull(db.WaitForLine("@vcName=N'قرمز', @vcCode=N'', @dcidParent=44, @dcidDomain=5"));
+        }
+    }
+
+    [Fact]
+    public void AStoreWithNoNameIsRefused()
+    {
+        // The screen's Load lists the stations with SELECT *, which the stand-in answers with no columns, so
+        // the Load stops there. Left to Mono's default handler, that would end the application: every open
+        // form of the run closed and a quit posted, which the next modal dialog of another test would meet.
+        var loadErrors = new List<Exception>();
+        System.Threading.ThreadExceptionEventHandler stopped = (s, e) => loadErrors.Add(e.Exception);
+        Application.ThreadException += stopped;
+        Form f;
+        try { f = Open(ClsForm_MenuMaker.enuForms.لیست_انبارها); }
+        finally { Application.ThreadException -= stopped; }
+        Assert.IsType<IndexOutOfRangeException>(Assert.Single(loadErrors));
+        int before = db.Lines.Count(l => l.Contains("tblStock ("));
+        Click(f, "btnSave_Click");
+        Assert.Equal("کاربر گرامی فیلد نام را پر نمایید", messages.Last());
+        Assert.Equal(before, db.Lines.Count(l => l.Contains("tblStock (")));
+    }
+
+    [Fact]
+    public void InvoicesAreClosedByNumberInTheChosenSaleStoreOnly()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.بستن_فاکتورها);
+        Get<RadioButton>(f, "rbnNumber").Checked = true;
+        Get<ZARA.Controls.TextBoxMoney>(f, "txt_From").Value = "1";
+        Get<ZARA.Controls.TextBoxMoney>(f, "txt_To").Value = "9";
+        Click(f, "btnCloseFactor_Click");
+        Assert.Equal("لطفا انبار فروش را مشخص نمایید", messages.Last());
+        var store = Get<ComboBox>(f, "cboStock");
+        store.DataSource = Stores();
+        store.ValueMember = "dcid";
+        store.SelectedValue = "2";
+        Click(f, "btnCloseFactor_Click");
+        Assert.NotNull(db.WaitForLine("where dcNumFactor between 1 and 9 and dcidDomain IN (36,37) and dcidShift < 3  and dcidSys=2"));
+        Assert.StartsWith("در بازه انتخاب شده امکان انجام عملیات نمی باشد", messages.Last());
+    }
+
+    [Fact]
+    public void ShopTransfersCannotBeSteppedBackFromPermanentOthersAreLookedUpAtThatStage()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.ثبت_معکوس);
+        var kind = Get<ComboBox>(f, "cbo_Amaliat");
+        kind.DataSource = Table("dcid,vcName", (int)ClsSyConstants.enuIN_Out.نقل_انتقال_فروشگاهی, "نقل و انتقال فروشگاهی", (int)ClsSyConstants.enuIN_Out.نقل_انتقال, "نقل و انتقال");
+        Get<ComboBox>(f, "cboKind").SelectedIndex = 1;
+        Click(f, "btnOk_Click");
+        Assert.Equal("امکان ثبت معکوس وجود ندارد", messages.Last());
+        kind.SelectedIndex = 1;
+        Click(f, "btnOk_Click");
+        Assert.NotNull(db.WaitForLine("where dcDomainType=" + (int)ClsSyConstants.enuIN_Out.نقل_انتقال + " and cast(dDateFactor AS DATE) between"));
+        Assert.Contains("AND dcDomainFlag =10", db.Lines.Last(l => l.Contains("dcDomainType=" + (int)ClsSyConstants.enuIN_Out.نقل_انتقال + " and")));
+        Assert.Equal("موردی یافت نشد", messages.Last());
+    }
+}
