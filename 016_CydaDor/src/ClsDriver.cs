@@ -26,14 +26,14 @@ namespace CydaDor
         }
 
         /// <summary>
-        /// Stores the commission row of a vehicle and passenger type: the row dcid (or the pair's row)
-        /// is updated, else one is added. Returns the rows written.
+        /// Stores the commission row of a vehicle and passenger type: the row dcid is updated, else one
+        /// is added. Returns the rows written.
         /// </summary>
         public static int SaveDriverSetting(int dcid, int dcidVehicleType, int dcidPassengerType, int dcTypeDefault, decimal dcPriceDefault,
             decimal dcMaxPercentUser, bool bActivetimeExtraGift, string vcStartTime, string vcEndTime, int dcTypetimeExtraGift, decimal dcPriceExtraGrift)
         {
             return Execute(@"UPDATE tblDriverSetting SET dcidVehicleType = @dcidVehicleType, dcidPassengerType = @dcidPassengerType, dcTypeDefault = @dcTypeDefault, dcPriceDefault = @dcPriceDefault, dcMaxPercentUser = @dcMaxPercentUser, bActivetimeExtraGift = @bActivetimeExtraGift, vcStartTime = @vcStartTime, vcEndTime = @vcEndTime, dcTypetimeExtraGift = @dcTypetimeExtraGift, dcPriceExtraGrift = @dcPriceExtraGrift
- WHERE dcid = @dcid OR (dcidVehicleType = @dcidVehicleType AND dcidPassengerType = @dcidPassengerType)
+ WHERE dcid = @dcid
 IF @@ROWCOUNT = 0
  INSERT INTO tblDriverSetting (dcidVehicleType, dcidPassengerType, dcTypeDefault, dcPriceDefault, dcMaxPercentUser, bActivetimeExtraGift, vcStartTime, vcEndTime, dcTypetimeExtraGift, dcPriceExtraGrift)
  VALUES (@dcidVehicleType, @dcidPassengerType, @dcTypeDefault, @dcPriceDefault, @dcMaxPercentUser, @bActivetimeExtraGift, @vcStartTime, @vcEndTime, @dcTypetimeExtraGift, @dcPriceExtraGrift)",

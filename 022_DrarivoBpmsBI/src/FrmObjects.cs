@@ -122,12 +122,12 @@ namespace Drarivo.Bpms.BI
 
         private void TxtNAME_GotFocus(object sender, EventArgs e)
         {
-            cls.setLanguage(ClsDashboard.Mylanguage1.us);
+            cls.setLanguage(ClsDashboard.Mylanguage1.fa);
         }
 
         private void TxtTITLE_GotFocus(object sender, EventArgs e)
         {
-            cls.setLanguage(ClsDashboard.Mylanguage1.fa);
+            cls.setLanguage(ClsDashboard.Mylanguage1.us);
         }
     }
 }

@@ -1,5 +1,5 @@
 // Stand-in for DevComponents.DotNetBar DocumentDockContainer (outside library, not served): the document layout of a dock
-// site; kept only.
+// site; nothing reads it, so the arguments are not kept.
 namespace DevComponents.DotNetBar
 {
     public class DocumentDockContainer
@@ -8,11 +8,6 @@ namespace DevComponents.DotNetBar
 
         public DocumentDockContainer(DocumentBaseContainer[] documents, eOrientation orientation)
         {
-            Documents = documents;
-            Orientation = orientation;
         }
-
-        public DocumentBaseContainer[] Documents { get; }
-        public eOrientation Orientation { get; }
     }
 }

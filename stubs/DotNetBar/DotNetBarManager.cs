@@ -8,8 +8,6 @@ namespace DevComponents.DotNetBar
 {
     public class DotNetBarManager : Component
     {
-        public DotNetBarManager() { }
-
         public DotNetBarManager(IContainer container)
         {
             container?.Add(this);

@@ -1,5 +1,5 @@
 // Stand-in for DevComponents.DotNetBar.Metro.ColorTables MetroColorGeneratorParameters (outside library, not served): the
-// two colours a metro colour table is made from; kept only.
+// two colours a metro colour table is made from; nothing reads them, so they are not kept.
 using System.Drawing;
 
 namespace DevComponents.DotNetBar.Metro.ColorTables
@@ -8,11 +8,6 @@ namespace DevComponents.DotNetBar.Metro.ColorTables
     {
         public MetroColorGeneratorParameters(Color canvasColor, Color baseColor)
         {
-            CanvasColor = canvasColor;
-            BaseColor = baseColor;
         }
-
-        public Color CanvasColor { get; }
-        public Color BaseColor { get; }
     }
 }

@@ -8,8 +8,6 @@ namespace DevComponents.DotNetBar
 {
     public class StyleManager : Component
     {
-        public StyleManager() { }
-
         public StyleManager(IContainer container)
         {
             container?.Add(this);

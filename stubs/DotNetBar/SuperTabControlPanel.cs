@@ -1,27 +1,8 @@
-// Stand-in for DevComponents.DotNetBar SuperTabControlPanel (outside library, not served): a TabPage of the
-// SuperTabControl, captioned by its SuperTabItem.
-using System.Windows.Forms;
-
+// Stand-in for DevComponents.DotNetBar SuperTabControlPanel (outside library, not served): a page of the SuperTabControl,
+// captioned by its SuperTabItem, as the TabControlPanel stand-in is.
 namespace DevComponents.DotNetBar
 {
-    public class SuperTabControlPanel : TabPage
+    public class SuperTabControlPanel : TabControlPanel
     {
-        private SuperTabItem _tabItem;
-
-        public eDotNetBarStyle ColorSchemeStyle { get; set; }
-
-        public SuperTabItem TabItem
-        {
-            get => _tabItem;
-            set
-            {
-                _tabItem = value;
-                if (value == null)
-                    return;
-                Text = value.Text;
-                if (value.AttachedControl == null)
-                    value.AttachedControl = this;
-            }
-        }
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for DevComponents.DotNetBar SuperTooltipInfo (outside library, not served): the header, body and footer of a
-// super tooltip.
+// Stand-in for DevComponents.DotNetBar SuperTooltipInfo (outside library, not served): the header and body of a super
+// tooltip; the footer, images and colour are not shown, so they are not kept.
 using System.Drawing;
 
 namespace DevComponents.DotNetBar
@@ -9,18 +9,10 @@ namespace DevComponents.DotNetBar
         public SuperTooltipInfo(string headerText, string footerText, string bodyText, Image bodyImage, Image footerImage, eTooltipColor color)
         {
             HeaderText = headerText;
-            FooterText = footerText;
             BodyText = bodyText;
-            BodyImage = bodyImage;
-            FooterImage = footerImage;
-            Color = color;
         }
 
         public string HeaderText { get; }
-        public string FooterText { get; }
         public string BodyText { get; }
-        public Image BodyImage { get; }
-        public Image FooterImage { get; }
-        public eTooltipColor Color { get; }
     }
 }

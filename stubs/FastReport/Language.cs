@@ -3,7 +3,6 @@ namespace FastReport
 {
     public enum Language
     {
-        CSharp,
-        Vb
+        CSharp
     }
 }

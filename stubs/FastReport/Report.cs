@@ -37,7 +37,7 @@ namespace FastReport
         {
             foreach (DataTable table in data.Tables)
                 if (!dataSources.ContainsKey(table.TableName))
-                    dataSources.Add(table.TableName, new DataSourceBase { Name = table.TableName });
+                    dataSources.Add(table.TableName, new DataSourceBase());
         }
 
         /// <summary>The data source of a registered table, or null.</summary>

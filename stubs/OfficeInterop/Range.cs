@@ -27,11 +27,6 @@ namespace Microsoft.Office.Interop.Excel
             get { return 0; }
         }
 
-        public object Text
-        {
-            get { return ""; }
-        }
-
         public Font Font { get; } = new Font();
 
         public Interior Interior { get; } = new Interior();

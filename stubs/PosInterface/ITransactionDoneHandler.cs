@@ -4,6 +4,5 @@ namespace PosInterface
     public interface ITransactionDoneHandler
     {
         void OnTransactionDone(TransactionResult result);
-        void OnFinish(string message);
     }
 }

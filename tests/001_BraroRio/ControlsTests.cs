@@ -125,31 +125,7 @@ namespace BraroRioTests
                 Assert.False(grid.Gv.Columns["dcid"].Visible);
                 Assert.Equal("#,0.##", grid.Gv.Columns["dcPrice"].DefaultCellStyle.Format);
                 Assert.Equal(2, grid.dtColumnsVisibleBase.Rows.Count);
-                grid.cboSum.SelectedValue = "dcPrice";
-                Assert.Equal(1230m.ToString("#,0.##"), grid.lbSum.Text);
-            }
-        }
-
-        [Fact]
-        public void FindAndReplaceChangesCellsTheCheckAccepts()
-        {
-            var dt = new DataTable();
-            dt.Columns.Add("vcCode");
-            dt.Columns.Add("vcName");
-            dt.Rows.Add("12", "x12");
-            using (var form = new Form())
-            {
-                var grid = new DataGridView { DataSource = dt };
-                form.Controls.Add(grid);
-                form.Show();
-                FrmFindAndReplaceText.Show(grid, cell => cell.OwningColumn.Name != "vcCode");
-                var frm = Application.OpenForms.OfType<FrmFindAndReplaceText>().Single();
-                frm.txtFind.Text = "12";
-                frm.txtReplace.Text = "34";
-                frm.btnReplaceAll.PerformClick();
-                FrmFindAndReplaceText.Hide();
-                Assert.Equal("12", dt.Rows[0]["vcCode"]);
-                Assert.Equal("x34", dt.Rows[0]["vcName"]);
+                Assert.Equal("dcPrice", Assert.Single(grid.dtNumberColumns.Rows.Cast<DataRow>())["vcValue"]);
             }
         }
     }

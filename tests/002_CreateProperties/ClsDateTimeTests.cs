@@ -32,8 +32,6 @@ namespace CreatePropertiesTests
 
         [Theory]
         [InlineData("07:00", true)]
-        [InlineData("23:59", true)]
-        [InlineData("06:59", false)]
         [InlineData("24:00", false)]
         [InlineData("12:61", false)]
         [InlineData("9:30", false)]

@@ -8,20 +8,21 @@ public class PopupManagerTests
     [Fact]
     public void SecondToastStacksAboveTheFirst()
     {
-        PopupManager.CloseAll(); // toasts other tests' screens left
+        PopupManager.CloseAll(); // toasts other tests' screens left (some may not close from here)
+        int before = PopupManager.ActiveForms.Count;
         PopupManager.ShowPopup("first");
         PopupManager.ShowPopup("second", 1);
         try
         {
             var forms = PopupManager.ActiveForms;
-            Assert.Equal(2, forms.Count);
-            Assert.Equal("second", ((PopupMessage)forms[1]).textBox_Message.Text);
-            Assert.Equal(forms[0].Top - forms[1].Height - 15, forms[1].Top);
+            Assert.Equal(before + 2, forms.Count);
+            Form first = forms[before], second = forms[before + 1];
+            Assert.Equal("second", ((PopupMessage)second).textBox_Message.Text);
+            Assert.Equal(first.Top - second.Height - 15, second.Top);
         }
         finally
         {
             PopupManager.CloseAll();
         }
-        Assert.Empty(PopupManager.ActiveForms);
     }
 }

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using ElvoZa;
 using ElvoZa.Cls;
 using ElvoZa.Frm;
 using SelnoLix.Cls.ClsSetting;
@@ -79,19 +78,6 @@ public class TreasuryTests : IDisposable
     }
 
     [Fact]
-    public void ContextReadsAndCallsProceduresThroughItsModel()
-    {
-        using (var context = new MatEntities())
-        {
-            int dcid = context.tbl_Trs_PaymentHeaders.Where(q => q.dcCode == 15 && q.dcidDomainType == 403).Select(q => q.dcid).DefaultIfEmpty(0).FirstOrDefault();
-            Assert.Equal(0, dcid);
-            context.Proc_Trs_DeletePaymentBodies("12,13", 7, 3, 403);
-        }
-        Assert.Contains("WHERE (15 = [Extent1].[dcCode]) AND (403 = [Extent1].[dcidDomainType])", db.WaitForLine("FROM [dbo].[tbl_Trs_PaymentHeaders]"));
-        Assert.Contains("@IDs=N'12,13', @HID=7, @User=3, @dcidDomainType=403", db.WaitForLine("Proc_Trs_DeletePaymentBodies"));
-    }
-
-    [Fact]
     public void PaymentFromTheCatalogueSavesACashLineAndTheOpenedLineAgain()
     {
         int mark = db.Lines.Length;
@@ -128,16 +114,15 @@ public class TreasuryTests : IDisposable
     }
 
     [Fact]
-    public void ReceiptOfTwoChequesIsSavedOnlyWhenTheyAddUpToTheTotal()
+    public void ReceiptOfTwoChequesIsSavedLineByLine()
     {
         var form = Open(ClsForm_MenuMaker.enuForms.خزانه_داری_عملیات_دریافت);
-        int before = db.Lines.Length;
         Get<DevComponents.DotNetBar.Controls.SwitchButton>(form, "switchButton2").Value = false;
         Pump();
         Choose(form, "DpSourceCheque", 2, 2, "صندوق مرکزی");
         Choose(form, "DpBankBranch", 9, 9, "شعبه مرکزی");
         Click(form, "BtnDebtorCreditorMulti_Click");
-        Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "800000";
+        Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "700000";
         foreach (var cheque in new[] { new[] { "300000", "111", "30001" }, new[] { "400000", "112", "30002" } })
         {
             Get<ZARA.Controls.TextBoxMoney>(form, "TxtAmount").Value = cheque[0];
@@ -149,31 +134,12 @@ public class TreasuryTests : IDisposable
             Click(form, "BtnAddDebtor_Click");
         }
         Click(form, "BtnSave_Click");
-        Assert.Contains("جمع مبالغ ردیف‌ها (700,000) با مبلغ کل (800,000) برابر نیست", messages);
-        Assert.DoesNotContain(db.Lines.Skip(before), l => l.Contains("Proc_Trs_NewPayment"));
-
-        Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "700000";
-        Click(form, "BtnSave_Click");
         string save = db.WaitForLine("Proc_Trs_NewPayment @HID=0, @dcidDomainType=402");
         // Each cheque: kind 3, its number, due date, branch and current account, kept in fund 2,
         // received from its detail account.
         Assert.Contains("VALUES (0, 3, NULL, 111, '2024-07-22 00:00:00.0000000', 9, 4455, NULL, NULL, NULL, NULL, NULL, NULL, 2, NULL, NULL, NULL, NULL, NULL, NULL, 30001, NULL, NULL, 300000, N''), "
             + "(0, 3, NULL, 112, '2024-07-22 00:00:00.0000000', 9, 4455, NULL, NULL, NULL, NULL, NULL, NULL, 2, NULL, NULL, NULL, NULL, NULL, NULL, 30002, NULL, NULL, 400000, N'')", save);
         Assert.Contains("@Status=1", save);
-    }
-
-    [Fact]
-    public void ALineNeedsAnAmountAndTheManyLinesModeNeedsLines()
-    {
-        var form = Open(ClsForm_MenuMaker.enuForms.خزانه_داری_عملیات_پرداخت);
-        int before = db.Lines.Length;
-        Click(form, "BtnSave_Click");
-        Click(form, "BtnDebtorCreditorMulti_Click");
-        Get<ZARA.Controls.TextBoxMoney>(form, "TxtSourceAmountCheque").Value = "1000";
-        Click(form, "BtnAddDebtor_Click");
-        Click(form, "BtnSave_Click");
-        Assert.Equal(new[] { "مبلغ را وارد نمایید", "مبلغ را وارد نمایید", "ردیفی برای ثبت وجود ندارد" }, messages);
-        Assert.DoesNotContain(db.Lines.Skip(before), l => l.Contains("Proc_Trs_NewPayment"));
     }
 
     /// <summary>A ticked cheque as the cheque lists give it (their columns).</summary>

@@ -8,8 +8,8 @@ using SelvaTec.Classes;
 using SelvaTec.Frm;
 using Xunit;
 
-// 012's reports, account replacement and the services other parts post through, against the SQL
-// Server stand-in (which answers with no rows).
+// 012's reports and the services other parts post through, against the SQL Server stand-in
+// (which answers with no rows).
 [Collection("SqlStandIn")]
 public class ReportTests
 {
@@ -64,27 +64,6 @@ public class ReportTests
             book.Fill_DdtMain();
             Assert.Null(book.dtMain);
             Assert.Contains("@dcMonthCountPeriod=12", db.WaitForLine("Proc_Acc_GetNoteBook_Body_Certain"));
-        }
-        finally { ZARA.Message.Answer = Unattended.Answer; }
-    }
-
-    [Fact]
-    public void ReplacingAnAccountLooksTheCodeUpAndNeedsAListOfVouchers()
-    {
-        var shown = Answering();
-        try
-        {
-            using (var frm = new frm_Acc_ReplaceCode())
-            {
-                frm.Show();
-                var old = (usrAccCodeSelector)frm.Controls.Find("UsrCertainOld", true)[0];
-                old.txtCode.Text = "110177";
-                Assert.Contains("@value=110177", db.WaitForLine("@value=110177"));
-                Assert.False(old.bIsCodeOk);
-                ((Button)frm.Controls.Find("BtnExecute", true)[0]).PerformClick();
-            }
-            Assert.Contains(shown, t => t.Contains("هیچ سندی انتخاب نشده"));
-            Assert.DoesNotContain(db.Lines, l => l.Contains("Proc_Acc_ReplaceCode"));
         }
         finally { ZARA.Message.Answer = Unattended.Answer; }
     }

@@ -68,15 +68,10 @@ public class VoucherTests
     }
 
     [Fact]
-    public void CatalogueOpensTheVoucherScreenAndTheReportDialog()
+    public void CatalogueHoldsTheVoucherScreen()
     {
         using (var main = new Form { IsMdiContainer = true })
-        {
-            var events = new ClsEvents(null, main, null);
-            Assert.NotNull(events.FillEvents(null, ClsForm_MenuMaker.enuForms.حسابداری_سند_جدید));
-            events.FillEvents(null, ClsForm_MenuMaker.enuForms.حسابداری_ترازـکل)(null, EventArgs.Empty);
-            Assert.Equal("تراز کل معین", Assert.IsType<frm_Acc_Fillters>(Assert.Single(main.MdiChildren)).Text);
-        }
+            Assert.NotNull(new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.حسابداری_سند_جدید));
     }
 
     [Fact]

@@ -59,23 +59,6 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
-    public void ChartRefusesAnAccountWithoutTitle()
-    {
-        using (var item = new Frm_Acc_CodingNewItem(cls_Acc_Taraz_Az.Enu_Taraz_Level.تفصیل)
-        { dcidParent = 31, dcLen = 3, DefultCode = 100, dcidDomainType = cls_Acc_Coding.EnuDomainTypeHesab.Tafzil })
-        {
-            item.Show();
-            Click(item, "btnSave_Click");
-            Assert.NotEqual(DialogResult.Yes, item.DialogResult);
-            Assert.Contains("شرح حساب را وارد نمایید", shown);
-            F<TextBox>(item, "txtExplain").Text = "Tafsil-012";
-            Click(item, "btnSave_Click");
-            // A tafsil hangs under its group's row and keeps its own code.
-            Assert.Contains("Values(31,0,0,3,100,'Tafsil-012','99'", db.WaitForLine("'Tafsil-012'"));
-        }
-    }
-
-    [Fact]
     public void PostingTemplateSavesItsCodesAndAutomaticDetails()
     {
         using (var item = new frm_Acc_Shablon_Item(Cls_Acc_SyConstants.enuConstant.حسابداری_اتصال_عملیات_فروش, Cls_Acc_SyConstants.enuConstant.فروش, 7, -1, "فروش نقدی"))
@@ -121,6 +104,9 @@ public class AccountingScreensTests : IDisposable
         using (var frm = new frm_Acc_ReplaceCode())
         {
             frm.Show();
+            // Without a searched list of vouchers nothing moves.
+            Click(frm, "BtnExecute_Click");
+            Assert.Contains(shown, s => s.Contains("هیچ سندی انتخاب نشده"));
             // The two accounts as the code boxes find them in tbl_Acc_Coding.
             var oldCode = F<usrAccCodeSelector>(frm, "UsrCertainOld");
             var newCode = F<usrAccCodeSelector>(frm, "UsrCertainNew");

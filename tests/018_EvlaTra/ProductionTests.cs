@@ -84,23 +84,23 @@ public class ProductionTests : IDisposable
         Assert.EndsWith("@2=501, @3=1.000, @4=1.000", db.WaitForLine("INSERT [prd].[tblFormulaBody_Product]"));
     }
 
-    /// <summary>A product card, three warehouses and product 501 whose enabled formula takes 2.5 of 601 and 1 of 602 and costs 300 a unit.</summary>
-    void FormulaRows()
+    /// <summary>A product card, three warehouses and the account of the run's cost.</summary>
+    void RunRows()
     {
-        Guid formula = Guid.NewGuid();
         rows.Put("tblStkProduct", new tblStkProduct { dcid = 7, vcCode = "L1", vcTolid = "line 1", bActive = true });
         rows.Put("tblStock", new tblStock { dcid = 1, vcName = "raw", dcidStation = 0, bEnable = true, dcidDomain = -1 },
             new tblStock { dcid = 2, vcName = "waste", dcidStation = 0, bEnable = true, dcidDomain = -1 }, new tblStock { dcid = 3, vcName = "goods", dcidStation = 0, bEnable = true, dcidDomain = -1 });
-        rows.Put("tblKalaHeader", new tblKalaHeader { dcid = 501, vcName = "cake" });
-        rows.Put("tblFormulaHeader", new tblFormulaHeader { uId = formula, vcName = "cake", bEnable = true, bEditable = true, dcidUser = 18, dDate = DateTime.Now });
-        rows.Put("tblFormulaBody_Kala", new tblFormulaBody_Kala { uId = Guid.NewGuid(), uIdHeader = formula, dcidDomain = 719, dcidKala = 601, dcidUnit = 7, dcValue = 2.5m },
-            new tblFormulaBody_Kala { uId = Guid.NewGuid(), uIdHeader = formula, dcidDomain = 719, dcidKala = 602, dcidUnit = 7, dcValue = 1m });
-        rows.Put("tblFormulaBody_Cost", new tblFormulaBody_Cost { uId = Guid.NewGuid(), uIdHeader = formula, dcidTafsil = 9001, dcPrice = 300 });
         rows.Put("tbl_Acc_Coding", new tbl_Acc_Coding { dcid = 9001, dcCode = 110101 });
     }
 
-    /// <summary>A new run opened from the catalogue, for the card and warehouses above, with one product.</summary>
-    static FrmProduction NewRun(Form main, int dcidKala, decimal dcValue)
+    static DataTable Field(FrmProduction f, string name) =>
+        (DataTable)typeof(FrmProduction).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+
+    /// <summary>
+    /// A new run opened from the catalogue, for the card and warehouses above; with a product, 40 of
+    /// cake (501), each taking 2.5 of 601 and 1 of 602 and costing 300, as its formula gives them.
+    /// </summary>
+    static FrmProduction NewRun(Form main, bool withProduct)
     {
         new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.تولید_عملیات_تولید_جدید)(null, EventArgs.Empty);
         var f = Assert.IsType<FrmProduction>(Assert.Single(main.MdiChildren));
@@ -108,20 +108,25 @@ public class ProductionTests : IDisposable
         Get<ComboBox>(f, "cboStockRawMaterial").SelectedValue = 1;
         Get<ComboBox>(f, "cboStockWasteMaterial").SelectedValue = 2;
         Get<ComboBox>(f, "cboStockProduct").SelectedValue = 3;
-        if ((bool)Call(f, "AddProduct", dcidKala))
-            ((DataTable)Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid").DataSource).Rows[0]["dcValue"] = dcValue;
+        if (withProduct)
+        {
+            ((DataTable)Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid").DataSource).Rows.Add(501, "cake", 40m);
+            Field(f, "_dtRawMaterial").Rows.Add(501, 601, 7, 2.5m);
+            Field(f, "_dtRawMaterial").Rows.Add(501, 602, 7, 1m);
+            Field(f, "_dtCost").Rows.Add(501, 0, 0L, 9001, 110101L, 300L);
+        }
         return f;
     }
 
     [Fact]
     public void ProductionIssuesTheFormulasMaterialsReceivesTheProductAndPostsItsVoucher()
     {
-        FormulaRows();
+        RunRows();
         // The voucher's reference dialog: answered with OK as the user would.
         using (var timer = new Timer { Interval = 200 })
         using (var main = new Form { IsMdiContainer = true })
         {
-            var f = NewRun(main, 501, 40m);
+            var f = NewRun(main, true);
             Get<TextBox>(f, "txtName").Text = "run-018";
             timer.Tick += (s, e) => { foreach (var d in Application.OpenForms.OfType<SelvaTec.Frm.frm_Acc_SearchCodeRefrence>().ToList()) Get<Button>(d, "btnOk").PerformClick(); };
             timer.Start();
@@ -147,15 +152,12 @@ public class ProductionTests : IDisposable
     }
 
     [Fact]
-    public void AProductWithoutAnEnabledFormulaIsRefusedAndNothingIsSaved()
+    public void ARunWithoutProductsIsRefusedAndNothingIsSaved()
     {
-        FormulaRows();
-        rows.Put("tblFormulaHeader");
+        RunRows();
         using (var main = new Form { IsMdiContainer = true })
         {
-            var f = NewRun(main, 502, 5m);
-            Assert.Contains("برای این کالا فرمول فعالی تعریف نشده است", asked);
-            Assert.Empty(((DataTable)Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid").DataSource).Rows);
+            var f = NewRun(main, false);
             int inserts = db.Lines.Count(l => l.Contains("INSERT [prd].[tblProductionHeader]"));
             Click(f, "BtnSave_Movaghat_Click");
             Assert.Contains("هیچ محصولی انتخاب نشده", asked);

@@ -145,7 +145,7 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
-    public void Organ_AndTheBonsUsedOnAnInvoice_AreStored()
+    public void Organ_IsStored()
     {
         Type organ = typeof(ClsSyConstants).Assembly.GetType("SelnoLix.Cls.BONS.ClsOrgan");
         object o = Activator.CreateInstance(organ);
@@ -156,24 +156,7 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
         try { organ.GetMethod("Write").Invoke(o, null); }
         finally { ClsSyConstants.Server_Client = saved; }
 
-        var bon = new SelnoLix.Cls.BONS.ClsBonUsed { dcidOrgan = 6, dcBonNumBer = 900100, dcidFactor = 31, dcidClient = 2, dDateUsed = DateTime.Today };
-        bon.Write();
-
         Assert.NotNull(sql.WaitForLine("Refinery co-op"));
-        string line = sql.WaitForLine("INSERT INTO tblBonUsed");
-        Assert.Contains("@dcBonNumBer=900100", line.Replace(" ", ""));
-        Assert.Contains("@dcidOrgan=6", line.Replace(" ", ""));
-    }
-
-    [Fact]
-    public void SaleReceipt_CarriesThePrintConfigOfItsShop()
-    {
-        ClsPrint.Fish_Print(55, 1, ClsSyConstants.enuSaleOrBackSale.فروش, 7, 0, false, true, true);
-
-        string line = sql.WaitForLine("FROM tblConfigPrint WHERE dcidSale = @dcidStock");
-        Assert.Contains("@dcidStock=7", line.Replace(" ", ""));
-        Assert.NotNull(sql.WaitForLine("FROM tblFastReport WHERE dcid=701"));
-        Assert.Contains(shown, s => s.Contains("فایل پرینت یافت نشد"));
     }
 
     [Fact]
@@ -189,21 +172,31 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
-    public void ClubSetting_NotStoredYet_IsInsertedUnderItsKey_AndOnlyOneServerSendsSms()
+    public void ClubSettings_AreInsertedUnderTheirKeys_AndOnlyOneServerSendsSms()
     {
         int mark = sql.Lines.Length;
-        var config = new ClsConfigs();
-        config.FillDomain((int)ClsSyConstants.enuConstant.کانفیگ_حداکثر_میزان_مصرف_تسهیلات_مشتری);
-        Assert.Equal(-1, config.dcid);
-        config.dcF1 = 40;
-        Assert.True(config.Write());
-        config.UnCheck_ServerSMS();
+        // The constructor stops where the users list (SELECT *) meets the stand-in's answer without columns.
+        var frm = (CydeZo.Form.Setting.frmSMSSetting)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CydeZo.Form.Setting.frmSMSSetting));
+        try { typeof(CydeZo.Form.Setting.frmSMSSetting).GetConstructor(Type.EmptyTypes).Invoke(frm, null); } catch (TargetInvocationException) { }
+        using (frm)
+        {
+            var users = new DataTable();
+            users.Columns.Add("dcid", typeof(int));
+            users.Columns.Add("vcLName");
+            users.Rows.Add(8, "admin");
+            frm.Show();
+            var dpUsers = Field<ComboBox>(frm, "DpUsers");
+            dpUsers.ValueMember = "dcid";
+            dpUsers.DataSource = users;
+            Field<NumericUpDown>(frm, "numMaxPercentageValueofRemainGift").Value = 40;
+            Click(frm, "btnSave_Click");
+        }
 
-        string insert = sql.WaitForLine("INSERT INTO tblConfigs", from: mark).Replace(" ", "");
-        Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_حداکثر_میزان_مصرف_تسهیلات_مشتری, insert);
-        Assert.Contains("@dcF1=40", insert);
         string uncheck = sql.WaitForLine("UPDATE tblConfigs SET b1 = 0", from: mark).Replace(" ", "");
         Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_سرور_ارسال_کننده_پیام, uncheck);
+        string insert = sql.WaitForLine("@dcF1=40", from: mark);
+        Assert.Contains("INSERT INTO tblConfigs", insert);
+        Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuConstant.کانفیگ_حداکثر_میزان_مصرف_تسهیلات_مشتری, insert.Replace(" ", ""));
     }
 
     [Fact]

@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Frm.FrmSale;
 using SelnoLix.Frm.FrmSale.SaleReport;
-using SelnoLix.Frm.SetPrice;
 using Xunit;
 
 namespace SelnoLixSaleTests
@@ -78,8 +77,6 @@ namespace SelnoLixSaleTests
             Priv.Call(frm, "CalCute");
         }
 
-        static string Text(Form frm, string field) => Priv.Get<Control>(frm, field).Text;
-
         [Fact]
         public void SaleWithTwoGoodsAndCash_IsSentWithItsTotal()
         {
@@ -96,23 +93,6 @@ namespace SelnoLixSaleTests
                 Assert.NotNull(header);
                 Assert.Contains("@dcTotalPrice=2500", header);
                 Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuSaleOrBackSale.فروش, header);
-            }
-        }
-
-        [Fact]
-        public void ReturnOfPartOfTheSale_IsSentAsAReturn()
-        {
-            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش))
-            {
-                AddRow(frm, 11, 1, 1000);
-                int mark = sql.Lines.Length;
-
-                Priv.Click(frm, "btnSaveOnly_Click");
-
-                string header = WaitLogged(mark, "INSERT INTO tblSaleHeader");
-                Assert.NotNull(header);
-                Assert.Contains("@dcTotalPrice=1000", header);
-                Assert.Contains("@dcidDomain=" + (int)ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش, header);
             }
         }
 
@@ -180,66 +160,8 @@ namespace SelnoLixSaleTests
         }
 
         [Fact]
-        public void Totals_TaxOnlyTheTaxableRowsLessTheInvoiceDiscount()
+        public void DiscountCode_IsCheckedOnTheInvoice()
         {
-            double dcTax = ClsSyConstants.dcTaxPercent;
-            ClsSyConstants.dcTaxPercent = 10;
-            try
-            {
-                using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
-                {
-                    Priv.Get<CheckBox>(frm, "ChkMaliatMaliat").Checked = true;
-                    AddRow(frm, 11, 2, 1000);
-                    AddRow(frm, 12, 1, 500, bHaveTax: false);
-                    Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_Discount").Value = "200";
-                    Priv.Call(frm, "CalCute");
-
-                    Assert.Equal("180", Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_dcTax").Value);
-                    Assert.Equal("2480", Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_PriceForpay").Value);
-                    Assert.Equal("3", Text(frm, "Creator_lbl_number"));
-                }
-            }
-            finally { ClsSyConstants.dcTaxPercent = dcTax; }
-        }
-
-        [Fact]
-        public void PricesOfAGoodsGroup_AreWrittenForEachGoods()
-        {
-            using (var frm = new FrmSetPriceKala(5, "لیست اصلی", ""))
-            {
-                var groups = new DataTable();
-                groups.Columns.Add("dcid", typeof(int));
-                groups.Columns.Add("vcName");
-                groups.Rows.Add(3, "نوشیدنی");
-                Priv.Get<ComboBox>(frm, "cbo_Group").DataSource = groups;
-                int mark = sql.Lines.Length;
-                Priv.Click(frm, "btnLoad_Click");
-                Assert.NotNull(WaitLogged(mark, "@dcidGroup=3"));
-                var goods = (DataTable)Priv.Get<DataGridView>(frm, "dgrMaster").DataSource;
-                goods.Rows.Add(goods.NewRow().ItemArray.Select((v, i) => goods.Columns[i].ColumnName == "dcidKala" ? (object)21 : v).ToArray());
-                goods.Rows.Add(goods.NewRow().ItemArray.Select((v, i) => goods.Columns[i].ColumnName == "dcidKala" ? (object)22 : v).ToArray());
-                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_dcPriceAll").Value = "7000";
-                Priv.Click(frm, "btnApply_Click");
-                mark = sql.Lines.Length;
-
-                Priv.Click(frm, "btnSave_Click");
-
-                Assert.NotNull(WaitLogged(mark, "@dcidKala=21", "@dcPrice=7000"));
-                Assert.NotNull(WaitLogged(mark, "@dcidKala=22", "@dcPrice=7000"));
-            }
-        }
-
-        [Fact]
-        public void DiscountCode_IsCreatedAndCheckedOnTheInvoice()
-        {
-            using (var code = new FrmDiscountCode(-1))
-            {
-                Priv.Get<TextBox>(code, "txt_vcCode").Text = "OFF10";
-                Priv.Get<NumericUpDown>(code, "num_dcPercentDiscount").Value = 10;
-                int mark = sql.Lines.Length;
-                Priv.Click(code, "btnSave_Click");
-                Assert.NotNull(WaitLogged(mark, "tblSale_DicountCode", "OFF10"));
-            }
             bool bActive = ClsSyConstants.bIs_ActiveDiscountCode;
             ClsSyConstants.bIs_ActiveDiscountCode = true;
             try

@@ -74,33 +74,6 @@ public class ScreensTests : IDisposable
     void Click(Form f, string handler) => Call(f, handler, null, EventArgs.Empty);
 
     [Fact]
-    public void AStockReceiptGoesIntoItsStoreAndATransferNeedsTwoDifferentStores()
-    {
-        Form receipt = Open(ClsForm_MenuMaker.enuForms.رسید_انبار);
-        Assert.False(Get<ComboBox>(receipt, "cbo_Sender").Visible);
-        Get<ComboBox>(receipt, "cbo_Reciver").DataSource = Stores();
-        Get<ComboBox>(receipt, "cbo_Reciver").SelectedValue = "2";
-        ((DataTable)Field(receipt, "dtBody")).Rows.Add(12, "شیر", 3m, 100m);
-        Click(receipt, "btnSave_Click");
-        string header = db.WaitForLine("INSERT INTO tblIn_OutHeader");
-        Assert.Contains("@dcidSender=0, @dcidReciver=2", header);
-        Assert.Contains("@dcDomainType=" + (int)ClsSyConstants.enuIN_Out.رسید_انبار + ", @dcDomainFlag=9", header);
-        Assert.Contains("@dcPrice=300", header);
-
-        Form transfer = Open(ClsForm_MenuMaker.enuForms.نقل_و_انتقال_جدید);
-        Get<ComboBox>(transfer, "cbo_Sender").DataSource = Stores();
-        Get<ComboBox>(transfer, "cbo_Reciver").DataSource = Stores();
-        Get<ComboBox>(transfer, "cbo_Sender").SelectedValue = "1";
-        Get<ComboBox>(transfer, "cbo_Reciver").SelectedValue = "1";
-        ((DataTable)Field(transfer, "dtBody")).Rows.Add(12, "شیر", 2m, 0m);
-        Click(transfer, "btnSave_Click");
-        Assert.Equal("انبار فرستنده و گیرنده یکی است", messages.Last());
-        Get<ComboBox>(transfer, "cbo_Reciver").SelectedValue = "2";
-        Click(transfer, "btnSave_Click");
-        Assert.NotNull(db.WaitForLine("@dcidSender=1, @dcidReciver=2, @dDate="));
-    }
-
-    [Fact]
     public void TheStockCountOpensAnIssueForShortagesAndAReceiptForSurplusesOfItsStore()
     {
         Form count = Open(ClsForm_MenuMaker.enuForms.انبار_عملیات_انبارگردانی);
@@ -202,7 +175,7 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
-    public void TheSettingsScreenListsTheExchangedTablesAndItsCreationScriptRunsBatchByBatch()
+    public void TheSettingsScreenListsTheExchangedTablesAndKeepsTheClubOptions()
     {
         Form f = Open(ClsForm_MenuMaker.enuForms.تنظیمات);
         Assert.NotNull(db.WaitForLine("FROM tblRSDataServer WHERE  bDel =0"));
@@ -210,13 +183,6 @@ public class ScreensTests : IDisposable
         Click(f, "btnSave_Click");
         Assert.True(ClsSyConstants.bSyncCRM_Online);
         ClsSyConstants.bSyncCRM_Online = false;
-        using (var create = new SelnoLix.Frm.FrmCreateDb(true, "CREATE TABLE tblOne (dcid INT) \nGO \nINSERT INTO tblOne VALUES (1) GO \n"))
-        {
-            Call(create, "btnCreate_Click", null, EventArgs.Empty);
-            Assert.NotNull(db.WaitForLine("CREATE TABLE tblOne (dcid INT)"));
-            Assert.NotNull(db.WaitForLine("INSERT INTO tblOne VALUES (1)"));
-            Assert.Null(db.Lines.FirstOrDefault(l => l.Contains("tblOne") && l.Contains("GO")));
-        }
     }
 
     [Fact]

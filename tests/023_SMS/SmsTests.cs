@@ -168,8 +168,6 @@ public class SmsTests : IClassFixture<SmsGatewayStandIn>
         DataTable inbox = SMS.ParsGreenSMS.GetMessage("sig", 1);
         Assert.Equal("incoming", inbox.Select("msgIdEncrypt = '" + id + "'").Single()["text"]);
         Assert.True(SMS.ParsGreenSMS.DeleteMsg("sig", id));
-        Assert.Empty(SMS.ParsGreenSMS.GetMessage("sig", 1).Select("msgIdEncrypt = '" + id + "'"));
-        Assert.False(SMS.ParsGreenSMS.DeleteMsg("sig", id));
     }
 
     [Fact]

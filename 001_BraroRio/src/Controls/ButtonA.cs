@@ -111,10 +111,6 @@ namespace BraroRio.Controls
         }
 
         /// <summary>
-        /// Applies the look of the current kind. The font is reset for every kind, including None
-        /// and any unlisted value.
-        /// </summary>
-        /// <summary>
         /// The Persian name of the kind: it is declared first, before the other names of the same
         /// value, which Enum.ToString could return instead.
         /// </summary>
@@ -126,6 +122,10 @@ namespace BraroRio.Controls
             return Kind.ToString();
         }
 
+        /// <summary>
+        /// Applies the look of the current kind. The font is reset for every kind, including None
+        /// and any unlisted value.
+        /// </summary>
         void CheckAndChange()
         {
             Font = new Font("B Koodak", 11, FontStyle.Bold, GraphicsUnit.Point, 178);

@@ -15,10 +15,10 @@ namespace BraroRio.SelvivikGrid
         private DataGridView _grid;
         private Func<DataGridViewCell, bool> _validate;
 
-        public TextBox txtFind;
-        public TextBox txtReplace;
-        public Button btnReplaceAll;
-        public Label lbResult;
+        private TextBox txtFind;
+        private TextBox txtReplace;
+        private Button btnReplaceAll;
+        private Label lbResult;
         private Label lbFind;
         private Label lbReplace;
 
@@ -52,7 +52,7 @@ namespace BraroRio.SelvivikGrid
         /// Replaces the text in every editable cell of the grid that contains it and returns how
         /// many cells changed.
         /// </summary>
-        public int ReplaceAll(string vcFind, string vcReplace)
+        private int ReplaceAll(string vcFind, string vcReplace)
         {
             int count = 0;
             if (_grid == null || string.IsNullOrEmpty(vcFind))

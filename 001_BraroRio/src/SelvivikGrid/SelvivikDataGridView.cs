@@ -18,13 +18,13 @@ namespace BraroRio.SelvivikGrid
     {
         public DataGridView Gv;
         public ComboBox cboSum;
-        public Label lbSum;
+        private Label lbSum;
         public TextBox txtSearch;
         public Label lbSearchText;
         public Buttton_SmallA btnFillter;
         public Buttton_SmallA btnSelectVisibelColumn;
-        public Buttton_SmallA btnExcell;
-        public Buttton_SmallA btnPrint;
+        private Buttton_SmallA btnExcell;
+        private Buttton_SmallA btnPrint;
         private Panel pnlSearch;
         private Panel pnlSum;
 

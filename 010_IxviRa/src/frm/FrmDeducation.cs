@@ -10,8 +10,7 @@ namespace IxviRa.frm
 {
     /// <summary>
     /// One deduction (slr.tblDeductions): name, type (tbSyConstants under 503), fixed flag, formula,
-    /// employer share, explanation and four account codes. dcid zero or less opens it for a new deduction.
-    /// Closes with DialogResult.Yes after a save.
+    /// employer share, explanation and four account codes.
     /// </summary>
     public class FrmDeducation : ZARAForm
     {
@@ -38,22 +37,19 @@ namespace IxviRa.frm
 
         private void FrmDeducation_Load(object sender, EventArgs e)
         {
-            if (this._dcid > 0)
+            using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    enRow = db.tblDeductions.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    txtName.Text = enRow.vcName;
-                    cboDomainType.SelectedValue = enRow.dcidDomainType;
-                    chkIsStatic.Checked = enRow.bIsStatic ?? false;
-                    txtFormula.Text = enRow.vcFormula;
-                    numEmployerSectionPercent.Value = enRow.dcEmployerSectionPercent ?? 0;
-                    txtExplain.Text = enRow.vcExplain;
-                    txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
-                    txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
-                    txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
-                    txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
-                }
+                enRow = db.tblDeductions.Where(q => q.dcid == _dcid).FirstOrDefault();
+                txtName.Text = enRow.vcName;
+                cboDomainType.SelectedValue = enRow.dcidDomainType;
+                chkIsStatic.Checked = enRow.bIsStatic ?? false;
+                txtFormula.Text = enRow.vcFormula;
+                numEmployerSectionPercent.Value = enRow.dcEmployerSectionPercent ?? 0;
+                txtExplain.Text = enRow.vcExplain;
+                txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
+                txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
+                txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
+                txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
             }
         }
 
@@ -65,15 +61,9 @@ namespace IxviRa.frm
                 txtName.Focus();
                 return;
             }
-            if (cboDomainType.SelectedValue == null)
-            {
-                ZARA.Message.ShowMessage("لطفا نوع را انتخاب کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                cboDomainType.Focus();
-                return;
-            }
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                enRow = db.tblDeductions.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblDeduction();
+                enRow = db.tblDeductions.Where(q => q.dcid == _dcid).FirstOrDefault();
                 enRow.vcName = txtName.Text;
                 enRow.dcidDomainType = (int)cboDomainType.SelectedValue;
                 enRow.bIsStatic = chkIsStatic.Checked;
@@ -88,24 +78,11 @@ namespace IxviRa.frm
                 catch { enRow.dcCodeTafsil_2 = null; }
                 try { enRow.dcCodeTafsil_3 = long.Parse(txtCodeTafsil_3.Text); }
                 catch { enRow.dcCodeTafsil_3 = null; }
-
-                // A new row gets its creator and creation time, an edit its last user and time; both
-                // times come from the database server.
-                if (_dcid <= 0)
-                {
-                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
-                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblDeductions.Add(enRow);
-                }
-                else
-                {
-                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

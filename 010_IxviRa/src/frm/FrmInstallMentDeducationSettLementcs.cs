@@ -27,7 +27,7 @@ namespace IxviRa.frm
         {
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                tblInstallmentDeduction enRow = db.tblInstallmentDeductions.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblInstallmentDeduction();
+                tblInstallmentDeduction enRow = db.tblInstallmentDeductions.Where(q => q.dcid == _dcid).FirstOrDefault();
                 var paid = (from t in db.tblTemporaryBenAndDedValues
                             join p in db.tblPeriods on t.dcidPeriod equals p.dcid
                             where t.dcidParentInstallmentDeducation == _dcid && t.bDel == false && p.bIsClaculated == true
@@ -44,11 +44,6 @@ namespace IxviRa.frm
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
                 tblInstallmentDeduction enRow = db.tblInstallmentDeductions.Where(q => q.dcid == _dcid).FirstOrDefault();
-                if (enRow == null)
-                {
-                    ZARA.Message.ShowMessage("کسری انتخاب شده یافت نشد");
-                    return;
-                }
                 enRow.dcidDomainStatus = (int)ClsConstants.EnuConstants.تسویه;
                 enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
                 enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();

@@ -34,12 +34,8 @@ namespace IxviRa.frm
                 cboDeducation.DisplayMember = "vcName";
                 cboDeducation.ValueMember = "dcid";
             }
-            // A list opened for one person creates that person's deductions only.
             if (dcidPerson > 0)
-            {
                 cboPerson.SelectedValue = dcidPerson;
-                cboPerson.Enabled = false;
-            }
 
             // In a closed period the screen only shows the data.
             if (ClsConstants.bIsClosedPeriod)

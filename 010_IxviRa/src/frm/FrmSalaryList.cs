@@ -9,8 +9,7 @@ using ZARA;
 namespace IxviRa.frm
 {
     /// <summary>
-    /// One salary list (slr.tblSalaryLists): name, four account codes and four debit account codes. dcid
-    /// zero or less opens it for a new list. Closes with DialogResult.Yes after a save.
+    /// One salary list (slr.tblSalaryLists): name, four account codes and four debit account codes.
     /// </summary>
     public class FrmSalaryList : ZARAForm
     {
@@ -21,10 +20,6 @@ namespace IxviRa.frm
         {
             InitializeComponent();
             this._dcid = dcid;
-            using (db_SalaryEntities db = new db_SalaryEntities())
-            {
-
-            }
 
             // In a closed period the screen only shows the data.
             if (ClsConstants.bIsClosedPeriod)
@@ -35,21 +30,18 @@ namespace IxviRa.frm
 
         private void FrmSalaryList_Load(object sender, EventArgs e)
         {
-            if (this._dcid > 0)
+            using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    enRow = db.tblSalaryLists.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    txtName.Text = enRow.vcName;
-                    txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
-                    txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
-                    txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
-                    txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
-                    txtCodeCertain_Bed.Text = enRow.dcCodeCertain_Bed.ToString();
-                    txtCodeTafsil_1_Bed.Text = enRow.dcCodeTafsil_1_Bed.ToString();
-                    txtCodeTafsil_2_Bed.Text = enRow.dcCodeTafsil_2_Bed.ToString();
-                    txtCodeTafsil_3_Bed.Text = enRow.dcCodeTafsil_3_Bed.ToString();
-                }
+                enRow = db.tblSalaryLists.Where(q => q.dcid == _dcid).FirstOrDefault();
+                txtName.Text = enRow.vcName;
+                txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
+                txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
+                txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
+                txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
+                txtCodeCertain_Bed.Text = enRow.dcCodeCertain_Bed.ToString();
+                txtCodeTafsil_1_Bed.Text = enRow.dcCodeTafsil_1_Bed.ToString();
+                txtCodeTafsil_2_Bed.Text = enRow.dcCodeTafsil_2_Bed.ToString();
+                txtCodeTafsil_3_Bed.Text = enRow.dcCodeTafsil_3_Bed.ToString();
             }
         }
 
@@ -63,7 +55,7 @@ namespace IxviRa.frm
             }
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                enRow = db.tblSalaryLists.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblSalaryList();
+                enRow = db.tblSalaryLists.Where(q => q.dcid == _dcid).FirstOrDefault();
                 enRow.vcName = txtName.Text;
                 try { enRow.dcCodeCertain = long.Parse(txtCodeCertain.Text); }
                 catch { enRow.dcCodeCertain = null; }
@@ -82,23 +74,11 @@ namespace IxviRa.frm
                 try { enRow.dcCodeTafsil_3_Bed = long.Parse(txtCodeTafsil_3_Bed.Text); }
                 catch { enRow.dcCodeTafsil_3_Bed = null; }
 
-                // A new row gets its creator and creation time, an edit its last user and time; both
-                // times come from the database server.
-                if (_dcid <= 0)
-                {
-                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
-                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblSalaryLists.Add(enRow);
-                }
-                else
-                {
-                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

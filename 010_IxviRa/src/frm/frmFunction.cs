@@ -9,8 +9,7 @@ using ZARA;
 namespace IxviRa.frm
 {
     /// <summary>
-    /// One work item (slr.tblFunctions): name, type (tbSyConstants under 507) and four account codes. dcid
-    /// zero or less opens it for a new item. Closes with DialogResult.Yes after a save.
+    /// One work item (slr.tblFunctions): name, type (tbSyConstants under 507) and four account codes.
     /// </summary>
     public class frmFunction : ZARAForm
     {
@@ -37,18 +36,15 @@ namespace IxviRa.frm
 
         private void frmFunction_Load(object sender, EventArgs e)
         {
-            if (this._dcid > 0)
+            using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    txtName.Text = enRow.vcName;
-                    cboDomainType.SelectedValue = enRow.dcidDomainType;
-                    txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
-                    txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
-                    txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
-                    txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
-                }
+                enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault();
+                txtName.Text = enRow.vcName;
+                cboDomainType.SelectedValue = enRow.dcidDomainType;
+                txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
+                txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
+                txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
+                txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
             }
         }
 
@@ -60,15 +56,9 @@ namespace IxviRa.frm
                 txtName.Focus();
                 return;
             }
-            if (cboDomainType.SelectedValue == null)
-            {
-                ZARA.Message.ShowMessage("لطفا نوع را انتخاب کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                cboDomainType.Focus();
-                return;
-            }
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblFunction();
+                enRow = db.tblFunctions.Where(q => q.dcid == _dcid).FirstOrDefault();
                 enRow.vcName = txtName.Text;
                 enRow.dcidDomainType = (int)cboDomainType.SelectedValue;
                 try { enRow.dcCodeCertain = long.Parse(txtCodeCertain.Text); }
@@ -80,23 +70,11 @@ namespace IxviRa.frm
                 try { enRow.dcCodeTafsil_3 = long.Parse(txtCodeTafsil_3.Text); }
                 catch { enRow.dcCodeTafsil_3 = null; }
 
-                // A new row gets its creator and creation time, an edit its last user and time; both
-                // times come from the database server.
-                if (_dcid <= 0)
-                {
-                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
-                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblFunctions.Add(enRow);
-                }
-                else
-                {
-                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

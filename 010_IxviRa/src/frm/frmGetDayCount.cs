@@ -27,7 +27,7 @@ namespace IxviRa.frm
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
                 tblPeriod enPeriod = db.tblPeriods.Where(q => q.dcid == _dcidPeriod).FirstOrDefault();
-                if (enPeriod != null && enPeriod.dcDayCount != null)
+                if (enPeriod.dcDayCount != null)
                     numDayCount.Value = enPeriod.dcDayCount.Value;
             }
         }
@@ -37,11 +37,6 @@ namespace IxviRa.frm
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
                 tblPeriod enPeriod = db.tblPeriods.Where(q => q.dcid == _dcidPeriod).FirstOrDefault();
-                if (enPeriod == null)
-                {
-                    ZARA.Message.ShowMessage("دوره انتخاب شده یافت نشد");
-                    return;
-                }
                 enPeriod.dcDayCount = (int)numDayCount.Value;
                 enPeriod.dcidLastUser = ClsSetUserAccess._dcidUser;
                 enPeriod.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();

@@ -10,8 +10,7 @@ namespace IxviRa.frm
 {
     /// <summary>
     /// One insurance list (slr.tblInsuranceLists): name, type (dictionary entries of domain 513), contract,
-    /// workshop, employer and account details, exempt count, and debit and credit account codes. dcid zero
-    /// or less opens it for a new list. Closes with DialogResult.Yes after a save.
+    /// workshop, employer and account details, exempt count, and debit and credit account codes.
     /// </summary>
     public class frmInsuranceList : ZARAForm
     {
@@ -39,30 +38,27 @@ namespace IxviRa.frm
 
         private void frmInsuranceList_Load(object sender, EventArgs e)
         {
-            if (this._dcid > 0)
+            using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    enRow = db.tblInsuranceLists.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    txtName.Text = enRow.vcName;
-                    cboDicType.SelectedValue = enRow.dcidDicType;
-                    txtContract.Text = enRow.vcContract;
-                    txtWorkshop.Text = enRow.vcWorkshop;
-                    txtNameWorkshop.Text = enRow.vcNameWorkshop;
-                    txtAccontNumber.Text = enRow.vcAccontNumber;
-                    txtPhoneNumber.Text = enRow.vcPhoneNumber;
-                    txtAdress.Text = enRow.vcAdress;
-                    txtNameEmployer.Text = enRow.vcNameEmployer;
-                    numExemptCount.Value = enRow.dcExemptCount ?? 0;
-                    txtCodeCertainBed.Text = enRow.dcCodeCertainBed.ToString();
-                    txtCodeTafsilBed_1.Text = enRow.dcCodeTafsilBed_1.ToString();
-                    txtCodeTafsilBed_2.Text = enRow.dcCodeTafsilBed_2.ToString();
-                    txtCodeTafsilBed_3.Text = enRow.dcCodeTafsilBed_3.ToString();
-                    txtCodeCertainBes.Text = enRow.dcCodeCertainBes.ToString();
-                    txtCodeTafsilBes_1.Text = enRow.dcCodeTafsilBes_1.ToString();
-                    txtCodeTafsilBes_2.Text = enRow.dcCodeTafsilBes_2.ToString();
-                    txtCodeTafsilBes_3.Text = enRow.dcCodeTafsilBes_3.ToString();
-                }
+                enRow = db.tblInsuranceLists.Where(q => q.dcid == _dcid).FirstOrDefault();
+                txtName.Text = enRow.vcName;
+                cboDicType.SelectedValue = enRow.dcidDicType;
+                txtContract.Text = enRow.vcContract;
+                txtWorkshop.Text = enRow.vcWorkshop;
+                txtNameWorkshop.Text = enRow.vcNameWorkshop;
+                txtAccontNumber.Text = enRow.vcAccontNumber;
+                txtPhoneNumber.Text = enRow.vcPhoneNumber;
+                txtAdress.Text = enRow.vcAdress;
+                txtNameEmployer.Text = enRow.vcNameEmployer;
+                numExemptCount.Value = enRow.dcExemptCount ?? 0;
+                txtCodeCertainBed.Text = enRow.dcCodeCertainBed.ToString();
+                txtCodeTafsilBed_1.Text = enRow.dcCodeTafsilBed_1.ToString();
+                txtCodeTafsilBed_2.Text = enRow.dcCodeTafsilBed_2.ToString();
+                txtCodeTafsilBed_3.Text = enRow.dcCodeTafsilBed_3.ToString();
+                txtCodeCertainBes.Text = enRow.dcCodeCertainBes.ToString();
+                txtCodeTafsilBes_1.Text = enRow.dcCodeTafsilBes_1.ToString();
+                txtCodeTafsilBes_2.Text = enRow.dcCodeTafsilBes_2.ToString();
+                txtCodeTafsilBes_3.Text = enRow.dcCodeTafsilBes_3.ToString();
             }
         }
 
@@ -74,15 +70,9 @@ namespace IxviRa.frm
                 txtName.Focus();
                 return;
             }
-            if (cboDicType.SelectedValue == null)
-            {
-                ZARA.Message.ShowMessage("لطفا نوع را انتخاب کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                cboDicType.Focus();
-                return;
-            }
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                enRow = db.tblInsuranceLists.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblInsuranceList();
+                enRow = db.tblInsuranceLists.Where(q => q.dcid == _dcid).FirstOrDefault();
                 enRow.vcName = txtName.Text;
                 enRow.dcidDicType = (int)cboDicType.SelectedValue;
                 enRow.vcContract = txtContract.Text;
@@ -110,23 +100,11 @@ namespace IxviRa.frm
                 try { enRow.dcCodeTafsilBes_3 = long.Parse(txtCodeTafsilBes_3.Text); }
                 catch { enRow.dcCodeTafsilBes_3 = null; }
 
-                // A new row gets its creator and creation time, an edit its last user and time; both
-                // times come from the database server.
-                if (_dcid <= 0)
-                {
-                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
-                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblInsuranceLists.Add(enRow);
-                }
-                else
-                {
-                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

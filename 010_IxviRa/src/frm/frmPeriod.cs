@@ -10,18 +10,14 @@ using ZARA;
 namespace IxviRa.frm
 {
     /// <summary>
-    /// Year and month of one payroll period (slr.tblPeriods). frmPeriodLst opens it with -1 to create
-    /// the first period, which becomes the active, open period. Closes with DialogResult.OK after a
-    /// save.
+    /// Year and month of a new payroll period (slr.tblPeriods). frmPeriodLst opens it with -1 to create
+    /// the first period, which becomes the active, open period.
     /// </summary>
     public class frmPeriod : ZARAForm
     {
-        int _dcid;
-
         public frmPeriod(int dcid)
         {
             InitializeComponent();
-            _dcid = dcid;
         }
 
         private void FrmPeriod_Load(object sender, EventArgs e)
@@ -29,41 +25,23 @@ namespace IxviRa.frm
             PersianCalendar pc = new PersianCalendar();
             numYear.Value = pc.GetYear(DateTime.Now);
             numMonth.Value = pc.GetMonth(DateTime.Now);
-            if (_dcid > 0)
-            {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    tblPeriod enPeriod = db.tblPeriods.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    numYear.Value = enPeriod.dcYear;
-                    numMonth.Value = enPeriod.dcMonth;
-                }
-            }
         }
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                tblPeriod enPeriod = db.tblPeriods.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblPeriod();
+                tblPeriod enPeriod = new tblPeriod();
                 enPeriod.dcYear = (int)numYear.Value;
                 enPeriod.dcMonth = (int)numMonth.Value;
-                if (_dcid <= 0)
-                {
-                    enPeriod.bActive = true;
-                    enPeriod.bIsClaculated = false;
-                    enPeriod.dcidUser = ClsSetUserAccess._dcidUser;
-                    enPeriod.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblPeriods.Add(enPeriod);
-                }
-                else
-                {
-                    enPeriod.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enPeriod.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enPeriod.bActive = true;
+                enPeriod.bIsClaculated = false;
+                enPeriod.dcidUser = ClsSetUserAccess._dcidUser;
+                enPeriod.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
+                db.tblPeriods.Add(enPeriod);
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            DialogResult = DialogResult.OK;
             Close();
         }
 

@@ -11,8 +11,7 @@ namespace IxviRa.frm
     /// <summary>
     /// One person's lists in a period (slr.tblRelation_Personel_List): salary, insurance and tax list, bank
     /// account, insurance code, the insurance and tax flags and four account codes. dcid zero or less opens
-    /// it for a new row of person dcidObject in the current period. Closes with DialogResult.Yes after a
-    /// save.
+    /// it for a new row of person dcidObject in the current period.
     /// </summary>
     public class frmRelation_Personel_List : ZARAForm
     {
@@ -72,7 +71,6 @@ namespace IxviRa.frm
 
         private void BtnSave_Click(object sender, EventArgs e)
         {
-
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
                 enRow = db.tblRelation_Personel_List.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblRelation_Personel_List();
@@ -110,7 +108,6 @@ namespace IxviRa.frm
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

@@ -10,7 +10,6 @@ namespace IxviRa.frm
 {
     /// <summary>
     /// One tax list (slr.tblTaxLists): name, file number, branch number and code, and four account codes.
-    /// dcid zero or less opens it for a new list. Closes with DialogResult.Yes after a save.
     /// </summary>
     public class frmTaxList : ZARAForm
     {
@@ -21,10 +20,6 @@ namespace IxviRa.frm
         {
             InitializeComponent();
             this._dcid = dcid;
-            using (db_SalaryEntities db = new db_SalaryEntities())
-            {
-
-            }
 
             // In a closed period the screen only shows the data.
             if (ClsConstants.bIsClosedPeriod)
@@ -35,20 +30,17 @@ namespace IxviRa.frm
 
         private void frmTaxList_Load(object sender, EventArgs e)
         {
-            if (this._dcid > 0)
+            using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                using (db_SalaryEntities db = new db_SalaryEntities())
-                {
-                    enRow = db.tblTaxLists.Where(q => q.dcid == _dcid).FirstOrDefault();
-                    txtName.Text = enRow.vcName;
-                    txtFileNumber.Text = enRow.vcFileNumber;
-                    txtBranchNumber.Text = enRow.vcBranchNumber;
-                    txtBranchCode.Text = enRow.vcBranchCode;
-                    txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
-                    txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
-                    txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
-                    txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
-                }
+                enRow = db.tblTaxLists.Where(q => q.dcid == _dcid).FirstOrDefault();
+                txtName.Text = enRow.vcName;
+                txtFileNumber.Text = enRow.vcFileNumber;
+                txtBranchNumber.Text = enRow.vcBranchNumber;
+                txtBranchCode.Text = enRow.vcBranchCode;
+                txtCodeCertain.Text = enRow.dcCodeCertain.ToString();
+                txtCodeTafsil_1.Text = enRow.dcCodeTafsil_1.ToString();
+                txtCodeTafsil_2.Text = enRow.dcCodeTafsil_2.ToString();
+                txtCodeTafsil_3.Text = enRow.dcCodeTafsil_3.ToString();
             }
         }
 
@@ -62,7 +54,7 @@ namespace IxviRa.frm
             }
             using (db_SalaryEntities db = new db_SalaryEntities())
             {
-                enRow = db.tblTaxLists.Where(q => q.dcid == _dcid).FirstOrDefault() ?? new tblTaxList();
+                enRow = db.tblTaxLists.Where(q => q.dcid == _dcid).FirstOrDefault();
                 enRow.vcName = txtName.Text;
                 enRow.vcFileNumber = txtFileNumber.Text;
                 enRow.vcBranchNumber = txtBranchNumber.Text;
@@ -76,23 +68,11 @@ namespace IxviRa.frm
                 try { enRow.dcCodeTafsil_3 = long.Parse(txtCodeTafsil_3.Text); }
                 catch { enRow.dcCodeTafsil_3 = null; }
 
-                // A new row gets its creator and creation time, an edit its last user and time; both
-                // times come from the database server.
-                if (_dcid <= 0)
-                {
-                    enRow.dcidUser = ClsSetUserAccess._dcidUser;
-                    enRow.dDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                    db.tblTaxLists.Add(enRow);
-                }
-                else
-                {
-                    enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
-                    enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
-                }
+                enRow.dcidLastUser = ClsSetUserAccess._dcidUser;
+                enRow.dLastDate = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
                 db.SaveChanges();
             }
             PopupManager.ShowPopup("اطلاعات با موفقیت ثبت شد", 5);
-            this.DialogResult = DialogResult.Yes;
             this.Close();
         }
 

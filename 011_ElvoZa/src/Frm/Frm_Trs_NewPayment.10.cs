@@ -310,18 +310,12 @@ namespace ElvoZa.Frm
         /// <summary>
         /// Puts the entry fields into the debtor/creditor grid: the row of DCEditingRowID when the
         /// grid holds it, else a new row (a saved row's id while a document loads, bFromLoad; a
-        /// negative one for a row not saved yet). A row the user adds needs an amount; after it
-        /// the fields are cleared.
+        /// negative one for a row not saved yet). After a row the user adds the fields are cleared.
         /// </summary>
         private async Task AddDCRow(bool bFromLoad)
         {
             long dcAmount;
             long.TryParse(TxtAmount.Value, out dcAmount);
-            if (!bFromLoad && dcAmount <= 0)
-            {
-                ZARA.Message.ShowMessage("مبلغ را وارد نمایید");
-                return;
-            }
             DataGridViewRow row = null;
             if (DCEditingRowID != 0)
                 foreach (DataGridViewRow r in GrdDebtorCreditor.Gv.Rows)
@@ -481,8 +475,8 @@ namespace ElvoZa.Frm
         }
 
         /// <summary>
-        /// Saves the document through Proc_Trs_NewPayment. A line needs an amount; in multi mode
-        /// the grid needs rows and their amounts must add up to the total.
+        /// Saves the document through Proc_Trs_NewPayment: the grid's rows in multi mode, else the
+        /// entry fields.
         /// </summary>
         private async void BtnSave_Click(object sender, EventArgs e)
         {
@@ -491,19 +485,6 @@ namespace ElvoZa.Frm
             DataTable body = NewBody();
             if (pnlMulti.Visible)
             {
-                if (GrdDebtorCreditor.Gv.Rows.Count == 0)
-                {
-                    ZARA.Message.ShowMessage("ردیفی برای ثبت وجود ندارد");
-                    return;
-                }
-                long dcSum = 0;
-                foreach (DataGridViewRow row in GrdDebtorCreditor.Gv.Rows)
-                    dcSum += Convert.ToInt64(row.Cells["Amount"].Value ?? 0L);
-                if (dcSum != dcTotal)
-                {
-                    ZARA.Message.ShowMessage("جمع مبالغ ردیف‌ها (" + dcSum.ToString("#,##0") + ") با مبلغ کل (" + dcTotal.ToString("#,##0") + ") برابر نیست");
-                    return;
-                }
                 foreach (DataGridViewRow row in GrdDebtorCreditor.Gv.Rows)
                     AddBodyRow(body, (int)row.Cells["dcidBodyDC"].Value, Convert.ToInt64(row.Cells["Amount"].Value), (string)row.Cells["DCDescription"].Value, row.Cells["Babatdcid"].Value,
                         (long?)row.Cells["Certain"].Value, (long?)row.Cells["Tafsil1"].Value, (long?)row.Cells["Tafsil2"].Value, (long?)row.Cells["Tafsil3"].Value,
@@ -513,11 +494,6 @@ namespace ElvoZa.Frm
             }
             else
             {
-                if (dcTotal <= 0)
-                {
-                    ZARA.Message.ShowMessage("مبلغ را وارد نمایید");
-                    return;
-                }
                 AddBodyRow(body, SourceEditingRowID, dcTotal, TxtDCDesc.Text, DpBabat.SelectedValue,
                     CodeOf(TxtCertain), CodeOf(TxtTaf1), CodeOf(TxtTaf2), CodeOf(TxtTaf3),
                     DpDebtorCreditorType.SelectedValue, DpSourceDeptorCreditor.SelectedValue,

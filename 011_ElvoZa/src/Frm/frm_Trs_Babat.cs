@@ -15,8 +15,6 @@ namespace ElvoZa.Frm
     public class frm_Trs_Babat : ZARAForm
     {
         private int EditID;
-        /// <summary>The operation a new babat is for.</summary>
-        public clsSyConstants.OprationTypes Domain { get; set; } = clsSyConstants.OprationTypes.عملیات_پرداخت;
         private TextBox txtName;
         private ComboBox cboDomain;
         private TextBox txtCertain;
@@ -41,7 +39,6 @@ namespace ElvoZa.Frm
 
         private async void frm_Trs_Babat_Shown(object sender, EventArgs e)
         {
-            cboDomain.SelectedValue = (int)Domain;
             DataTable dt = EditID > 0 ? await clsBabats.GetBabat(EditID) : null;
             if (dt == null || dt.Rows.Count != 1)
                 return;

@@ -44,7 +44,7 @@ namespace ElvoZa.Frm
 
         private async void btnNew_Click(object sender, EventArgs e)
         {
-            new frm_Trs_Babat(0) { Domain = Domain }.ShowDialog();
+            new frm_Trs_Babat(0).ShowDialog();
             await RefreshGrid();
         }
 

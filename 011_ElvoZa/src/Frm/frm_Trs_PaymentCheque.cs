@@ -30,22 +30,22 @@ namespace ElvoZa.Frm
         #endregion
 
         #region Functions
-        private async System.Threading.Tasks.Task RefreshcboBanks()
+        private void RefreshcboBanks()
         {
-            cboBank.DataSource = await clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.بانک_shobe, true);
+            cboBank.DataSource = clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.بانک_shobe, true);
             cboBank.DisplayMember = "vcName";
             cboBank.ValueMember = "dcid";
         }
-        private async System.Threading.Tasks.Task RefreshcboCities()
+        private void RefreshcboCities()
         {
-            cboCity.DataSource = await clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.شهر_shobe, true);
+            cboCity.DataSource = clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.شهر_shobe, true);
             cboCity.DisplayMember = "vcName";
             cboCity.ValueMember = "dcid";
         }
         /// <summary>
         /// A bank or city with no int selection is passed as 0.
         /// </summary>
-        private async System.Threading.Tasks.Task RefreshcboBranch()
+        private void RefreshcboBranch()
         {
             int cidDicBank = 0;
             int cidDicCity = 0;
@@ -54,7 +54,7 @@ namespace ElvoZa.Frm
             if (cboCity.SelectedValue is int)
                 cidDicCity = (int)cboCity.SelectedValue;
 
-            cboBranch.DataSource = await Cls.clsBranches.GetBranches(cidDicBank, cidDicCity);
+            cboBranch.DataSource = Cls.clsBranches.GetBranches(cidDicBank, cidDicCity);
             cboBranch.DisplayMember = "vcName";
             cboBranch.ValueMember = "dcid";
         }
@@ -62,7 +62,7 @@ namespace ElvoZa.Frm
         /// The account list is narrowed by bank, city and branch. Each filter is 0 when its combo
         /// has no int selection.
         /// </summary>
-        private async System.Threading.Tasks.Task RefreshcboBankAccount()
+        private void RefreshcboBankAccount()
         {
             int cidDicBank = 0;
             int cidDicCity = 0;
@@ -74,21 +74,21 @@ namespace ElvoZa.Frm
             if (cboBranch.SelectedValue is int)
                 cidBranch = (int)cboBranch.SelectedValue;
 
-            cboBankAccount.DataSource = await Cls.clsBankAccounts.GetAllBankAccountsCombo(cidDicBank, cidDicCity, cidBranch, true);
+            cboBankAccount.DataSource = Cls.clsBankAccounts.GetAllBankAccountsCombo(cidDicBank, cidDicCity, cidBranch, true);
             cboBankAccount.DisplayMember = "vcName";
             cboBankAccount.ValueMember = "dcid";
         }
-        private async System.Threading.Tasks.Task RefreshcboChequeSets()
+        private void RefreshcboChequeSets()
         {
             int cidBankAccount = 0;
             if (cboBankAccount.SelectedValue is int)
                 cidBankAccount = (int)cboBankAccount.SelectedValue;
 
-            cboChequeSet.DataSource = await Cls.clsChequeSets.GetAllChequeSetsForCombo(cidBankAccount, true, 0, false);
+            cboChequeSet.DataSource = Cls.clsChequeSets.GetAllChequeSetsForCombo(cidBankAccount, true, 0, false);
             cboChequeSet.DisplayMember = "vcName";
             cboChequeSet.ValueMember = "dcid";
         }
-        private async System.Threading.Tasks.Task RefreshcboCheque()
+        private void RefreshcboCheque()
         {
             int cidChequeSet = 0;
             if (cboChequeSet.SelectedValue is int)
@@ -96,13 +96,13 @@ namespace ElvoZa.Frm
 
             // The form's current dcChequeNumber is passed along with the set, so the list is built
             // knowing which number the dialog was opened with.
-            cboCheque.DataSource = await Cls.clsCheques.GetAllChequeNumbers(cidChequeSet, dcChequeNumber, true);
+            cboCheque.DataSource = Cls.clsCheques.GetAllChequeNumbers(cidChequeSet, dcChequeNumber, true);
             cboCheque.DisplayMember = "dcChequeNumber";
             cboCheque.ValueMember = "dcChequeNumber";
         }
-        private async System.Threading.Tasks.Task RefreshcboCustomerBranches()
+        private void RefreshcboCustomerBranches()
         {
-            cboCustomerBranches.DataSource = await clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.بانک_shobe, true);
+            cboCustomerBranches.DataSource = clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.بانک_shobe, true);
             cboCustomerBranches.DisplayMember = "vcName";
             cboCustomerBranches.ValueMember = "dcid";
         }
@@ -126,24 +126,24 @@ namespace ElvoZa.Frm
 
                 // This order matters. Each Refresh reads the SelectedValue of the combos above it,
                 // so a parent must be filled and selected before its child is refreshed.
-                await this.RefreshcboBanks();
+                this.RefreshcboBanks();
                 if (found) cboBank.SelectedValue = dtChequeSet.Rows[0]["dcidDicBank"].ToString();
 
-                await this.RefreshcboCities();
+                this.RefreshcboCities();
                 if (found) cboCity.SelectedValue = dtChequeSet.Rows[0]["dcidDicCity"].ToString();
 
-                await this.RefreshcboBranch();
+                this.RefreshcboBranch();
                 if (found) cboBranch.SelectedValue = dtChequeSet.Rows[0]["dcidBranch"].ToString();
 
-                await this.RefreshcboBankAccount();
+                this.RefreshcboBankAccount();
                 if (found) cboBankAccount.SelectedValue = dtChequeSet.Rows[0]["dcidBankAccount"].ToString();
 
-                await this.RefreshcboChequeSets();
+                this.RefreshcboChequeSets();
                 // The cheque set and cheque number are selected even when the set row was not
                 // found.
                 cboChequeSet.SelectedValue = this.dcidChequeSet.ToString();
 
-                await this.RefreshcboCheque();
+                this.RefreshcboCheque();
                 cboCheque.SelectedValue = this.dcChequeNumber.ToString();
 
                 this.pnlPay.Visible = true;
@@ -151,7 +151,7 @@ namespace ElvoZa.Frm
             }
             else
             {
-                await this.RefreshcboCustomerBranches();
+                this.RefreshcboCustomerBranches();
                 cboCustomerBranches.SelectedValue = this.dcidDicBranch.ToString();
                 this.txtChequeNumber.Text = this.dcChequeNumber.ToString();
                 this.txtCurrentAccount.Text = this.dcCurrentAccount.ToString();
@@ -160,54 +160,54 @@ namespace ElvoZa.Frm
                 this.pnlReceive.Visible = true;
             }
         }
-        private async void cboBank_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboBank_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await this.RefreshcboBranch();
-            await this.RefreshcboBankAccount();
+            this.RefreshcboBranch();
+            this.RefreshcboBankAccount();
         }
-        private async void cboCity_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboCity_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await this.RefreshcboBranch();
-            await this.RefreshcboBankAccount();
+            this.RefreshcboBranch();
+            this.RefreshcboBankAccount();
         }
-        private async void cboBranch_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboBranch_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await this.RefreshcboBankAccount();
+            this.RefreshcboBankAccount();
         }
-        private async void cboBankAccount_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboBankAccount_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await this.RefreshcboChequeSets();
+            this.RefreshcboChequeSets();
         }
-        private async void cboChequeSet_SelectedIndexChanged(object sender, EventArgs e)
+        private void cboChequeSet_SelectedIndexChanged(object sender, EventArgs e)
         {
-            await this.RefreshcboCheque();
+            this.RefreshcboCheque();
         }
-        private async void btnDicBank_Click(object sender, EventArgs e)
+        private void btnDicBank_Click(object sender, EventArgs e)
         {
             // The list is refreshed after the modal dictionary editor closes, so entries added
             // there show up at once.
             new SelnoLix.Frm.FrmlstDic_2(SelnoLix.Cls.ClsSyConstants.enuConstant.بانک, null).ShowDialog();
-            await this.RefreshcboBanks();
+            this.RefreshcboBanks();
         }
-        private async void BtnDicCity_Click(object sender, EventArgs e)
+        private void BtnDicCity_Click(object sender, EventArgs e)
         {
             new SelnoLix.Frm.FrmlstDic_2(SelnoLix.Cls.ClsSyConstants.enuConstant.شهر, null).ShowDialog();
-            await this.RefreshcboCities();
+            this.RefreshcboCities();
         }
-        private async void BtnDicBranch_Click(object sender, EventArgs e)
+        private void BtnDicBranch_Click(object sender, EventArgs e)
         {
             new frm_Trs_Branch().ShowDialog();
-            await this.RefreshcboBranch();
+            this.RefreshcboBranch();
         }
-        private async void btnBankAccount_Click(object sender, EventArgs e)
+        private void btnBankAccount_Click(object sender, EventArgs e)
         {
             new frm_trs_BankAccountsList().ShowDialog();
-            await this.RefreshcboBankAccount();
+            this.RefreshcboBankAccount();
         }
-        private async void btnChequeSet_Click(object sender, EventArgs e)
+        private void btnChequeSet_Click(object sender, EventArgs e)
         {
             new frm_Trs_ChequeSet(0).ShowDialog();
-            await this.RefreshcboChequeSets();
+            this.RefreshcboChequeSets();
         }
         private void frm_Trs_PaymentCheque_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -235,10 +235,10 @@ namespace ElvoZa.Frm
         {
             this.Close();
         }
-        private async void btnCustomerBranches_Click(object sender, EventArgs e)
+        private void btnCustomerBranches_Click(object sender, EventArgs e)
         {
             new SelnoLix.Frm.FrmlstDic_2(SelnoLix.Cls.ClsSyConstants.enuConstant.بانک_shobe, null).ShowDialog();
-            await this.RefreshcboCustomerBranches();
+            this.RefreshcboCustomerBranches();
         }
         private void btnSave_Click(object sender, EventArgs e)
         {

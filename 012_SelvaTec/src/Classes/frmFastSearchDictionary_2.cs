@@ -21,8 +21,8 @@ namespace SelvaTec.Classes
         private Control _Sender;
         private TextBox _txtDcid;
         private DataTable dtMain;
-        internal TextBox txtSearch;
-        internal ListBox lstItems;
+        private TextBox txtSearch;
+        private ListBox lstItems;
 
         private frmFastSearchDictionary_2()
         {
@@ -52,7 +52,7 @@ namespace SelvaTec.Classes
                 frmFastSearch = new frmFastSearchDictionary_2();
             frmFastSearch._Sender = control;
             frmFastSearch._txtDcid = txtDcid;
-            frmFastSearch.dtMain = Load((int)dcidDomain);
+            frmFastSearch.dtMain = ReadDomain((int)dcidDomain);
             frmFastSearch.lstItems.DataSource = frmFastSearch.dtMain.DefaultView;
             frmFastSearch.txtSearch.Text = e.KeyChar.ToString();
             frmFastSearch.ApplyFilter();
@@ -64,7 +64,7 @@ namespace SelvaTec.Classes
             e.Handled = true;
         }
 
-        private static DataTable Load(int dcidDomain)
+        private static DataTable ReadDomain(int dcidDomain)
         {
             DataTable dt = new DataTable();
             try

@@ -27,13 +27,13 @@ namespace SelvaTec.Frm
         public cls_Acc_Coding ObjClsCoding = new cls_Acc_Coding();
 
         private readonly cls_Acc_Taraz_Az.Enu_Taraz_Level _Level;
-        internal TextBox txtCode;
-        internal TextBox txtExplain;
-        internal ComboBox cboNature;
-        internal ComboBox cboAccontType;
-        internal CheckBox chkActive;
-        internal CheckBox chkHaveFollow;
-        internal CheckBox chkHaveDueDate;
+        private TextBox txtCode;
+        private TextBox txtExplain;
+        private ComboBox cboNature;
+        private ComboBox cboAccontType;
+        private CheckBox chkActive;
+        private CheckBox chkHaveFollow;
+        private CheckBox chkHaveDueDate;
 
         public Frm_Acc_CodingNewItem(cls_Acc_Taraz_Az.Enu_Taraz_Level Level)
         {

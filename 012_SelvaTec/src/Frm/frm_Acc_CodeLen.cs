@@ -19,7 +19,7 @@ namespace SelvaTec.Frm
         private readonly int dcidParent;
         private readonly int dcidDomainType;
         private readonly cls_Acc_Taraz_Az.Enu_Taraz_Level _Level;
-        internal NumericUpDown txtLen;
+        private NumericUpDown txtLen;
 
         public frm_Acc_CodeLen(int dcidParent, int dcidDomainType, cls_Acc_Taraz_Az.Enu_Taraz_Level Level)
         {

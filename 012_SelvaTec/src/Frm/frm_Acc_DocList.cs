@@ -1,18 +1,16 @@
 using System;
 using System.Data;
-using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Create_Properties;
+using SelvaTec.Classes;
 using ZARA;
-using Message = ZARA.Message;
 
 namespace SelvaTec.Frm
 {
     /// <summary>
-    /// The list of vouchers (tbl_Acc_DocumentHeader). In select mode a chosen voucher closes the
-    /// dialog with DialogResult.Yes and its id in dcid. bShowDeleted lists the deleted vouchers
-    /// instead of the others.
+    /// The list of vouchers (cls_Acc_DocumentHeader.Select_All). In select mode a chosen voucher
+    /// closes the dialog with DialogResult.Yes and its id in dcid. bShowDeleted lists the deleted
+    /// vouchers instead of the others.
     /// </summary>
     public class frm_Acc_DocList : ZARAForm
     {
@@ -62,34 +60,15 @@ namespace SelvaTec.Frm
 
         private void FillGrid()
         {
-            const string sql = @"SELECT adh.dcid,
-       adh.dcCodeReference,
-       adh.dcCode,
-       dbo.fn_MiladiToShamsi(adh.dDate, 0) AS dDate,
-       adh.vcSubject,
-       adh.dcBedehkar,
-       adh.dcBestankar
-FROM   tbl_Acc_DocumentHeader adh
-WHERE  ISNULL(adh.bDel, 0) = @bDel
-ORDER BY adh.dcCodeReference";
-            DataTable dt = new DataTable();
             try
             {
-                using (connectin cn = new connectin())
-                using (SqlCommand cmd = new SqlCommand(sql, cn.returned()))
-                {
-                    cmd.Parameters.Add("@bDel", SqlDbType.Bit).Value = bShowDeleted;
-                    cn.open();
-                    new SqlDataAdapter(cmd).Fill(dt);
-                    cn.close();
-                }
+                Grid.DataSource = new cls_Acc_DocumentHeader().Select_All("ISNULL(adh.bDel, 0) = " + (bShowDeleted ? "1" : "0") + " ");
+                Grid.Columns["dcid"].Visible = false;
             }
-            catch (Exception ex)
+            catch
             {
-                Message.ShowMessage("خطا در خواندن اطلاعات\n" + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                // No result (select shows a failed read): the list stays empty.
             }
-            Grid.DataSource = dt;
-            Grid.Columns["dcid"].Visible = false;
         }
 
         private void btnSelect_Click(object sender, EventArgs e)

@@ -13,7 +13,7 @@ namespace RalroLor.GUI
     /// </summary>
     public class FrmHistory : ZARA.ZARAForm
     {
-        public SelvivikDataGridView Grid;
+        private SelvivikDataGridView Grid;
         private readonly int _dcid;
 
         public FrmHistory(int dcid)
@@ -33,7 +33,7 @@ namespace RalroLor.GUI
             Load += (s, e) => GridBind();
         }
 
-        public void GridBind()
+        private void GridBind()
         {
             dboperation dbo = new dboperation();
             dbo.objcmd.CommandText = @"WITH h AS (

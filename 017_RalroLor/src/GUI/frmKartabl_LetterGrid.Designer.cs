@@ -634,7 +634,7 @@ namespace RalroLor.GUI
                 lbCboCondition.Visible = cbodcidDomainCondition.Visible = false;
                 lbErja.Visible = cbodcidErjaShodeBe.Visible = false;
             }
-            RalroLor.Utility.clsComboCheckBox.FillCheckBoxComboBox(cbodcidDomainCondition, dt1, "DisplayMember", true);
+            SelnoLix.Cls.ClsSetting.clsComboCheckBox.FillCheckBoxComboBox(cbodcidDomainCondition, dt1, "DisplayMember", true);
             for (int i = 0; i < 2; i++)
                 cbodcidDomainCondition.CheckBoxItems[i].Checked = true;
 

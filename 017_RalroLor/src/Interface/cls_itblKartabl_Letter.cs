@@ -111,17 +111,12 @@ namespace RalroLor.Interface
 
         /// <summary>
         /// Opens the document a letter points at: its type (tbSyConstants 809-814, under 808) names
-        /// the screen, dcidObject the record. One case a type whose screen is in the program; the
-        /// others, like the inbox's own type 813, have nothing to show.
+        /// the screen, dcidObject the record. No type is joined to a screen yet, so each says there is
+        /// nothing to show.
         /// </summary>
         public static void ShowRelatedDoc(int dcidDomainType, int dcidObject)
         {
-            switch (dcidDomainType)
-            {
-                default:
-                    ZARA.Message.ShowMessage("هیچ موردی برای مشاهده وجود ندارد");
-                    break;
-            }
+            ZARA.Message.ShowMessage("هیچ موردی برای مشاهده وجود ندارد");
         }
 
         /// <summary>The letter's fields as the procedures' parameters; an unset date goes as NULL.</summary>

@@ -17,7 +17,6 @@ using System.Windows.Forms;
 using ZARA;
 using Message = ZARA.Message;
 using static BraroRio.SelvivikGrid.ClsGridFunction;
-using static SelvaTec.Cls.ClsScript.EnuConstants;
 using static EvlaTra.Cls.ClsScript.EnuConstants;
 
 

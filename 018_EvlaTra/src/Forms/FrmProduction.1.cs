@@ -4,15 +4,13 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using BraroRio.SelvivikGrid;
-using SelnoLix.Frm;
-using Message = ZARA.Message;
 
 namespace EvlaTra.Forms
 {
     /// <summary>
     /// A production run (prd.tblProductionHeader): the product card and warehouses, the products made
     /// and their quantities (Grid), and, per unit of each product, the raw materials, waste and costs
-    /// of its enabled formula (_dtRawMaterial, _dtWasteMaterial, _dtCost). Guid.Empty opens a new run.
+    /// (_dtRawMaterial, _dtWasteMaterial, _dtCost). Guid.Empty opens a new run.
     /// </summary>
     public partial class FrmProduction : ZARA.ZARAForm
     {
@@ -114,53 +112,6 @@ namespace EvlaTra.Forms
                 foreach (tblProductionCost c in costs)
                     _dtCost.Rows.Add(c.dcidKalaProduct ?? 0, c.dcidCertain ?? 0, Code(codes, c.dcidCertain), c.dcidTafsil ?? 0, Code(codes, c.dcidTafsil), c.dcPrice);
             }
-        }
-
-        private void btnAddProduct_Click(object sender, EventArgs e)
-        {
-            if (btnSave_Movaghat.Enabled == false)
-            {
-                return;
-            }
-            frmSearch _searchForm = new frmSearch("tblKalaHeader", "vcName", "dcid", true, "dcid");
-            if (_searchForm.ShowDialog() == DialogResult.OK && _searchForm.dcidResult != -1)
-            {
-                AddProduct(_searchForm.dcidResult);
-            }
-        }
-
-        /// <summary>
-        /// Adds a product to the run with its enabled formula's raw materials, waste and costs per unit
-        /// made. A product with no enabled formula is refused; a product already listed is ignored.
-        /// </summary>
-        bool AddProduct(int dcidKala)
-        {
-            DataTable dtProduct = Grid.DataSource as DataTable;
-            if (dtProduct.Select("dcidKala = " + dcidKala).Length > 0)
-            {
-                return false;
-            }
-            using (var db = new dbProductionEntities())
-            {
-                tblKalaHeader kala = db.tblKalaHeaders.Where(q => q.dcid == dcidKala).FirstOrDefault();
-                tblFormulaHeader formula = db.tblFormulaHeaders.Where(f => f.bEnable && !f.bDel && db.tblFormulaBody_Product.Any(p => p.uIdFormulaHeader == f.uId && p.dcidKalaProduct == dcidKala)).FirstOrDefault();
-                if (kala == null || formula == null)
-                {
-                    Message.ShowMessage("برای این کالا فرمول فعالی تعریف نشده است", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return false;
-                }
-
-                int dcidWaste = (int)Cls.ClsScript.EnuConstants.ضایعات_در_فرمول_تولید;
-                foreach (tblFormulaBody_Kala m in db.tblFormulaBody_Kala.Where(q => q.uIdHeader == formula.uId).ToList())
-                    (m.dcidDomain == dcidWaste ? _dtWasteMaterial : _dtRawMaterial).Rows.Add(dcidKala, m.dcidKala, m.dcidUnit, m.dcValue);
-                List<tblFormulaBody_Cost> costs = db.tblFormulaBody_Cost.Where(q => q.uIdHeader == formula.uId).ToList();
-                Dictionary<int, long> codes = Codes(db, costs.Select(q => q.dcidCertain).Concat(costs.Select(q => (int?)q.dcidTafsil)));
-                foreach (tblFormulaBody_Cost c in costs)
-                    _dtCost.Rows.Add(dcidKala, c.dcidCertain ?? 0, Code(codes, c.dcidCertain), c.dcidTafsil, Code(codes, c.dcidTafsil), c.dcPrice);
-
-                dtProduct.Rows.Add(dcidKala, kala.vcName, 0m);
-            }
-            return true;
         }
 
         /// <summary>The codes (tbl_Acc_Coding.dcCode) of the accounts with the given ids.</summary>

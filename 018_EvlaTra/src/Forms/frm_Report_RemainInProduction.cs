@@ -9,7 +9,7 @@ namespace EvlaTra.Forms
 {
     /// <summary>
     /// What remains on the production line up to a date: the active product cards are listed, the
-    /// ticked ones (or the highlighted one) go to Proc_GetProductionReport_Remain. Opened from 012's
+    /// ticked ones go to Proc_GetProductionReport_Remain. Opened from 012's
     /// settings screen and the menu.
     /// </summary>
     public partial class frm_Report_RemainInProduction : ZARA.ZARAForm
@@ -51,8 +51,6 @@ namespace EvlaTra.Forms
             DataTable dt = Grid_StkProduct.DataSource as DataTable;
             foreach (DataRow dr in dt.Select("bSelect = true"))
                 dtIds.Rows.Add(dr["dcid"]);
-            if (dtIds.Rows.Count == 0 && Grid_StkProduct.SelectedRows.Count > 0)
-                dtIds.Rows.Add(Grid_StkProduct.SelectedRows[0].Cells["dcid"].Value);
             if (dtIds.Rows.Count == 0)
                 return;
             DataSet ds = ClsProductionReports.ExcProc_GetProductionReport_Remain(dtIds, txt_dDateEnd.SelectedDateTime);

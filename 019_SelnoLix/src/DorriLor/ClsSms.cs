@@ -10,7 +10,6 @@ namespace DorriLor
     /// </summary>
     public class ClsSms
     {
-        public int dcid = -1;
         public DateTime dcDateCreate;
         public DateTime dcDateSend;
         /// <summary>0 waiting, anything else handled by the service.</summary>

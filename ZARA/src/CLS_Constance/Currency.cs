@@ -11,8 +11,7 @@ namespace ZARA.CLS_Constance
         withoutSign = None,
         Rial = 1,
         ریال = Rial,
-        Toman = 2,
-        تومان = Toman,
+        تومان = 2,
         Dollar = 3,
         BUY = 4
     }

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -35,7 +34,6 @@ namespace ZARA.Controls
         public bool IsAcceptNullOnLeave { get; set; }
 
         /// <summary>True when the box holds no date; setting false fills an empty box with today.</summary>
-        [Browsable(false)]
         public bool IsNull
         {
             get { return TryGetDate(base.Text) == null; }
@@ -65,7 +63,6 @@ namespace ZARA.Controls
         }
 
         /// <summary>The date shown, as a Gregorian DateTime (time 00:00). Setting a date the Persian calendar can't hold empties the box.</summary>
-        [Browsable(false)]
         public DateTime SelectedDateTime
         {
             get

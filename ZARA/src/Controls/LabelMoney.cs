@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using ZARA.CLS_Constance;
 
@@ -19,7 +18,6 @@ namespace ZARA.Controls
 
         public Currency Sign { get; set; }
 
-        [Browsable(false)]
         public string Value
         {
             get { return base.Text.Replace(",", ""); }

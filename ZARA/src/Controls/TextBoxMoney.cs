@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Windows.Forms;
 using ZARA.CLS_Constance;
 
@@ -23,17 +22,14 @@ namespace ZARA.Controls
         public bool Comma { get; set; }
 
         /// <summary>Allow a decimal point.</summary>
-        [DefaultValue(true)]
         public bool Dot { get; set; }
 
         /// <summary>Keep leading zeros (phone numbers and the like).</summary>
-        [DefaultValue(false)]
         public bool AllowFirstZero { get; set; }
 
         public Currency Sign { get; set; }
 
         /// <summary>The number as typed, without thousands separators ("" when empty).</summary>
-        [Browsable(false)]
         public string Value
         {
             get { return base.Text.Replace(",", ""); }

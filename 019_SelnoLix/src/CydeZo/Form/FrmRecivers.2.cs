@@ -23,8 +23,8 @@ namespace CydeZo.Form
         /// <summary>The persons chosen before (their dcid are ticked again in a new search).</summary>
         private readonly DataTable dtIn;
 
-        /// <summary>tblTagsRelationObjects.dcidDomain of persons (020's ClsTags.enuDomainTag.اشخاص).</summary>
-        private const int dcidDomainTagPersons = 152;
+        /// <summary>tblTagsRelationObjects.dcidDomain of persons.</summary>
+        private const int dcidDomainTagPersons = (int)fenmeNia.Classes.ClsTags.enuDomainTag.اشخاص;
 
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.CheckBox chCountBuy;
@@ -368,12 +368,6 @@ namespace CydeZo.Form
             public bool bAnd;
         }
 
-        private static string Ids(string vcIds)
-        {
-            // Ids come from the program's own lists; anything that is not a number is dropped.
-            return string.Join(",", (vcIds ?? "").Split(',').Select(s => s.Trim()).Where(s => long.TryParse(s, out long n)));
-        }
-
         private static decimal Money(ZARA.Controls.TextBoxMoney txt)
         {
             decimal d;
@@ -396,6 +390,7 @@ namespace CydeZo.Form
                     conditions.Add(new Condition { vcSql = vcSql, bAnd = Pair("And", vcPair).Permission });
             };
             Func<string, object, string> p = (name, value) => { lsParams.Add(new SqlParameter(name, value)); return "@" + name; };
+            Func<string, string, string> ids = (name, vcIds) => "(SELECT CAST(t.[Value] AS INT) FROM dbo.fn_ConvertVarcharTOTable_IndexChar(" + p(name, vcIds) + ", ',') t)";
 
             // In the order the tabs show them: the general tab, then times/credit/counts, then occasions.
             if (chkName.Checked)
@@ -448,27 +443,27 @@ namespace CydeZo.Form
                 vcWhere += "\n AND tc.dcidCity = " + p("dcidCity", SelectedId(cboCity));
             if (SelectedId(cboRegion) > 0)
                 vcWhere += "\n AND tc.dcidRegion = " + p("dcidRegion", SelectedId(cboRegion));
-            string vcGroups = Ids(SelnoLix.Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(cboMultyGroups, "dcid"));
+            string vcGroups = SelnoLix.Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(cboMultyGroups, "dcid") ?? "";
             if (vcGroups != "")
-                vcWhere += "\n AND tc.dcidGroup IN (" + vcGroups + ")";
+                vcWhere += "\n AND tc.dcidGroup IN " + ids("vcGroups", vcGroups);
             if (!string.IsNullOrEmpty(uscEge1.vcResult))
             {
                 string[] ege = uscEge1.vcResult.Split(',');
                 vcWhere += "\n AND DATEDIFF(YEAR, tc.dDateTavalod, GETDATE()) BETWEEN " + p("dcEgeFrom", int.Parse(ege[0])) + " AND " + p("dcEgeTo", int.Parse(ege[1]));
             }
-            string vcKala = Ids(uC_KalaFilter1.vcIdSelectedKala);
+            string vcKala = uC_KalaFilter1.vcIdSelectedKala ?? "";
             if (vcKala != "" && (chkSearchkala.Checked || chkSearchkala_Revert.Checked))
-                vcWhere += "\n AND " + (chkSearchkala_Revert.Checked ? "NOT " : "") + "EXISTS (SELECT 1 FROM tblSaleHeader sh INNER JOIN tblSaleBody sb ON sb.dcidHeader = sh.dcid WHERE sh.dcidClient = tc.dcid AND sb.dcidKala IN (" + vcKala + "))";
+                vcWhere += "\n AND " + (chkSearchkala_Revert.Checked ? "NOT " : "") + "EXISTS (SELECT 1 FROM tblSaleHeader sh INNER JOIN tblSaleBody sb ON sb.dcidHeader = sh.dcid WHERE sh.dcidClient = tc.dcid AND sb.dcidKala IN " + ids("vcKala", vcKala) + ")";
             string vcTags = string.Join(",", Creator_panleTages.Controls.OfType<CheckBox>().Where(c => c.Checked).Select(c => c.Tag.ToString()));
             if (vcTags != "")
-                vcWhere += "\n AND tc.dcid IN (SELECT tr.dcidObject FROM tblTagsRelationObjects tr WHERE tr.dcidDomain = " + p("dcidDomainTag", dcidDomainTagPersons) + " AND ISNULL(tr.bDel, 0) = 0 AND tr.dcidTag IN (" + vcTags + "))";
+                vcWhere += "\n AND tc.dcid IN (SELECT tr.dcidObject FROM tblTagsRelationObjects tr WHERE tr.dcidDomain = " + p("dcidDomainTag", dcidDomainTagPersons) + " AND ISNULL(tr.bDel, 0) = 0 AND tr.dcidTag IN " + ids("vcTags", vcTags) + ")";
             if (chkMoaref.Checked && lstMoaref.Items.Count > 0)
-                vcWhere += "\n AND tc.dcidMoaref IN (" + string.Join(",", lstMoaref.Items.Cast<MoarefItem>().Select(m => m.dcid)) + ")";
+                vcWhere += "\n AND tc.dcidMoaref IN " + ids("vcMoaref", string.Join(",", lstMoaref.Items.Cast<MoarefItem>().Select(m => m.dcid)));
             if (ucPropertyReports1.dcidObjectTypeToProperty > 0)
             {
                 DataTable dtProperty = ucPropertyReports1.ExecuteSelect();
                 if (dtProperty != null)
-                    vcWhere += "\n AND tc.dcid IN (" + (dtProperty.Rows.Count == 0 ? "-1" : string.Join(",", dtProperty.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])))) + ")";
+                    vcWhere += "\n AND tc.dcid IN " + ids("vcProperty", dtProperty.Rows.Count == 0 ? "-1" : string.Join(",", dtProperty.Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0]))));
             }
 
             lsParams.Add(new SqlParameter("dcidSale", (int)ClsSyConstants.enuSaleOrBackSale.فروش));

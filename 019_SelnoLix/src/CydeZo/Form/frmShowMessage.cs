@@ -6,15 +6,12 @@ namespace CydeZo.Form
     /// <summary>One received message: its sender and its text (read only).</summary>
     public class frmShowMessage : ZARAForm
     {
-        /// <summary>The sender's client id, -1 or 0 when the number belongs to no client.</summary>
-        public readonly int dcidClient;
         internal Label lblSender;
         internal TextBox txtBody;
         internal Button btnClose;
 
         public frmShowMessage(string vcSender, string vcBody, int dcidClient)
         {
-            this.dcidClient = dcidClient;
             lblSender = new Label { Dock = DockStyle.Top, Height = 28, Text = vcSender, TextAlign = System.Drawing.ContentAlignment.MiddleRight };
             txtBody = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, Text = vcBody };
             btnClose = new Button { Dock = DockStyle.Bottom, Text = "خروج" };

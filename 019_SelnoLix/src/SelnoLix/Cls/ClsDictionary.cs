@@ -20,6 +20,8 @@ namespace SelnoLix.Cls
         public string vcField_1 = "";
         public string vcField_2 = "";
         public int dcRank;
+        /// <summary>The table Write stores in (FrmlstDic_2 keeps its entries in tblDictionary_2).</summary>
+        public string vcTable = "tblDictionary";
 
         private readonly select objs = new select();
 
@@ -66,12 +68,12 @@ namespace SelnoLix.Cls
         {
             if (dcid == -1)
             {
-                object id = ClsParamSql.Scalar(@"INSERT INTO tblDictionary (vcName, vcCode, dcidParent, dcidDomain, bEnable, vcField_1, vcField_2, dcRank)
+                object id = ClsParamSql.Scalar(@"INSERT INTO " + vcTable + @" (vcName, vcCode, dcidParent, dcidDomain, bEnable, vcField_1, vcField_2, dcRank)
 VALUES (@vcName, @vcCode, @dcidParent, @dcidDomain, @bEnable, @vcField_1, @vcField_2, @dcRank); SELECT CAST(SCOPE_IDENTITY() AS INT)", vcServerName, Parameters());
                 dcid = id == null || id == DBNull.Value ? -1 : Convert.ToInt32(id);
                 return dcid;
             }
-            ClsParamSql.Execute(@"UPDATE tblDictionary SET vcName = @vcName, vcCode = @vcCode, dcidParent = @dcidParent, dcidDomain = @dcidDomain, bEnable = @bEnable,
+            ClsParamSql.Execute(@"UPDATE " + vcTable + @" SET vcName = @vcName, vcCode = @vcCode, dcidParent = @dcidParent, dcidDomain = @dcidDomain, bEnable = @bEnable,
   vcField_1 = @vcField_1, vcField_2 = @vcField_2, dcRank = @dcRank WHERE dcid = @dcid", vcServerName, Parameters());
             return dcid;
         }

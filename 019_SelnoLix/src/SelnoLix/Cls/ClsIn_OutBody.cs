@@ -92,18 +92,8 @@ WHERE sb.dcidKala = @dcidKala AND sh.dcidDomain IN (@dcSale, @dcBack) AND CAST(s
         /// </summary>
         public static DataTable GetGardeshKala(int dcidKala, string vcStockIds, DateTime dTo, int dcKindCalc)
         {
-            using (Create_Properties.connectin cn = new Create_Properties.connectin())
-            using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("Proc_Stock_GardeshKala", cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
-            using (System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter(cmd))
-            {
-                cmd.Parameters.AddWithValue("@dcidKala", dcidKala);
-                cmd.Parameters.AddWithValue("@vcIdStocks", vcStockIds ?? "");
-                cmd.Parameters.AddWithValue("@dTo", dTo);
-                cmd.Parameters.AddWithValue("@dcKindCalc", dcKindCalc);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                return dt;
-            }
+            return ClsParamSql.Proc("Proc_Stock_GardeshKala", ClsParamSql.P("@dcidKala", dcidKala), ClsParamSql.P("@vcIdStocks", vcStockIds ?? ""),
+                ClsParamSql.P("@dTo", dTo), ClsParamSql.P("@dcKindCalc", dcKindCalc));
         }
 
         /// <summary>The goods (dcidKala) of stock documents given as "id,id".</summary>

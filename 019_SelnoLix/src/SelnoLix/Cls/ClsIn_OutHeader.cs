@@ -35,10 +35,10 @@ namespace SelnoLix.Cls
 
         private const string vcColumns = "dcid, dcNo, dcAtf, dcFactor, dcidSender, dcidReciver, dDate, dDateFactor, dcDomainType, dcDomainFlag, dcDiscount, dcOverPrice, dcTax, dDateRialy, dcidSanad, dDateSanad, dcidProvider, bDel, dcPrice, vcExplain";
 
-        /// <summary>Headers meeting the caller's "where …"; bOrderByDate lists them by date (then number).</summary>
+        /// <summary>Headers meeting the caller's "where …", by date (then number).</summary>
         public DataTable Select_All(string vcCondition = "", bool bOrderByDate = false)
         {
-            return new select().selected_DataTable("SELECT " + vcColumns + " FROM tblIn_OutHeader " + vcCondition + (bOrderByDate ? " ORDER BY dDateFactor, dcNo, dcid" : ""));
+            return new select().selected_DataTable("SELECT " + vcColumns + " FROM tblIn_OutHeader " + vcCondition + " ORDER BY dDateFactor, dcNo, dcid");
         }
 
         /// <summary>Headers meeting the caller's "where …", leaving out deleted ones, in number order.</summary>

@@ -64,6 +64,20 @@ namespace SelnoLix.Cls
             }
         }
 
+        /// <summary>Runs a stored procedure; its first result set.</summary>
+        public static DataTable Proc(string vcProc, params SqlParameter[] parameters)
+        {
+            using (connectin cn = new connectin())
+            using (SqlCommand cmd = new SqlCommand(vcProc, cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
+            using (SqlDataAdapter da = new SqlDataAdapter(cmd))
+            {
+                cmd.Parameters.AddRange(parameters);
+                DataTable dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+
         public static SqlParameter P(string name, object value)
         {
             return new SqlParameter(name, value ?? System.DBNull.Value);

@@ -7,7 +7,6 @@ namespace SelnoLix.Cls
     /// <summary>A supplier of tblProvider.</summary>
     public class ClsProvider
     {
-        public int dcid = -1;
         public string vcFirstName = "";
         public string vcLastName = "";
 
@@ -19,9 +18,8 @@ namespace SelnoLix.Cls
 
         public void Fill(int dcid, string vcServerName)
         {
-            DataTable dt = ClsParamSql.Select("SELECT dcid, vcFirstName, vcLastName FROM tblProvider WHERE dcid = @dcid", vcServerName, ClsParamSql.P("dcid", dcid));
+            DataTable dt = ClsParamSql.Select("SELECT vcFirstName, vcLastName FROM tblProvider WHERE dcid = @dcid", vcServerName, ClsParamSql.P("dcid", dcid));
             DataRow r = dt != null && dt.Rows.Count > 0 ? dt.Rows[0] : null;
-            this.dcid = r == null ? -1 : Convert.ToInt32(r["dcid"]);
             vcFirstName = r == null ? "" : r["vcFirstName"].ToString();
             vcLastName = r == null ? "" : r["vcLastName"].ToString();
         }

@@ -6,17 +6,16 @@ namespace SelnoLix.Cls
     /// <summary>Old and external codes / barcodes of goods (tblRelation_OldKalaToNewKala: dcOldKala → dcNewkala).</summary>
     public class ClsRelation_OldKalaToNewKala
     {
-        public int dcid = -1;
         public string dcOldKala = "";
         public int dcNewkala;
         public bool bAcTive = true;
 
-        /// <summary>Stores the link; with bOnlyNew an existing identical link is not stored twice.</summary>
+        /// <summary>Stores the link; an existing identical link is not stored twice.</summary>
         public bool Write(bool bOnlyNew)
         {
-            ClsParamSql.Execute(@"IF @bOnlyNew = 0 OR NOT EXISTS (SELECT 1 FROM tblRelation_OldKalaToNewKala WHERE dcOldKala = @dcOldKala AND dcNewkala = @dcNewkala)
+            ClsParamSql.Execute(@"IF NOT EXISTS (SELECT 1 FROM tblRelation_OldKalaToNewKala WHERE dcOldKala = @dcOldKala AND dcNewkala = @dcNewkala)
 INSERT INTO tblRelation_OldKalaToNewKala (dcOldKala, dcNewkala, bAcTive) VALUES (@dcOldKala, @dcNewkala, @bAcTive)", "",
-                ClsParamSql.P("bOnlyNew", bOnlyNew), ClsParamSql.P("dcOldKala", dcOldKala ?? ""), ClsParamSql.P("dcNewkala", dcNewkala), ClsParamSql.P("bAcTive", bAcTive));
+                ClsParamSql.P("dcOldKala", dcOldKala ?? ""), ClsParamSql.P("dcNewkala", dcNewkala), ClsParamSql.P("bAcTive", bAcTive));
             return true;
         }
 

@@ -37,7 +37,7 @@ namespace SelnoLix.Frm
         }
 
         /// <summary>The script's batches: the text between "GO" words that end a line.</summary>
-        public static string[] Batches(string vcScript)
+        private static string[] Batches(string vcScript)
         {
             return Array.FindAll(Regex.Split(vcScript, @"\bGO[ \t]*(?:\r?\n|$)", RegexOptions.IgnoreCase), b => b.Trim() != "");
         }

@@ -10,12 +10,10 @@ namespace SelnoLix.Frm
     /// </summary>
     public class FrmDepartmentGoal : ZARAForm
     {
-        public readonly int dcidDepartment;
         private Button btnClose;
 
         public FrmDepartmentGoal(int dcidDepartment, string vcNameDepartment)
         {
-            this.dcidDepartment = dcidDepartment;
             btnClose = new Button { Name = "btnClose", Text = "خروج", Dock = DockStyle.Bottom };
             btnClose.Click += (s, e) => Close();
             Controls.Add(btnClose);

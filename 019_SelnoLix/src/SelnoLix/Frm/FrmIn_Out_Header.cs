@@ -18,7 +18,6 @@ namespace SelnoLix.Frm
         private readonly ClsIn_OutHeader clsHeader = new ClsIn_OutHeader();
         private readonly int dcDomainType;
         private readonly enuSave enuSaveStage;
-        private readonly bool bShowOnly;
         private DataTable dtBody;
 
         private ComboBox cbo_Sender;
@@ -39,7 +38,6 @@ namespace SelnoLix.Frm
         {
             dcDomainType = (int)enuType;
             enuSaveStage = enuSave;
-            this.bShowOnly = bShowOnly;
             InitializeComponent();
             FillStocks();
             if (dcidHeader > 0)

@@ -18,20 +18,14 @@ namespace SelnoLix.Frm
 
         /// <param name="bShowOnly">True at every caller: the turnover is read-only.</param>
         /// <param name="bFromFirstDocument">True at every caller: the turnover runs from the first document.</param>
-        /// <param name="dcidDocumentSelected">A document row to select (0 for none).</param>
+        /// <param name="dcidDocumentSelected">0 at every caller.</param>
         /// <param name="bJustSale">False at every caller.</param>
         public FrmKalaGardesh(int dcidKala, bool bShowOnly, string vcNameKala, string vcStockIds, DateTime dTo,
             bool bFromFirstDocument, int dcidDocumentSelected, enu_kindForm enuKind, bool bJustSale = false)
         {
             InitializeComponent();
             lbFormText.Text = Text = "گردش کالا - " + vcNameKala;
-            DataTable dt = ClsIn_OutBody.GetGardeshKala(dcidKala, vcStockIds ?? "", dTo, (int)enuKind);
-            dgrMaster.DataSource = dt;
-            if (dt != null && dcidDocumentSelected > 0 && dt.Columns.Contains("dcidHeader"))
-            {
-                foreach (DataGridViewRow row in dgrMaster.Rows)
-                    row.Selected = Convert.ToString(row.Cells["dcidHeader"].Value) == dcidDocumentSelected.ToString();
-            }
+            dgrMaster.DataSource = ClsIn_OutBody.GetGardeshKala(dcidKala, vcStockIds ?? "", dTo, (int)enuKind);
         }
 
         private void InitializeComponent()

@@ -7,25 +7,24 @@ using ZARA;
 namespace SelnoLix.Frm
 {
     /// <summary>
-    /// The suppliers list (tblProvider, active ones). With multi-select the ticked suppliers'
-    /// ids are vcidselected (comma-separated) after OK.
+    /// The suppliers list (tblProvider, active ones). The ticked suppliers' ids are vcidselected
+    /// (comma-separated) after OK.
     /// </summary>
     public class FrmLstProvider : ZARAForm
     {
         public string vcidselected = "";
-        private readonly bool bMultiSelect;
         private DataGridView dgrMaster;
         private Button btnOk;
         private Button btnClose;
 
         /// <param name="bFirst">False at every caller.</param>
         /// <param name="vcFirst">"" at every caller.</param>
+        /// <param name="bMultiSelect">True at every caller.</param>
         public FrmLstProvider(bool bFirst, string vcFirst, bool bMultiSelect)
         {
-            this.bMultiSelect = bMultiSelect;
             InitializeComponent();
             DataTable dt = new ClsProvider().Select_All(" where bActive=1");
-            if (dt != null && bMultiSelect)
+            if (dt != null)
                 dt.Columns.Add("bSelect", typeof(bool)).DefaultValue = false;
             dgrMaster.DataSource = dt;
         }
@@ -35,16 +34,9 @@ namespace SelnoLix.Frm
             dgrMaster.EndEdit();
             vcidselected = "";
             if (dgrMaster.DataSource is DataTable dt)
-            {
-                if (bMultiSelect)
-                {
-                    foreach (DataRow r in dt.Rows)
-                        if (r["bSelect"] != DBNull.Value && (bool)r["bSelect"])
-                            vcidselected += (vcidselected == "" ? "" : ",") + r["dcid"];
-                }
-                else if (dgrMaster.CurrentRow != null)
-                    vcidselected = Convert.ToString(dgrMaster.CurrentRow.Cells["dcid"].Value);
-            }
+                foreach (DataRow r in dt.Rows)
+                    if (r["bSelect"] != DBNull.Value && (bool)r["bSelect"])
+                        vcidselected += (vcidselected == "" ? "" : ",") + r["dcid"];
             DialogResult = DialogResult.OK;
             Close();
         }

@@ -297,13 +297,11 @@ namespace SelnoLix.Frm
             // The exchange with the server that would receive them is in no file of the program.
         }
 
-        /// <summary>Clears every table's last receive date, so each is received again from the start.</summary>
+        /// <summary>Clears the selected tables' last receive date, so each is received again from the start.</summary>
         private void تغییرتاریخردیفانتخابیبهتاریخاولیهToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (!(dgrMaster.DataSource is DataTable dt))
-                return;
-            foreach (DataRow r in dt.Rows)
-                ClsParamSql.Execute("UPDATE tblRSDataServer SET dlastDateRecive = NULL WHERE dcid = @dcid", "", ClsParamSql.P("dcid", Convert.ToInt32(r["dcid"])));
+            foreach (DataGridViewRow r in dgrMaster.SelectedRows)
+                ClsParamSql.Execute("UPDATE tblRSDataServer SET dlastDateRecive = NULL WHERE dcid = @dcid", "", ClsParamSql.P("dcid", Convert.ToInt32(r.Cells["dcid"].Value)));
             RefreshGrid();
         }
 

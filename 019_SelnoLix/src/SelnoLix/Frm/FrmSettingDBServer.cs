@@ -10,6 +10,7 @@ namespace SelnoLix.Frm
     public partial class FrmSettingDBServer : ZARA.ZARAForm
     {
 
+
         #region  Constructor
 
         public FrmSettingDBServer()

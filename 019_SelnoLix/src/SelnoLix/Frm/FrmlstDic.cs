@@ -9,12 +9,14 @@ namespace SelnoLix.Frm
     /// <summary>
     /// The dictionary entries of one kind (tblDictionary.dcidDomain), under one parent entry when
     /// one is given: the user adds an entry or renames or disables one in the grid, and saves.
+    /// FrmlstDic_2 shows tblDictionary_2 the same way.
     /// </summary>
     public class FrmlstDic : ZARAForm
     {
         private readonly ClsSyConstants.enuConstant enuDomain;
         private readonly int dcidParent;
         private readonly string vcServerName;
+        private readonly string vcTable;
         private DataTable dtDic;
         private DataGridView dgrMaster;
         private Button btnSave;
@@ -22,7 +24,13 @@ namespace SelnoLix.Frm
 
         /// <param name="dcidParent">The parent entry (0 or less for none).</param>
         public FrmlstDic(ClsSyConstants.enuConstant enuDomain, int dcidParent, string vcServerName)
+            : this(enuDomain, dcidParent, vcServerName, "tblDictionary")
         {
+        }
+
+        protected FrmlstDic(ClsSyConstants.enuConstant enuDomain, int dcidParent, string vcServerName, string vcTable)
+        {
+            this.vcTable = vcTable;
             this.enuDomain = enuDomain;
             this.dcidParent = dcidParent;
             this.vcServerName = vcServerName ?? "";
@@ -40,7 +48,7 @@ namespace SelnoLix.Frm
             dtDic.Columns.Add("bEnable", typeof(bool));
             dtDic.Columns["dcid"].DefaultValue = -1;
             dtDic.Columns["bEnable"].DefaultValue = true;
-            DataTable dt = ClsParamSql.Select("SELECT dcid, vcName, vcCode, bEnable FROM tblDictionary WHERE dcidDomain = @dcidDomain" + (dcidParent > 0 ? " AND dcidParent = @dcidParent" : "") + " ORDER BY dcRank, vcName",
+            DataTable dt = ClsParamSql.Select("SELECT dcid, vcName, vcCode, bEnable FROM " + vcTable + " WHERE dcidDomain = @dcidDomain" + (dcidParent > 0 ? " AND dcidParent = @dcidParent" : "") + " ORDER BY dcRank, vcName",
                 vcServerName, ClsParamSql.P("dcidDomain", (int)enuDomain), ClsParamSql.P("dcidParent", dcidParent));
             if (dt != null)
                 foreach (DataRow r in dt.Rows)
@@ -66,6 +74,7 @@ namespace SelnoLix.Frm
                     continue;
                 ClsDictionary cls = new ClsDictionary
                 {
+                    vcTable = vcTable,
                     dcid = r["dcid"] == DBNull.Value ? -1 : Convert.ToInt32(r["dcid"]),
                     vcName = Convert.ToString(r["vcName"]).Trim(),
                     vcCode = Convert.ToString(r["vcCode"]),

@@ -10,21 +10,18 @@ namespace SelnoLix.Frm
 {
     /// <summary>
     /// Searches one table by its display column (goods by default) and returns the picked row's
-    /// id in dcidResult (-1 for none); with multi-select the ticked ids are vcidKalaSelected
-    /// (and vcResultIdKala), with quantity 1 each in vcValueKalaSelected.
+    /// id in dcidResult (-1 for none).
     /// </summary>
     public class frmSearch : ZARAForm
     {
         public int dcidResult = -1;
         public string vcidKalaSelected = "";
-        public string vcResultIdKala = "";
         public string vcValueKalaSelected = "";
         public decimal dcValRemaind = 1;
         public string vcCode_Selected = "";
         public string vcEnglishName = "";
         public bool bNeedCalc_Prepayment_byTafsil;
         private readonly string vcTable, vcDisplayColumn, vcIdColumn;
-        private readonly bool bMultiSelect;
         private TextBox txtSearch;
         private DataGridView dgrMaster;
         private Button btnOk;
@@ -40,7 +37,6 @@ namespace SelnoLix.Frm
             vcTable = Identifier(_vcTable, "tblKalaHeader");
             vcDisplayColumn = Identifier(_vcDisplayColumn, "vcName");
             vcIdColumn = Identifier(_vcIdColumn != "" ? _vcIdColumn : vcValueColumn, "dcid");
-            bMultiSelect = _bMultiSelect;
             InitializeComponent();
             RefreshGrid();
         }
@@ -56,28 +52,14 @@ namespace SelnoLix.Frm
             DataTable dt = ClsParamSql.Select("SELECT TOP 500 [" + vcIdColumn + "] AS dcid, [" + vcDisplayColumn + "] AS vcName FROM [" + vcTable + "]"
                 + " WHERE @vcText = '' OR [" + vcDisplayColumn + "] LIKE '%' + @vcText + '%' OR CAST([" + vcIdColumn + "] AS NVARCHAR(50)) = @vcText ORDER BY [" + vcDisplayColumn + "]", "",
                 new SqlParameter("vcText", SqlDbType.NVarChar, 100) { Value = txtSearch.Text.Trim() });
-            if (dt != null && bMultiSelect)
-                dt.Columns.Add("bSelect", typeof(bool)).DefaultValue = false;
             dgrMaster.DataSource = dt;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            dgrMaster.EndEdit();
-            if (bMultiSelect && dgrMaster.DataSource is DataTable dt)
-            {
-                foreach (DataRow r in dt.Rows)
-                {
-                    if (r["bSelect"] == DBNull.Value || !(bool)r["bSelect"])
-                        continue;
-                    vcidKalaSelected += (vcidKalaSelected == "" ? "" : ",") + r["dcid"];
-                    vcValueKalaSelected += (vcValueKalaSelected == "" ? "" : ",") + "1";
-                }
-                vcResultIdKala = vcidKalaSelected;
-            }
-            if (vcidKalaSelected == "" && dgrMaster.CurrentRow != null)
+            if (dgrMaster.CurrentRow != null)
                 dcidResult = Convert.ToInt32(dgrMaster.CurrentRow.Cells["dcid"].Value);
-            if (dcidResult == -1 && vcidKalaSelected == "")
+            if (dcidResult == -1)
                 return;
             DialogResult = DialogResult.OK;
             Close();

@@ -8,7 +8,6 @@ namespace SelnoLix.Cls
         /// <summary>A stored card (tblCart: name, code, colour in vcImage).</summary>
         public class ClsCart
         {
-            public int dcid = -1;
             public string vcCode = "";
             public string vcName = "";
             public string vcImage = "";
@@ -16,10 +15,9 @@ namespace SelnoLix.Cls
             public void Fill(int dcid)
             {
                 ResetProperties();
-                DataTable dt = ClsParamSql.Select("SELECT dcid, vcCode, vcName, vcImage FROM tblCart WHERE dcid = @dcid", "", ClsParamSql.P("dcid", dcid));
+                DataTable dt = ClsParamSql.Select("SELECT vcCode, vcName, vcImage FROM tblCart WHERE dcid = @dcid", "", ClsParamSql.P("dcid", dcid));
                 if (dt == null || dt.Rows.Count == 0)
                     return;
-                this.dcid = Convert.ToInt32(dt.Rows[0]["dcid"]);
                 vcCode = dt.Rows[0]["vcCode"].ToString();
                 vcName = dt.Rows[0]["vcName"].ToString();
                 vcImage = dt.Rows[0]["vcImage"].ToString();
@@ -27,7 +25,6 @@ namespace SelnoLix.Cls
 
             public void ResetProperties()
             {
-                dcid = -1;
                 vcCode = vcName = vcImage = "";
             }
 

@@ -18,13 +18,12 @@ namespace SelnoLix.Cls
                 public int dcidMainUnit2;
             }
 
-            /// <summary>Reads the goods of a code (its id, or with bByCode2 its second code); bActiveOnly keeps to goods on sale.</summary>
+            /// <summary>Reads the goods of a code (its id).</summary>
             public void Fill_ForGrid(string vcCode, bool bByCode2, bool bActiveOnly)
             {
                 long n;
-                DataTable dt = ClsParamSql.Select("SELECT TOP 1 dcid, ISNULL(dcunit, 0) AS dcunit FROM tblKalaHeader WHERE "
-                    + (bByCode2 ? "vcCode_2 = @vcCode" : "dcid = @dcid") + (bActiveOnly ? " AND ISNULL(bEnable, 1) = 1" : ""), "",
-                    ClsParamSql.P("vcCode", vcCode ?? ""), ClsParamSql.P("dcid", long.TryParse(vcCode, out n) ? n : -1));
+                DataTable dt = ClsParamSql.Select("SELECT TOP 1 dcid, ISNULL(dcunit, 0) AS dcunit FROM tblKalaHeader WHERE dcid = @dcid", "",
+                    ClsParamSql.P("dcid", long.TryParse(vcCode, out n) ? n : -1));
                 DataRow r = dt != null && dt.Rows.Count > 0 ? dt.Rows[0] : null;
                 dcid = r == null ? -1 : Convert.ToInt32(r["dcid"]);
                 dcidUnit = r == null ? 0 : Convert.ToInt32(r["dcunit"]);

@@ -23,11 +23,9 @@ namespace SelnoLix.Cls
             public int dcidUser;
             public string vcExplain = "";
             public int dcidSys;
-            public int dcPay;
             public string vcNameClient = "";
             public int dcidShift;
             public int dcidDomain;
-            public decimal dcTotalPrice;
             public decimal dcDiscount;
             public decimal dcOverPrice;
             public decimal dcTax;
@@ -42,19 +40,19 @@ namespace SelnoLix.Cls
             /// <summary>When the stored invoice was last changed (to refuse saving over a newer change).</summary>
             public DateTime? dLastLoadedDate;
 
-            private const string vcColumns = @"sh.dcid, sh.dcNumFactor, sh.dDateFactor, sh.vcTimeFactor, sh.dcidClient, sh.dcidUser, sh.vcExplain, sh.dcidSys, sh.dcPay, sh.vcNameClient,
-  sh.dcidShift, sh.dcidDomain, sh.dcTotalPrice, sh.dcDiscount, sh.dcOverPrice, sh.dcTax, sh.dcTashilat, sh.dcRemaindTashilat, sh.dcRoundFactor, sh.dcidVisitor, sh.dcidCash,
+            private const string vcColumns = @"sh.dcid, sh.dcNumFactor, sh.dDateFactor, sh.vcTimeFactor, sh.dcidClient, sh.vcExplain, sh.dcidSys, sh.vcNameClient,
+  sh.dcidShift, sh.dcidDomain, sh.dcDiscount, sh.dcOverPrice, sh.dcTax, sh.dcTashilat, sh.dcRoundFactor, sh.dcidVisitor, sh.dcidCash,
   sh.dcidAcc, sh.dcidSaleHeader_ForBackSale, bk.dcNumFactor AS dcNumFacotr_ForBackSale, sh.dLastDate";
 
             public void ResetAllProperties()
             {
                 dcid = -1;
-                dcNumFactor = dcidUser = dcidSys = dcPay = dcidShift = dcidDomain = dcidCash = dcidSaleHeader_ForBackSale = dcNumFacotr_ForBackSale = 0;
+                dcNumFactor = dcidSys = dcidShift = dcidDomain = dcidCash = dcidSaleHeader_ForBackSale = dcNumFacotr_ForBackSale = 0;
                 dcidClient = -1;
                 dDateFactor = null;
                 dLastLoadedDate = null;
                 vcTimeFactor = vcExplain = vcNameClient = "";
-                dcTotalPrice = dcDiscount = dcOverPrice = dcTax = dcTashilat = dcRemaindTashilat = 0;
+                dcDiscount = dcOverPrice = dcTax = dcTashilat = 0;
                 dcRoundFactor = 0;
                 dcidVisitor = dcidAcc = null;
             }
@@ -72,19 +70,15 @@ namespace SelnoLix.Cls
                 dDateFactor = r["dDateFactor"] == DBNull.Value ? (DateTime?)null : Convert.ToDateTime(r["dDateFactor"]);
                 vcTimeFactor = r["vcTimeFactor"].ToString();
                 dcidClient = r["dcidClient"] == DBNull.Value ? -1 : i("dcidClient");
-                dcidUser = i("dcidUser");
                 vcExplain = r["vcExplain"].ToString();
                 dcidSys = i("dcidSys");
-                dcPay = i("dcPay");
                 vcNameClient = r["vcNameClient"].ToString();
                 dcidShift = i("dcidShift");
                 dcidDomain = i("dcidDomain");
-                dcTotalPrice = d("dcTotalPrice");
                 dcDiscount = d("dcDiscount");
                 dcOverPrice = d("dcOverPrice");
                 dcTax = d("dcTax");
                 dcTashilat = d("dcTashilat");
-                dcRemaindTashilat = d("dcRemaindTashilat");
                 dcRoundFactor = (float)d("dcRoundFactor");
                 dcidVisitor = r["dcidVisitor"] == DBNull.Value ? (int?)null : i("dcidVisitor");
                 dcidCash = i("dcidCash");
@@ -104,14 +98,10 @@ namespace SelnoLix.Cls
                 Load(ClsParamSql.Select(From("WHERE sh.dcid = @dcid"), "", ClsParamSql.P("dcid", dcid)));
             }
 
-            /// <summary>
-            /// Reads the invoice of a number and kind (of one stock, dcidSys > 0); bIsFromFilterGridSelectNext
-            /// reads the next invoice from that number on instead.
-            /// </summary>
+            /// <summary>Reads the invoice of a number and kind (of one stock, dcidSys > 0).</summary>
             public void FillWithFactorNumber(int dcNumFactor, ClsSyConstants.enuSaleOrBackSale enuSale, bool bIsFromFilterGridSelectNext, int dcidSys)
             {
-                Load(ClsParamSql.Select(From("WHERE sh.dcidDomain = @dcidDomain AND (@dcidSys <= 0 OR sh.dcidSys = @dcidSys) AND "
-                    + (bIsFromFilterGridSelectNext ? "sh.dcNumFactor >= @dcNumFactor ORDER BY sh.dcNumFactor" : "sh.dcNumFactor = @dcNumFactor")), "",
+                Load(ClsParamSql.Select(From("WHERE sh.dcidDomain = @dcidDomain AND (@dcidSys <= 0 OR sh.dcidSys = @dcidSys) AND sh.dcNumFactor = @dcNumFactor"), "",
                     ClsParamSql.P("dcidDomain", (int)enuSale), ClsParamSql.P("dcidSys", dcidSys), ClsParamSql.P("dcNumFactor", dcNumFactor)));
             }
 
@@ -124,7 +114,7 @@ namespace SelnoLix.Cls
             /// <summary>Invoices of the caller's "where …" (times and kind) that hold goods dcidKala (any with 0), for choosing one to return from.</summary>
             public DataTable Select_AllWithKalaCodeNew(string vcCondition, int dcidKala, string vcServerName)
             {
-                return new select().selected_DataTable(@"SELECT * FROM (SELECT sh.dcid, sh.dcidAcc, sh.dcidClient, sh.dcidUser, sh.dcidLastUser, dbo.fn_MiladiToShamsi(sh.dLastDate, 0) AS dLastDateP, sh.vcLastTime,
+                return ClsParamSql.Select(@"SELECT * FROM (SELECT sh.dcid, sh.dcidAcc, sh.dcidClient, sh.dcidUser, sh.dcidLastUser, dbo.fn_MiladiToShamsi(sh.dLastDate, 0) AS dLastDateP, sh.vcLastTime,
        sh.dcidSys, sh.dcPay, sh.dDateFactor, sh.dcidDomain, sh.dcidShift, sh.dcNumFactor, dbo.fn_MiladiToShamsi(sh.dDateFactor, 0) AS dDateFactorP, sh.vcTimeFactor,
        sh.dcTotalPrice, sh.vcNameClient, CASE WHEN ISNULL(sh.dcPay, 0) = 1 THEN N'پرداخت شده' ELSE N'' END AS vcPay, ts.dcidStation, sh.vcExplain, ts.vcName AS vcNameSale,
        tc.vcName AS vcNameCash, tu.vcLName AS vcNameUser, '' AS vcStatues, sh.dcidAcc AS dcCodeReference, sh.dcTashilat
@@ -132,7 +122,8 @@ FROM tblSaleHeader sh
 LEFT JOIN tblStock ts ON ts.dcid = sh.dcidSys
 LEFT JOIN tblCash tc ON tc.dcid = sh.dcidCash
 LEFT JOIN tblUsers tu ON tu.dcid = sh.dcidUser
-WHERE " + (dcidKala > 0 ? "EXISTS (SELECT 1 FROM tblSaleBody sb WHERE sb.dcidHeader = sh.dcid AND sb.dcidKala = " + dcidKala.ToString() + ")" : "1 = 1") + ") t " + vcCondition + " ORDER BY dcNumFactor", vcServerName);
+WHERE @dcidKala <= 0 OR EXISTS (SELECT 1 FROM tblSaleBody sb WHERE sb.dcidHeader = sh.dcid AND sb.dcidKala = @dcidKala)) t " + vcCondition + " ORDER BY dcNumFactor", vcServerName,
+                    ClsParamSql.P("dcidKala", dcidKala));
             }
 
             /// <summary>The next free invoice number of a kind (of this station's stock; startFrom 0 for all).</summary>
@@ -178,7 +169,8 @@ WHERE " + (dcidKala > 0 ? "EXISTS (SELECT 1 FROM tblSaleBody sb WHERE sb.dcidHea
             /// <summary>Sets the state of the invoices of the caller's "where …" (e.g. 2: put in the kartabl).</summary>
             public bool Update_dcidShift_TO_SendInKartable(string vcWhere, int dcidShift)
             {
-                return new IDU().Doing("UPDATE tblSaleHeader SET dcidShift = " + dcidShift.ToString() + " " + vcWhere);
+                ClsParamSql.Execute("UPDATE tblSaleHeader SET dcidShift = @dcidShift " + vcWhere, "", ClsParamSql.P("dcidShift", dcidShift));
+                return true;
             }
 
             /// <summary>
@@ -313,34 +305,21 @@ INSERT INTO tblSaleDriver (dcidSaleHeader, dcidDriver, vcDriverCode, dDate) VALU
                         continue;
                     t.Rows.Add(r[0].ToString().Trim(), dtExcel.Columns.Count > 1 && decimal.TryParse(r[1].ToString(), out n) ? n : 1);
                 }
-                return Proc("Proc_Sale_InputExcell", new SqlParameter("@tblKala", SqlDbType.Structured) { TypeName = "dbo.type_OperationStock", Value = t },
+                return ClsParamSql.Proc("Proc_Sale_InputExcell", new SqlParameter("@tblKala", SqlDbType.Structured) { TypeName = "dbo.type_OperationStock", Value = t },
                     new SqlParameter("@dcidPriceHeader", dcidPriceHeader), new SqlParameter("@dDate", dDateFactor), new SqlParameter("@dcidStock", dcidStock));
-            }
-
-            private static DataTable Proc(string vcProc, params SqlParameter[] parameters)
-            {
-                using (connectin cn = new connectin())
-                using (SqlCommand cmd = new SqlCommand(vcProc, cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
-                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                {
-                    cmd.Parameters.AddRange(parameters);
-                    DataTable dt = new DataTable();
-                    da.Fill(dt);
-                    return dt;
-                }
             }
 
             /// <summary>Settlement report: sales of a period by kind of payment.</summary>
             public static DataTable Get_ReportSale_KindPay(DateTime dDateFrom, DateTime dDateTo, string vcIdKala, string vcIdSale, int dcKindCalc)
             {
-                return Proc("Proc_ReportSale_KindPay", new SqlParameter("@dDateFrom", dDateFrom), new SqlParameter("@dDateTo", dDateTo),
+                return ClsParamSql.Proc("Proc_ReportSale_KindPay", new SqlParameter("@dDateFrom", dDateFrom), new SqlParameter("@dDateTo", dDateTo),
                     new SqlParameter("@vcIdKala", vcIdKala ?? ""), new SqlParameter("@vcIdSale", vcIdSale ?? ""), new SqlParameter("@dcKindCalc", dcKindCalc));
             }
 
             /// <summary>Settlement report valued at buy price, against a sale price list.</summary>
             public static DataTable Proc_ReportSalebyBuyPrice_KindPay(DateTime dDateFrom, DateTime dDateTo, string vcIdKala, string vcIdSale, int dcKindCalc, int dcidPriceHeader)
             {
-                return Proc("Proc_ReportSalebyBuyPrice_KindPay", new SqlParameter("@dDateFrom", dDateFrom), new SqlParameter("@dDateTo", dDateTo),
+                return ClsParamSql.Proc("Proc_ReportSalebyBuyPrice_KindPay", new SqlParameter("@dDateFrom", dDateFrom), new SqlParameter("@dDateTo", dDateTo),
                     new SqlParameter("@vcIdKala", vcIdKala ?? ""), new SqlParameter("@vcIdSale", vcIdSale ?? ""), new SqlParameter("@dcKindCalc", dcKindCalc),
                     new SqlParameter("@dcidPriceHeader", dcidPriceHeader));
             }

@@ -65,10 +65,10 @@ FROM tblSaleKalaPriceBody b INNER JOIN tblKalaHeader tkh ON tkh.dcid = b.dcidKal
                 return true;
             }
 
-            /// <summary>Removes a list's prices: for good, or (bSoft) marked replaced.</summary>
+            /// <summary>Removes a list's prices.</summary>
             public bool DeleteAllWithHeader(int dcidHeader, bool bSoft)
             {
-                ClsParamSql.Execute(bSoft ? "UPDATE tblSaleKalaPriceBody SET bDel = 1 WHERE dcidHeader = @dcidHeader" : "DELETE FROM tblSaleKalaPriceBody WHERE dcidHeader = @dcidHeader", "",
+                ClsParamSql.Execute("DELETE FROM tblSaleKalaPriceBody WHERE dcidHeader = @dcidHeader", "",
                     ClsParamSql.P("dcidHeader", dcidHeader));
                 return true;
             }
@@ -96,31 +96,30 @@ VALUES (@dcidHeader, @dcidKala, @dcPrice, @dcPercentDiscount, @dcDiscount, 0, GE
             }
 
             /// <summary>
-            /// Copies the current prices of one list into another, changed by dcPercentChange percent
-            /// (e.g. 10 raises them by a tenth); the destination's prices of those goods are kept as
-            /// replaced. Returns how many prices were copied.
+            /// Copies the current prices of one list into another; the destination's prices of those
+            /// goods are kept as replaced. Returns how many prices were copied.
             /// </summary>
-            public static int TransferPriceList(int dcidSource, int dcidDestination, decimal dcPercentChange)
+            public static int TransferPriceList(int dcidSource, int dcidDestination)
             {
                 object n = ClsParamSql.Scalar(@"UPDATE d SET bDel = 1 FROM tblSaleKalaPriceBody d
 WHERE d.dcidHeader = @dcidDestination AND ISNULL(d.bDel, 0) = 0 AND EXISTS (SELECT 1 FROM tblSaleKalaPriceBody s WHERE s.dcidHeader = @dcidSource AND s.dcidKala = d.dcidKala AND ISNULL(s.bDel, 0) = 0);
 INSERT INTO tblSaleKalaPriceBody (dcidHeader, dcidKala, dcPrice, dcPercentDiscount, dcDiscount, bDel, dDate, dActiveDate)
-SELECT @dcidDestination, s.dcidKala, ROUND(s.dcPrice * (100 + @dcPercent) / 100, 0), s.dcPercentDiscount, s.dcDiscount, 0, GETDATE(), CAST(GETDATE() AS DATE)
+SELECT @dcidDestination, s.dcidKala, s.dcPrice, s.dcPercentDiscount, s.dcDiscount, 0, GETDATE(), CAST(GETDATE() AS DATE)
 FROM tblSaleKalaPriceBody s WHERE s.dcidHeader = @dcidSource AND ISNULL(s.bDel, 0) = 0;
-SELECT @@ROWCOUNT", "", ClsParamSql.P("dcidSource", dcidSource), ClsParamSql.P("dcidDestination", dcidDestination), ClsParamSql.P("dcPercent", dcPercentChange));
+SELECT @@ROWCOUNT", "", ClsParamSql.P("dcidSource", dcidSource), ClsParamSql.P("dcidDestination", dcidDestination));
                 return n == null || n == DBNull.Value ? 0 : Convert.ToInt32(n);
             }
 
             /// <summary>
             /// Whether the list already holds a price of these goods ("id,id"; all goods when empty)
-            /// active after dActiveDate (bIncludeSameDay: on or after it).
+            /// active after dActiveDate.
             /// </summary>
             public bool Check_ActiveDate(DateTime dActiveDate, int dcidHeader, string vcIdKala, string vcServerName, bool bIncludeSameDay)
             {
                 object n = ClsParamSql.Scalar(@"SELECT COUNT(*) FROM tblSaleKalaPriceBody WHERE dcidHeader = @dcidHeader AND ISNULL(bDel, 0) = 0
-  AND (dActiveDate > @dActiveDate OR (@bIncludeSameDay = 1 AND dActiveDate = @dActiveDate))
+  AND dActiveDate > @dActiveDate
   AND (@vcIdKala = '' OR dcidKala IN (SELECT CAST(t.[Value] AS INT) FROM dbo.fn_ConvertVarcharTOTable_IndexChar(@vcIdKala, ',') t))", vcServerName,
-                    ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dActiveDate", dActiveDate), ClsParamSql.P("bIncludeSameDay", bIncludeSameDay), ClsParamSql.P("vcIdKala", vcIdKala ?? ""));
+                    ClsParamSql.P("dcidHeader", dcidHeader), ClsParamSql.P("dActiveDate", dActiveDate), ClsParamSql.P("vcIdKala", vcIdKala ?? ""));
                 return n != null && n != DBNull.Value && Convert.ToInt32(n) > 0;
             }
         }

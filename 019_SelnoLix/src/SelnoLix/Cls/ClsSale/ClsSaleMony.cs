@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using Create_Properties;
 
 namespace SelnoLix.Cls
 {
@@ -13,8 +12,6 @@ namespace SelnoLix.Cls
         /// </summary>
         public class ClsSaleMony
         {
-            public int dcid = -1;
-            public int dcidHeader;
             public int dcidobject;
             public long dcPrice;
             public int dcidDomain;
@@ -24,8 +21,7 @@ namespace SelnoLix.Cls
 
             public void ResetAllProperties()
             {
-                dcid = -1;
-                dcidHeader = dcidobject = dcidDomain = 0;
+                dcidobject = dcidDomain = 0;
                 dcPrice = 0;
                 vcCode = vcExplain = vcNvarchar_00 = "";
             }
@@ -37,64 +33,51 @@ namespace SelnoLix.Cls
                     ClsParamSql.P("dcidHeader", dcidHeader));
             }
 
-            private static DataTable Report(string vcProc, params SqlParameter[] parameters)
-            {
-                using (connectin cn = new connectin())
-                using (SqlCommand cmd = new SqlCommand(vcProc, cn.returned()) { CommandType = CommandType.StoredProcedure, CommandTimeout = 0 })
-                using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-                {
-                    cmd.Parameters.AddRange(parameters);
-                    DataTable dt = new DataTable();
-                    da.Fill(dt);
-                    return dt;
-                }
-            }
-
             private static SqlParameter P(string name, object value) { return new SqlParameter("@" + name, value ?? DBNull.Value); }
 
             /// <summary>Sales of a period at their buy price (dcKindCalc: 0 last buy, 1 weighted average, 2 moving average …).</summary>
             public static DataTable GetSalebyPriceBuy(DateTime dDateFrom, DateTime dDateTo, string vcIdKala, string vcIdSale, int dcKindCalc, string vcIdPerson, bool bRemaindInStocks, int dcidOutPut)
             {
-                return Report("Proc_Report_SalebyPriceBuy", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""),
+                return ClsParamSql.Proc("Proc_Report_SalebyPriceBuy", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""),
                     P("dcKindCalc", dcKindCalc), P("vcIdPerson", vcIdPerson ?? ""), P("bRemaindInStocks", bRemaindInStocks), P("dcidOutPut", dcidOutPut));
             }
 
             /// <summary>Profit on the goods in stock on a date, at buy price against a sale price list.</summary>
             public static DataTable GetPriceBuy_WithRemaindKala(DateTime dDateTo, string vcIdKala, string vcIdSale, int dcKindCalc, int dcidSalePriceHeader)
             {
-                return Report("Proc_Report_PriceBuy_WithRemaindKala", P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""),
+                return ClsParamSql.Proc("Proc_Report_PriceBuy_WithRemaindKala", P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""),
                     P("dcKindCalc", dcKindCalc), P("dcidSalePriceHeader", dcidSalePriceHeader));
             }
 
             /// <summary>Periodic stock: sales of a period at buy price with the stock at dDateEndForRemaind.</summary>
             public static DataTable GetSalebyPriceBuy_StockPriodly(DateTime dDateFrom, DateTime dDateTo, DateTime dDateEndForRemaind, string vcIdKala, string vcIdSale, int dcKindCalc, string vcIdPerson)
             {
-                return Report("Proc_Report_SalebyPriceBuy_StockPriodly", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("dDateEndForRemaind", dDateEndForRemaind),
+                return ClsParamSql.Proc("Proc_Report_SalebyPriceBuy_StockPriodly", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("dDateEndForRemaind", dDateEndForRemaind),
                     P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""), P("dcKindCalc", dcKindCalc), P("vcIdPerson", vcIdPerson ?? ""));
             }
 
             /// <summary>Sales of a period compared between the shops.</summary>
             public static DataTable GetSaleCompareSaleRoom(DateTime dDateFrom, DateTime dDateTo, string vcIdKala, string vcIdSale, int dcKind)
             {
-                return Report("Proc_Report_SaleCompareSaleRoom", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""), P("dcKind", dcKind));
+                return ClsParamSql.Proc("Proc_Report_SaleCompareSaleRoom", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""), P("dcKind", dcKind));
             }
 
             /// <summary>Union (اتحادیه) sale list of a shop at a price list.</summary>
             public static DataTable GetSaleEtehaDieh(int dcidSaleRoom, int dcidPriceHeader, string vcIdKala)
             {
-                return Report("Proc_Report_SaleEtehaDieh", P("dcidSaleRoom", dcidSaleRoom), P("dcidPriceHeader", dcidPriceHeader), P("vcIdKala", vcIdKala ?? ""));
+                return ClsParamSql.Proc("Proc_Report_SaleEtehaDieh", P("dcidSaleRoom", dcidSaleRoom), P("dcidPriceHeader", dcidPriceHeader), P("vcIdKala", vcIdKala ?? ""));
             }
 
             /// <summary>Settlement: sales of a period by kind of payment.</summary>
             public static DataTable Get_Report_Sale_KindPay_All(DateTime dDateFrom, DateTime dDateTo, string vcIdSale, int dcidPriceHeader, int dcKindCalc)
             {
-                return Report("Proc_Report_Sale_KindPay_All", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdSale", vcIdSale ?? ""), P("dcidPriceHeader", dcidPriceHeader), P("dcKindCalc", dcKindCalc));
+                return ClsParamSql.Proc("Proc_Report_Sale_KindPay_All", P("dDateFrom", dDateFrom), P("dDateTo", dDateTo), P("vcIdSale", vcIdSale ?? ""), P("dcidPriceHeader", dcidPriceHeader), P("dcKindCalc", dcKindCalc));
             }
 
             /// <summary>Goods of a group with their properties and stock on a date, at a price list.</summary>
             public static DataTable GoodsByPropwithRemain(int dcidGroup, DateTime dDateTo, string vcIdKala, string vcIdSale, int dcidPriceHeader)
             {
-                return Report("Proc_Report_GoodsByPropwithRemain", P("dcidGroup", dcidGroup), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""), P("dcidPriceHeader", dcidPriceHeader));
+                return ClsParamSql.Proc("Proc_Report_GoodsByPropwithRemain", P("dcidGroup", dcidGroup), P("dDateTo", dDateTo), P("vcIdKala", vcIdKala ?? ""), P("vcIdSale", vcIdSale ?? ""), P("dcidPriceHeader", dcidPriceHeader));
             }
         }
     }

@@ -86,14 +86,13 @@ WHERE t.vcCode = @vcCode AND ISNULL(t.bEnable, 0) = 1 AND @dDate >= t.startDate 
                 return (Guid)r["GuidCode"];
             }
 
-            /// <summary>One code (its GuidCode), or every code with Guid.Empty.</summary>
+            /// <summary>Every code.</summary>
             public static DataTable select(Guid gidCode)
             {
                 return ClsParamSql.Select(@"SELECT ROW_NUMBER() OVER (ORDER BY t.dcid DESC) AS dcRow, t.GuidCode, t.dcid, ISNULL(tu.vcLName, '') AS flName,
        dbo.fn_MiladiToShamsi(t.dDate, 0) AS vcDate, t.vcName, t.bEnable
 FROM tblSale_DicountCode t
-LEFT JOIN tblUsers tu ON tu.dcid = t.dcidUser
-WHERE @GuidCode = '00000000-0000-0000-0000-000000000000' OR t.GuidCode = @GuidCode", "", ClsParamSql.P("GuidCode", gidCode));
+LEFT JOIN tblUsers tu ON tu.dcid = t.dcidUser", "");
             }
 
             /// <summary>Records that the code was used on the sale invoice.</summary>

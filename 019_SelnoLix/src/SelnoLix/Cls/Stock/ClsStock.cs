@@ -53,19 +53,8 @@ LEFT JOIN tblStation ts ON ts.dcid = t.dcidStation
                     continue;
                 tvp.Rows.Add(r[0].ToString().Trim(), dtCounted.Columns.Count > 1 && decimal.TryParse(r[1].ToString(), out n) ? n : 0);
             }
-            using (connectin cn = new connectin())
-            using (SqlCommand cmd = new SqlCommand("Proc_OperationStock", cn.returned()) { CommandType = CommandType.StoredProcedure })
-            using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-            {
-                cmd.Parameters.Add(new SqlParameter("@tblKala", SqlDbType.Structured) { TypeName = "dbo.type_OperationStock", Value = tvp });
-                cmd.Parameters.AddWithValue("@dcidStock", dcidStock);
-                cmd.Parameters.AddWithValue("@dDate", dDate);
-                cmd.Parameters.AddWithValue("@bJustLoaded", bJustLoaded);
-                cmd.Parameters.AddWithValue("@vcIdGroups", vcIdGroups ?? "");
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                return dt;
-            }
+            return ClsParamSql.Proc("Proc_OperationStock", new SqlParameter("@tblKala", SqlDbType.Structured) { TypeName = "dbo.type_OperationStock", Value = tvp },
+                ClsParamSql.P("@dcidStock", dcidStock), ClsParamSql.P("@dDate", dDate), ClsParamSql.P("@bJustLoaded", bJustLoaded), ClsParamSql.P("@vcIdGroups", vcIdGroups ?? ""));
         }
     }
 }

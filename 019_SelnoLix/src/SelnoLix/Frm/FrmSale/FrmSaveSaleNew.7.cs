@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
 using static SelnoLix.Cls.ClsSale;
+using ClsSetting = SelnoLix.Cls.ClsSetting;
 using ZARA;
 using FarsiLibrary.Win;
 using FarsiLibrary.Win.Controls;
@@ -629,26 +630,26 @@ namespace SelnoLix.Frm.FrmSale
                     bAddNew = bEdit = true;
                     if (dcid > 0)
                     {
-                        Cls.ClsSetting.ClsForm_MenuMaker.enuForms enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروش_عمده;
+                        ClsSetting.ClsForm_MenuMaker.enuForms enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروش_عمده;
                         if (enuSale == ClsSyConstants.enuSaleOrBackSale.فروش)
                         {
-                            enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فاکتورهای_فروش;
+                            enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فاکتورهای_فروش;
                         }
                         else if (enuSale == ClsSyConstants.enuSaleOrBackSale.فروش_عمده)
                         {
-                            enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فروش_عمده;
+                            enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فروش_عمده;
                         }
                         else if (enuSale == ClsSyConstants.enuSaleOrBackSale.فروش_عمده_تحویل_نشده)
                         {
-                            enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فاکتورهای_عمده_تحویل_نشده;
+                            enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_فاکتورهای_عمده_تحویل_نشده;
                         }
                         else if (enuSale == ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش)
                         {
-                            enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروشها;
+                            enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروشها;
                         }
                         else if (enuSale == ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش_عمده)
                         {
-                            enuF = Cls.ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروش_عمده;
+                            enuF = ClsSetting.ClsForm_MenuMaker.enuForms.لیست_برگشت_از_فروش_عمده;
                         }
 
                         clsAccess.FindUserAccessOfButton((int)enuF, "btnUpdate", out bAddNew, out bEdit);

@@ -20,21 +20,18 @@ namespace SelnoLix.Frm.SetPrice
         private Button btnOk;
         private Button btnClose;
 
-        /// <param name="bOnlyThisList">Only the given list, without the list of price lists.</param>
-        /// <param name="bWithoutDate">Today, without asking the date.</param>
+        /// <param name="bOnlyThisList">False at every caller.</param>
+        /// <param name="bWithoutDate">False at every caller.</param>
         public FrmActiveDate(int dcidSalePriceHeader, string vcServerName, bool bOnlyThisList, bool bWithoutDate)
         {
             InitializeComponent();
             txt_dActiveDate.SelectedDateTime = DateTime.Now;
-            txt_dActiveDate.Enabled = !bWithoutDate;
             DataTable dt = new ClsSaleKalaPriceHeader().Select_All("", vcServerName ?? "");
             if (dt != null)
             {
                 foreach (DataRow r in dt.Rows)
                 {
                     int dcid = Convert.ToInt32(r["dcid"]);
-                    if (bOnlyThisList && dcid != dcidSalePriceHeader)
-                        continue;
                     lstSource.Items.Add(new ListItem(dcid, r["vcName"].ToString()), dcid == dcidSalePriceHeader);
                 }
             }

@@ -7,8 +7,8 @@ using static SelnoLix.Cls.ClsSale;
 namespace SelnoLix.Frm.SetPrice
 {
     /// <summary>
-    /// The customer groups whose invoices are priced by one price list; a dcid of -1 (from the
-    /// station settings) lists the groups of every list. Save stores the ticked groups.
+    /// The customer groups whose invoices are priced by one price list; with a dcid of -1 (from
+    /// the station settings) the groups are only shown. Save stores the ticked groups.
     /// </summary>
     public class FrmRelationSalePriceToCustomerGroup : ZARAForm
     {

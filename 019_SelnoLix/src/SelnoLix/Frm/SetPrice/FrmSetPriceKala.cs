@@ -9,8 +9,7 @@ namespace SelnoLix.Frm.SetPrice
 {
     /// <summary>
     /// Prices of one price list, a goods group at a time: the group's goods are listed with
-    /// their price and discounts in this list; a price or a percent change can be given to all
-    /// of them; Save writes the changed rows.
+    /// their price and discounts in this list; Save writes the changed rows.
     /// </summary>
     public class FrmSetPriceKala : ZARAForm
     {
@@ -18,9 +17,6 @@ namespace SelnoLix.Frm.SetPrice
         private readonly string vcServerName;
         private ComboBox cbo_Group;
         private Button btnLoad;
-        private ZARA.Controls.TextBoxMoney txt_dcPriceAll;
-        private NumericUpDown num_PercentChange;
-        private Button btnApply;
         private DataGridView dgrMaster;
         private Button btnSave;
         private Button btnClose;
@@ -31,7 +27,7 @@ namespace SelnoLix.Frm.SetPrice
             vcServerName = _vcServerName ?? "";
             InitializeComponent();
             lbFormText.Text = Text = "قیمت گذاری کالاها - " + vcNameHeader;
-            DataTable dtGroups = new ClsSyConstants().Select_All_Child((int)ClsSyConstants.enuConstant.گروه, vcServerName);
+            DataTable dtGroups = new ClsDictionary().Select_All_Active(ClsSyConstants.enuConstant.گروه, vcServerName);
             cbo_Group.DisplayMember = "vcName";
             cbo_Group.ValueMember = "dcid";
             cbo_Group.DataSource = dtGroups;
@@ -53,22 +49,6 @@ namespace SelnoLix.Frm.SetPrice
             }
         }
 
-        /// <summary>The typed price, or the current price changed by the percent, for every row.</summary>
-        private void btnApply_Click(object sender, EventArgs e)
-        {
-            DataTable dt = dgrMaster.DataSource as DataTable;
-            if (dt == null)
-                return;
-            decimal dcPriceAll;
-            decimal.TryParse(txt_dcPriceAll.Value, out dcPriceAll);
-            foreach (DataRow r in dt.Rows)
-            {
-                decimal dcPrice = r["dcPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPrice"]);
-                r["dcPrice"] = dcPriceAll > 0 ? dcPriceAll : Math.Round(dcPrice * (100 + num_PercentChange.Value) / 100);
-                r["bChange"] = true;
-            }
-        }
-
         private void dgrMaster_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataTable dt = dgrMaster.DataSource as DataTable;
@@ -87,11 +67,9 @@ namespace SelnoLix.Frm.SetPrice
             {
                 if (r["bChange"] == DBNull.Value || !(bool)r["bChange"])
                     continue;
-                decimal dcPercent = r["dcPercentDiscount"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPercentDiscount"]);
-                if (dcPercent > 100)
-                    dcPercent = 0;
                 if (ClsSaleKalaPriceBody.SetPrice(dcidHeader, Convert.ToInt32(r["dcidKala"]),
-                    r["dcPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPrice"]), dcPercent,
+                    r["dcPrice"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPrice"]),
+                    r["dcPercentDiscount"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcPercentDiscount"]),
                     r["dcDiscount"] == DBNull.Value ? 0 : Convert.ToDecimal(r["dcDiscount"]), vcServerName))
                 {
                     r["bChange"] = false;
@@ -110,19 +88,14 @@ namespace SelnoLix.Frm.SetPrice
         {
             cbo_Group = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
             btnLoad = new Button { Text = "نمایش", Name = "btnLoad" };
-            txt_dcPriceAll = new ZARA.Controls.TextBoxMoney { Comma = true, Width = 120, Text = "0" };
-            num_PercentChange = new NumericUpDown { Minimum = -100, Maximum = 1000, DecimalPlaces = 2, Width = 70 };
-            btnApply = new Button { Text = "اعمال به همه", Name = "btnApply", AutoSize = true };
             dgrMaster = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = false, AllowUserToDeleteRows = false, Name = "dgrMaster" };
             btnSave = new Button { Text = "ثبت", Name = "btnSave" };
             btnClose = new Button { Text = "خروج", Name = "btnClose" };
             FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36, RightToLeft = RightToLeft.Yes };
-            top.Controls.AddRange(new Control[] { new Label { Text = "گروه", AutoSize = true }, cbo_Group, btnLoad,
-                new Label { Text = "قیمت", AutoSize = true }, txt_dcPriceAll, new Label { Text = "درصد تغییر", AutoSize = true }, num_PercentChange, btnApply });
+            top.Controls.AddRange(new Control[] { new Label { Text = "گروه", AutoSize = true }, cbo_Group, btnLoad });
             FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36, RightToLeft = RightToLeft.Yes };
             bottom.Controls.AddRange(new Control[] { btnSave, btnClose });
             btnLoad.Click += btnLoad_Click;
-            btnApply.Click += btnApply_Click;
             btnSave.Click += btnSave_Click;
             btnClose.Click += btnClose_Click;
             dgrMaster.CellEndEdit += dgrMaster_CellEndEdit;

@@ -6,12 +6,11 @@ using static SelnoLix.Cls.ClsSale;
 
 namespace SelnoLix.Frm.SetPrice
 {
-    /// <summary>Copies the prices of one price list into another, changed by a percent.</summary>
+    /// <summary>Copies the prices of one price list into another.</summary>
     public class FrmTransferPriceList : ZARAForm
     {
         private ComboBox cbo_Source;
         private ComboBox cbo_Destination;
-        private NumericUpDown num_PercentChange;
         private Button btnTransfer;
         private Button btnClose;
 
@@ -39,7 +38,7 @@ namespace SelnoLix.Frm.SetPrice
             }
             if (ZARA.Message.ShowMessage("قیمت های لیست مقصد با قیمت های لیست مبدا جایگزین شود؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
-            int nCount = ClsSaleKalaPriceBody.TransferPriceList(dcidSource, dcidDestination, num_PercentChange.Value);
+            int nCount = ClsSaleKalaPriceBody.TransferPriceList(dcidSource, dcidDestination);
             ZARA.Message.ShowMessage("تعداد " + nCount + " قیمت منتقل شد");
         }
 
@@ -52,7 +51,6 @@ namespace SelnoLix.Frm.SetPrice
         {
             cbo_Source = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
             cbo_Destination = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, Width = 200 };
-            num_PercentChange = new NumericUpDown { Minimum = -100, Maximum = 1000, DecimalPlaces = 2, Width = 80 };
             btnTransfer = new Button { Text = "انتقال", Name = "btnTransfer" };
             btnClose = new Button { Text = "خروج", Name = "btnClose" };
             TableLayoutPanel table = new TableLayoutPanel { Dock = DockStyle.Fill, ColumnCount = 2, RightToLeft = RightToLeft.Yes };
@@ -60,10 +58,8 @@ namespace SelnoLix.Frm.SetPrice
             table.Controls.Add(cbo_Source, 1, 0);
             table.Controls.Add(new Label { Text = "لیست مقصد", AutoSize = true }, 0, 1);
             table.Controls.Add(cbo_Destination, 1, 1);
-            table.Controls.Add(new Label { Text = "درصد تغییر", AutoSize = true }, 0, 2);
-            table.Controls.Add(num_PercentChange, 1, 2);
-            table.Controls.Add(btnTransfer, 0, 3);
-            table.Controls.Add(btnClose, 1, 3);
+            table.Controls.Add(btnTransfer, 0, 2);
+            table.Controls.Add(btnClose, 1, 2);
             btnTransfer.Click += btnTransfer_Click;
             btnClose.Click += btnClose_Click;
             Controls.Add(table);

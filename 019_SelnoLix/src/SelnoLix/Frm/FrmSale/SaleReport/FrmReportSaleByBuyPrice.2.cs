@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using System.Linq;
 using SelnoLix.Cls;
 using static SelnoLix.Cls.ClsPrint;
+using ClsSetting = SelnoLix.Cls.ClsSetting;
 using SelnoLix.Frm.Kala;
 using ZARA;
 using System.Security.Permissions;
@@ -51,7 +52,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
             ClsSyConstants.cheackDateFrom(txt_dDateFrom);
 
-            string idSale = Cls.ClsSetting.clsComboCheckBox.GetSelectedValue(Cbo_Sale, "dcid");
+            string idSale = ClsSetting.clsComboCheckBox.GetSelectedValue(Cbo_Sale, "dcid");
             string idGoodSelected = btnFilter.vcIdSelectedKala;
             string idperson = btnPersons.vcIdSelectedPerson;
             if (chkOtherClient.Checked)
@@ -279,7 +280,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
 
                         // A left join keeps products that have no property value;
                         // CreateReport_WithProperties then groups the joined rows.
-                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties(_joinedTable);
                         dgrMaster.DataSource = _tblReport;
                         dgrMaster.InitColumn("dcRow", 30, "ردیف", true, true, false, DataGridViewContentAlignment.MiddleCenter, -1, BraroRio.SelvivikGrid.ColumnType.Other);
@@ -359,7 +360,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                             DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                            DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
+                            DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
 
                             DataTable _tblReport = null;
                             _joinedTable.DefaultView.Sort = "vcName";
@@ -459,7 +460,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                             DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                            DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
+                            DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
 
                             DataTable _tblReport = null;
                             _joinedTable.DefaultView.Sort = "vcName";
@@ -550,7 +551,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_table, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties(_joinedTable);
 
 
@@ -661,7 +662,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                         DataTable _tblProp = ClsKalaHeader.Get_PropertiesKala(int.Parse(cbo_Dasteh.SelectedValue.ToString()), tblIDs, int.Parse(cbo_Group.SelectedValue.ToString()));
 
 
-                        DataTable _joinedTable = Cls.ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", Cls.ClsSetting.DataTableHelper.JoinType.Left);
+                        DataTable _joinedTable = ClsSetting.DataTableHelper.JoinTwoDataTablesOnOneColumn(_tabl, _tblProp, "dcid", ClsSetting.DataTableHelper.JoinType.Left);
                         DataTable _tblReport = CreateReport_WithProperties_ForStockProidly(_joinedTable);
 
 

@@ -9,7 +9,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
         /// <summary>The goods groups the properties report is run for.</summary>
         private void FillGroups()
         {
-            DataTable dt = new ClsSyConstants().Select_All_Child((int)ClsSyConstants.enuConstant.گروه);
+            DataTable dt = new ClsDictionary().Select_All_Active(ClsSyConstants.enuConstant.گروه, "");
             cbo_Group.DisplayMember = "vcName";
             cbo_Group.ValueMember = "dcid";
             cbo_Group.DataSource = dt;
