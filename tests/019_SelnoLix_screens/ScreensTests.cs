@@ -254,4 +254,83 @@ public class ScreensTests : IDisposable
         Assert.Contains("AND dcDomainFlag =10", db.Lines.Last(l => l.Contains("dcDomainType=" + (int)ClsSyConstants.enuIN_Out.نقل_انتقال + " and")));
         Assert.Equal("موردی یافت نشد", messages.Last());
     }
+
+    [Fact]
+    public void TheChangedPricesOfAGoodsGroupAreSetInTheChosenList()
+    {
+        Form lists = Open(ClsForm_MenuMaker.enuForms.قیمت_گذاری_کالاها);
+        var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(lists, "dgrMaster");
+        grid.DataSource = Table("dcid,vcName", 3, "لیست عمده");
+        grid.Rows[0].Selected = true;
+        Click(lists, "btnSetPrice_Click");
+        var prices = (SelnoLix.Frm.SetPrice.FrmSetPriceKala)main.MdiChildren.Last();
+        var group = (ComboBox)Field(prices, "cbo_Group");
+        group.DataSource = Table("dcid,vcName", 40, "لبنیات");
+        int from = db.Lines.Length;
+        Click(prices, "btnLoad_Click");
+        Assert.Contains("@dcidHeader=3, @dcidGroup=40", db.WaitForLine("FROM tblKalaHeader", 5000, from));
+        var goods = (DataTable)((DataGridView)Field(prices, "dgrMaster")).DataSource;
+        goods.Rows.Add(12, "شیر", 1000m, 0m, 0m, true);
+        goods.Rows.Add(15, "نان", 500m, 0m, 0m, false);
+        from = db.Lines.Length;
+        Click(prices, "btnSave_Click");
+        Assert.Contains("@dcidHeader=3, @dcidKala=12", db.WaitForLine("INSERT INTO tblSaleKalaPriceBody", 5000, from));
+        Assert.DoesNotContain(db.Lines.Skip(from), l => l.Contains("@dcidKala=15"));
+        Assert.Equal("تعداد 1 قیمت ثبت شد", messages.Last());
+    }
+
+    [Fact]
+    public void AStockReceiptIsStoredForItsStoreAndATransferNeedsTwoDifferentStores()
+    {
+        Form receipt = Open(ClsForm_MenuMaker.enuForms.رسید_انبار);
+        Assert.False(Get<ComboBox>(receipt, "cbo_Sender").Visible);
+        var store = Get<ComboBox>(receipt, "cbo_Reciver");
+        store.DataSource = Stores();
+        store.SelectedValue = "2";
+        ((DataTable)Field(receipt, "dtBody")).Rows.Add(12, "شیر", 5m, 1000m);
+        int from = db.Lines.Length;
+        Click(receipt, "btnSave_Click");
+        string stored = db.WaitForLine("INSERT INTO tblIn_OutHeader", 5000, from);
+        Assert.Contains("@dcidSender=0, @dcidReciver=2,", stored);
+        Assert.Contains("@dcDomainType=" + (int)ClsSyConstants.enuIN_Out.رسید_انبار + ",", stored);
+
+        Form transfer = Open(ClsForm_MenuMaker.enuForms.نقل_و_انتقال_جدید);
+        var sender = Get<ComboBox>(transfer, "cbo_Sender");
+        var receiver = Get<ComboBox>(transfer, "cbo_Reciver");
+        sender.DataSource = Stores();
+        receiver.DataSource = Stores();
+        sender.SelectedValue = receiver.SelectedValue = "2";
+        ((DataTable)Field(transfer, "dtBody")).Rows.Add(12, "شیر", 5m, 1000m);
+        from = db.Lines.Length;
+        Click(transfer, "btnSave_Click");
+        Assert.Equal("انبار فرستنده و گیرنده یکی است", messages.Last());
+        sender.SelectedValue = "1";
+        Click(transfer, "btnSave_Click");
+        Assert.Contains("@dcidSender=1, @dcidReciver=2,", db.WaitForLine("INSERT INTO tblIn_OutHeader", 5000, from));
+    }
+
+    [Fact]
+    public void ADiscountCodeMadeFromItsListIsStored()
+    {
+        Form list = Open(ClsForm_MenuMaker.enuForms.باشگاه_مشتریان_کدهای_تخفیف_دار);
+        int from = db.Lines.Length;
+        using (var timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (s, e) =>
+            {
+                var code = Application.OpenForms.OfType<SelnoLix.Frm.FrmSale.FrmDiscountCode>().FirstOrDefault(f => f.Visible);
+                if (code == null)
+                    return;
+                timer.Stop();
+                ((TextBox)Field(code, "txt_vcCode")).Text = "OFF10";
+                ((NumericUpDown)Field(code, "num_dcPercentDiscount")).Value = 10;
+                Click(code, "btnSave_Click");
+            };
+            timer.Start();
+            Click(list, "btnNew_Click");
+        }
+        string stored = db.WaitForLine("INSERT INTO tblSale_DicountCode", 5000, from);
+        Assert.Contains("@vcCode=N'OFF10'", stored);
+        Assert.Contains("@dcPercentDiscount=10", stored);
+    }
 }
