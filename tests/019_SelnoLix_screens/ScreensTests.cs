@@ -333,4 +333,43 @@ public class ScreensTests : IDisposable
         Assert.Contains("@vcCode=N'OFF10'", stored);
         Assert.Contains("@dcPercentDiscount=10", stored);
     }
+
+    [Fact]
+    public void EachShopsPrintSettingsAreShownAndWrittenToItsOwnRow()
+    {
+        Form settings = Open(ClsForm_MenuMaker.enuForms.تنظیمات);
+        int from = db.Lines.Length;
+        string shown = null, shownForNew = null;
+        using (var timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (s, e) =>
+            {
+                var print = Application.OpenForms.OfType<SelnoLix.Frm.Setting.FrmConfigPrint>().FirstOrDefault(f => f.Visible);
+                if (print == null)
+                    return;
+                timer.Stop();
+                print.GetType().GetField("dtConfigs", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(print, Table("dcid,dcidSale,vcName,vcCode,vcMobile,vcPhone,vcFax,vcAddress,vcClientVoice,vcTelegram,vcEmail,vcWebSite,vcFaceBook,vcTabligh",
+                        9, 2, "شعبه یک", "", "", "021-1", "", "", "", "", "", "", "", ""));
+                var shop = Get<ComboBox>(print, "cbo_Shop");
+                shop.DataSource = Table("dcid,vcName", 2, "شعبه یک", 3, "شعبه دو");
+                shop.SelectedValue = "2";
+                shown = Get<TextBox>(print, "txt_vcPhone").Text;
+                Get<TextBox>(print, "txt_vcPhone").Text = "021-2";
+                Click(print, "btnSave_Click");
+                shop.SelectedValue = "3";
+                shownForNew = Get<TextBox>(print, "txt_vcPhone").Text;
+                Get<TextBox>(print, "txt_vcName").Text = "شعبه دو";
+                Click(print, "btnSave_Click");
+                print.Close();
+            };
+            timer.Start();
+            Click(settings, "btnConfigPrint_Click");
+        }
+        Assert.Equal("021-1", shown);
+        Assert.Equal("", shownForNew);
+        Assert.Contains("[vcPhone]='021-2'", db.WaitForLine("UPDATE [tblConfigPrint]", 5000, from));
+        Assert.EndsWith("WHERE dcid=9", db.WaitForLine("UPDATE [tblConfigPrint]", 5000, from));
+        Assert.Contains("Values('3','شعبه دو'", db.WaitForLine("Insert Into[tblConfigPrint]", 5000, from));
+    }
 }

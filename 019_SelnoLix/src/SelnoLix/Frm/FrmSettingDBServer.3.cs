@@ -212,7 +212,7 @@ namespace SelnoLix.Frm
 
         private void btnConfigPrint_Click(object sender, EventArgs e)
         {
-            // No file of the program holds the print settings screen (ClsConfigPrint has no screen).
+            new Setting.FrmConfigPrint().ShowDialog();
         }
 
         private void btnSetTax_Click(object sender, EventArgs e)
