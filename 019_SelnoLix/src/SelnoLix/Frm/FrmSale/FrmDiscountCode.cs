@@ -46,16 +46,6 @@ namespace SelnoLix.Frm.FrmSale
 
         private void btnSave_Click(object sender, EventArgs e)
         {
-            if (txt_vcCode.Text.Trim() == "" || num_dcPercentDiscount.Value <= 0)
-            {
-                ZARA.Message.ShowMessage("کد و درصد تخفیف را وارد نمایید", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (txt_endDate.SelectedDateTime.Date < txt_startDate.SelectedDateTime.Date)
-            {
-                ZARA.Message.ShowMessage("تاریخ پایان پیش از تاریخ شروع است", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             cls.vcName = txt_vcName.Text.Trim();
             cls.vcCode = txt_vcCode.Text.Trim();
             cls.dcPercentDiscount = num_dcPercentDiscount.Value;
