@@ -128,6 +128,33 @@ public class PhonebookTests
     }
 
     [Fact]
+    public void ACallFromTheWholeCallListIsSentForTheChosenClient()
+    {
+        using (var main = Main())
+        using (var timer = new Timer { Interval = 50 })
+        {
+            Find<Button>(Open(main, ClsForm_MenuMaker.enuForms.باشگاه_لیست_تماسها), "btnnew").PerformClick();
+            var call = Application.OpenForms.OfType<frmCommunication>().Last();
+            timer.Tick += (s, e) =>
+            {
+                var clients = Application.OpenForms.OfType<SelnoLix.Frm.FrmClientList>().FirstOrDefault(f => f.Visible);
+                if (clients == null)
+                    return;
+                timer.Stop();
+                var grid = Find<DataGridView>(clients, "dgrMaster");
+                ((DataTable)grid.DataSource).Rows.Add(4027, "27", "Client-027", "");
+                grid.CurrentCell = grid.Rows[0].Cells[0];
+                Find<Button>(clients, "btnOk").PerformClick();
+            };
+            timer.Start();
+            Call(call, "buttton_SmallAdcidClient_Click");
+            Find<TextBox>(call, "txtvcTitle").Text = "Call-027";
+            Find<Button>(call, "btnok").PerformClick();
+            Assert.Contains("@dcidClient=4027", db.WaitForLine("Call-027"));
+        }
+    }
+
+    [Fact]
     public void TheCallsReportFiltersOnTheCheckedCallers()
     {
         using (var main = Main())

@@ -14,7 +14,8 @@ namespace Phonebook.GUI
     /// CominucationListUserControl. New calls carry the client, the signed-in user as inserter and
     /// dcidObject in dcFeild_1; an edit starts from the grid's row. The combos list the call
     /// dictionaries (-144 type, -145 subject, -146 result), the users and the client's address book;
-    /// each "+" opens the list behind its combo and reloads it.
+    /// each "+" opens the list behind its combo and reloads it. Opened for no client (-1), the user
+    /// names the client from the persons list first; an edit starts from the row's client.
     /// </summary>
     public class frmCommunication : TelleRel.GUI.GUIBase.frmEntryBase
     {
@@ -31,13 +32,14 @@ namespace Phonebook.GUI
         CheckBox chkbDirection;
         ComboBox cbodcidDicCommunicationType, cbodcidCaller, cbodcidDicTiltle, cbodcidPhoneNumber, cbodcidEmail, cbodcidWebSite, cbodcidAddress, cbodcidDicResult;
         Buttton_SmallA buttton_SmallAdcidDicCommunicationType, buttton_SmallAdcidDicTiltle, buttton_SmallAdcidDicResult, buttton_SmallAdcidPhoneNumber, buttton_SmallAdcidEmail, buttton_SmallAdcidWebSite, buttton_SmallAdcidAddress;
-        TextBox txtvcTitle, txtvcText, txtvcDescription, txtvcNameMokhatab;
+        Buttton_SmallA buttton_SmallAdcidClient;
+        TextBox txtClient, txtvcTitle, txtvcText, txtvcDescription, txtvcNameMokhatab;
         ZARA.Controls.DatePicker mskdDateTimeInsert;
 
         public frmCommunication(int dcidClient, string ClientName, int dcidObject)
         {
-            InitializeComponent();
             _dcidClient = dcidClient;
+            InitializeComponent();
             _ClientName = ClientName;
             _dcidObject = dcidObject;
             this.Text = "ثبت تماس " + ClientName;
@@ -82,11 +84,13 @@ namespace Phonebook.GUI
             this.cbodcidWebSite = Combo("cbodcidWebSite");
             this.cbodcidAddress = Combo("cbodcidAddress");
             this.cbodcidDicResult = Combo("cbodcidDicResult");
+            this.txtClient = new TextBox { Name = "txtClient", RightToLeft = RightToLeft.Yes, ReadOnly = true };
             this.txtvcTitle = new TextBox { Name = "txtvcTitle", RightToLeft = RightToLeft.Yes };
             this.txtvcText = new TextBox { Name = "txtvcText", RightToLeft = RightToLeft.Yes, Multiline = true, Height = 50 };
             this.txtvcDescription = new TextBox { Name = "txtvcDescription", RightToLeft = RightToLeft.Yes };
             this.txtvcNameMokhatab = new TextBox { Name = "txtvcNameMokhatab", RightToLeft = RightToLeft.Yes };
             this.mskdDateTimeInsert = new ZARA.Controls.DatePicker { Name = "mskdDateTimeInsert", IsNull = false };
+            this.buttton_SmallAdcidClient = Plus("buttton_SmallAdcidClient", buttton_SmallAdcidClient_Click);
             this.buttton_SmallAdcidDicCommunicationType = Plus("buttton_SmallAdcidDicCommunicationType", buttton_SmallAdcidDicCommunicationType_Click);
             this.buttton_SmallAdcidDicTiltle = Plus("buttton_SmallAdcidDicTiltle", buttton_SmallAdcidDicTiltle_Click);
             this.buttton_SmallAdcidDicResult = Plus("buttton_SmallAdcidDicResult", buttton_SmallAdcidDicResult_Click);
@@ -99,6 +103,8 @@ namespace Phonebook.GUI
             this.SuspendLayout();
 
             int y = 16;
+            if (_dcidClient == -1)
+                Row("مشتری", txtClient, buttton_SmallAdcidClient, ref y);
             Row("تاریخ", mskdDateTimeInsert, null, ref y);
             Row("", chkbDirection, null, ref y);
             Row("نوع تماس", cbodcidDicCommunicationType, buttton_SmallAdcidDicCommunicationType, ref y);
@@ -161,6 +167,8 @@ namespace Phonebook.GUI
 
         protected override void LoadData()
         {
+            if (mID != -1 && _dcidClient == -1)
+                SetClient(Int(mdr["dcidClient"], -1), mdr["dcidClientvcFirstName"].ToString());
             BindCombos();
             if (mID != -1)
             {
@@ -269,6 +277,11 @@ namespace Phonebook.GUI
             Bind(cbodcidCaller, "SELECT dcid as ValueMember , vcFName + ' ' + vcLName as DisplayMember FROM dbo.tblUser WHERE bDel=0");
             Bind(cbodcidDicTiltle, qryDictionary + "-145");
             Bind(cbodcidDicResult, qryDictionary + "-146");
+            BindAddresses();
+        }
+
+        void BindAddresses()
+        {
             BindAddress(cbodcidPhoneNumber, "-148, -177");
             BindAddress(cbodcidEmail, "-149");
             BindAddress(cbodcidWebSite, "-151");
@@ -291,6 +304,23 @@ namespace Phonebook.GUI
             cbo.DataSource = dt;
             cbo.ValueMember = dt.Columns[0].ToString();
             cbo.DisplayMember = dt.Columns["DisplayMember"].ToString();
+        }
+
+        /// <summary>Takes the client picked from the persons list, as the first commit's pickers do.</summary>
+        void buttton_SmallAdcidClient_Click(object sender, EventArgs e)
+        {
+            SelnoLix.Frm.FrmClientList frmClientList = new SelnoLix.Frm.FrmClientList(true);
+            if (frmClientList.ShowDialog() == DialogResult.OK)
+            {
+                SetClient(frmClientList.dcidSelected, frmClientList.vcSelectedName);
+                BindAddresses();
+            }
+        }
+
+        void SetClient(int dcidClient, string ClientName)
+        {
+            _dcidClient = dcidClient;
+            txtClient.Text = _ClientName = ClientName;
         }
 
         void buttton_SmallAdcidDicCommunicationType_Click(object sender, EventArgs e)
