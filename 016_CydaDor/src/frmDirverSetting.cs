@@ -70,7 +70,6 @@ namespace CydaDor
         public frmDirverSetting()
         {
             InitializeComponent();
-             MelteZo.ClsSetUserAccess._dcidUser = 1;
             fillCombo();
            // Loads the driver-setting config record. When its dcid is not positive there is no
            // stored record, so the designer defaults stay on screen.

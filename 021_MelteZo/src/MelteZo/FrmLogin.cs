@@ -41,21 +41,19 @@ namespace MelteZo
                 lblMessage.Text = "نام کاربری و رمز عبور را وارد کنید";
                 return;
             }
-            dboperation dbo = new dboperation();
-            dbo.objcmd.CommandText = @"SELECT tu.dcid, tutr.dcidRole
-FROM   tblUser tu
-       INNER JOIN tblUserToRole tutr ON tutr.dcidUser = tu.dcid
-WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
-            dbo.objcmd.Parameters.AddWithValue("@vcUserName", ZARA.CryptorEngine.Encrypt(txtUserName.Text, true));
-            DataTable dt = dbo.filldata().Tables[0];
-            if (dt.Rows.Count == 0 || !ClsUser.CheckPassWord(Convert.ToInt32(dt.Rows[0]["dcid"]), txtPassWord.Text, ""))
+            DataRow user = FindUser();
+            if (user == null)
             {
                 lblMessage.Text = "نام کاربری یا رمز عبور نادرست است";
                 return;
             }
-            ClsSetUserAccess._dcidUser = Convert.ToInt32(dt.Rows[0]["dcid"]);
-            ClsSetUserAccess._dcidRole = Convert.ToInt32(dt.Rows[0]["dcidRole"]);
-            // The users list that the attachment screens (014) name users from.
+            ClsSetUserAccess._dcidUser = Convert.ToInt32(user["dcid"]);
+            ClsSetUserAccess._dcidRole = Convert.ToInt32(user["dcidRole"]);
+            // The signed-in user as the other parts read it: 019's and its callers' (011, 012 …) id and
+            // name, each user's grid columns (001), and the attachment screens (014), with the users list
+            // that they name users from.
+            SelnoLix.Cls.ClsSyConstants.vcNameUser = user["vcName"].ToString();
+            SelnoLix.Cls.ClsSyConstants.dcidUser = BraroRio.SelvivikGrid.ClsGridFunction.dcidUser = ClsSetUserAccess._dcidUser;
             clsConstant.dcidUser = ClsSetUserAccess._dcidUser;
             dboperation dboUsers = new dboperation();
             dboUsers.objcmd.CommandText = "SELECT dcid AS dcidUser, vcFName + ' ' + vcLName AS vcName FROM tblUser";
@@ -63,6 +61,22 @@ WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
             // The accounting settings (012) that the screens read, loaded at the start.
             SelvaTec.Classes.cls_Acc_Configs.FillConfigs_Essential();
             DialogResult = DialogResult.OK;
+        }
+
+        /// <summary>
+        /// The row (dcid, dcidRole, vcName) of the user whose name and password were typed; null when
+        /// tblUser holds no such user or the password does not match.
+        /// </summary>
+        protected virtual DataRow FindUser()
+        {
+            dboperation dbo = new dboperation();
+            dbo.objcmd.CommandText = @"SELECT tu.dcid, tutr.dcidRole, tu.vcFName + ' ' + tu.vcLName AS vcName
+FROM   tblUser tu
+       INNER JOIN tblUserToRole tutr ON tutr.dcidUser = tu.dcid
+WHERE  tu.vcUserName = @vcUserName AND ISNULL(tu.bDel, 0) = 0";
+            dbo.objcmd.Parameters.AddWithValue("@vcUserName", ZARA.CryptorEngine.Encrypt(txtUserName.Text, true));
+            DataTable dt = dbo.filldata().Tables[0];
+            return dt.Rows.Count == 0 || !ClsUser.CheckPassWord(Convert.ToInt32(dt.Rows[0]["dcid"]), txtPassWord.Text, "") ? null : dt.Rows[0];
         }
     }
 }
