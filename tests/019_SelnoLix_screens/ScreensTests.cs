@@ -372,4 +372,38 @@ public class ScreensTests : IDisposable
         Assert.EndsWith("WHERE dcid=9", db.WaitForLine("UPDATE [tblConfigPrint]", 5000, from));
         Assert.Contains("Values('3','شعبه دو'", db.WaitForLine("Insert Into[tblConfigPrint]", 5000, from));
     }
+
+    [Fact]
+    public void TheInboxDeletesTheChosenMessageByItsKey()
+    {
+        Form inbox = Open(ClsForm_MenuMaker.enuForms.باشگاه_لیست_پیامهای_دریافتی);
+        var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(inbox, "dgrMaster");
+        ((DataTable)grid.DataSource).Rows.Add(5, 0, 0, 1, "", "09120000777", "سلام", "", "صندوق دریافت", -1, "k-77");
+        grid.Rows[0].Selected = true;
+        int from = db.Lines.Length;
+        Click(inbox, "btnDelete_Click");
+        Assert.Contains("@vcKeySMS=N'k-77'", db.WaitForLine("DELETE FROM tblSmsInbox", 5000, from));
+    }
+
+    [Fact]
+    public void ANewPriceListIsSavedUnderTheTypedName()
+    {
+        Form lists = Open(ClsForm_MenuMaker.enuForms.قیمت_گذاری_کالاها);
+        int from = db.Lines.Length;
+        using (var timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (s, e) =>
+            {
+                var entry = Application.OpenForms.OfType<SelnoLix.Frm.FrmSale.FrmSaleHeaderSetPrice>().FirstOrDefault(f => f.Visible);
+                if (entry == null)
+                    return;
+                timer.Stop();
+                Get<TextBox>(entry, "txt_vcName").Text = "لیست عمده";
+                Click(entry, "btnSave_Click");
+            };
+            timer.Start();
+            Click(lists, "btnNew_Click");
+        }
+        Assert.Contains("@vcName=N'لیست عمده'", db.WaitForLine("INSERT INTO tblSaleKalaPriceHeader", 5000, from));
+    }
 }

@@ -18,7 +18,7 @@ namespace DorriLor.Class
             return ClsParamSql.Select(@"SELECT t.dcid, ISNULL(t.bIsRead, 0) AS bIsRead, ISNULL(t.bDel, 0) AS bDel,
        ROW_NUMBER() OVER (ORDER BY t.dDate DESC) AS dcRow,
        ISNULL(tc.vcFirstName + ' ' + tc.vcLastName, '') AS flName,
-       t.vcNumber, t.vcBody, t.dDate, t.Location, ISNULL(tc.dcid, -1) AS dcidClient
+       t.vcNumber, t.vcBody, t.dDate, t.Location, ISNULL(tc.dcid, -1) AS dcidClient, t.vcKeySMS
 FROM tblSmsInbox t
 LEFT JOIN tblClient tc ON RIGHT(tc.vcMobile, 10) = RIGHT(t.vcNumber, 10) AND ISNULL(tc.bDel, 0) = 0
 WHERE ISNULL(t.bDel, 0) = 0

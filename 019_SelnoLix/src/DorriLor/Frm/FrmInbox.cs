@@ -115,8 +115,8 @@ namespace DorriLor.Frm
         }
 
         /// <summary>
-        /// Deletes only the first selected row, by vcKeySMS, and hides it instead of reloading the
-        /// grid.
+        /// Deletes only the first selected row, by vcKeySMS, and takes it out of the grid instead of
+        /// reloading the grid (WinForms refuses to hide the row at the currency manager's position).
         /// </summary>
         private void btnDelete_Click(object sender, EventArgs e)
         {
@@ -125,7 +125,7 @@ namespace DorriLor.Frm
             if (dgrMaster.SelectedRows.Count == 0)
                 return;
             cls.Delete(0, dgrMaster.SelectedRows[0].Cells["vcKeySMS"].Value.ToString());
-            dgrMaster.SelectedRows[0].Visible = false;
+            ((DataRowView)dgrMaster.SelectedRows[0].DataBoundItem).Delete();
         }
     }
 }
