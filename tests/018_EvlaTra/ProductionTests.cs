@@ -152,6 +152,43 @@ public class ProductionTests : IDisposable
     }
 
     [Fact]
+    public void AProductEnteredIntoANewRunBringsItsFormulasMaterialsAndCostsToTheTemporarySave()
+    {
+        RunRows();
+        var formula = Guid.NewGuid();
+        rows.Put("tblKalaHeader", new tblKalaHeader { dcid = 501, vcName = "cake" });
+        rows.Put("tblFormulaBody_Product", new tblFormulaBody_Product { uIdFormulaHeader = formula, dcidKalaProduct = 501 });
+        rows.Put("tblFormulaHeader", new tblFormulaHeader { uId = formula, bEnable = true });
+        rows.Put("tblFormulaBody_Kala", new tblFormulaBody_Kala { uId = Guid.NewGuid(), uIdHeader = formula, dcidDomain = 719, dcidKala = 601, dcidUnit = 7, dcValue = 2.5m },
+            new tblFormulaBody_Kala { uId = Guid.NewGuid(), uIdHeader = formula, dcidDomain = 720, dcidKala = 603, dcidUnit = 7, dcValue = 0.1m });
+        rows.Put("tblFormulaBody_Cost", new tblFormulaBody_Cost { uIdHeader = formula, dcidTafsil = 9001, dcPrice = 300 });
+        int from = db.Lines.Length;
+        // The goods search, answered as the user would: cake picked.
+        using (var timer = new Timer { Interval = 200 })
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            var f = NewRun(main, false);
+            timer.Tick += (s, e) => { foreach (var d in Application.OpenForms.OfType<SelnoLix.Frm.frmSearch>().ToList()) {
+                var found = Get<DataGridView>(d, "dgrMaster");
+                found.DataSource = Table("dcid:i vcName:s", new object[] { 501, "cake" });
+                found.CurrentCell = found.Rows[0].Cells[0];
+                Get<Button>(d, "btnOk").PerformClick(); } };
+            timer.Start();
+            Click(f, "Grid_DoubleClick");
+            ((DataTable)Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid").DataSource).Rows[0]["dcValue"] = 40m;
+            Click(f, "BtnSave_Movaghat_Click");
+        }
+        // The run keeps the formula's lines per unit; its issue and waste receipt hold them times 40.
+        var sent = db.Lines.Skip(from).ToList();
+        Assert.Contains(sent, l => l.Contains("INSERT [prd].[tblProductionMaterials]") && l.EndsWith("@2=719, @3=501, @4=601, @5=7, @6=2.500"));
+        Assert.Contains(sent, l => l.Contains("INSERT [prd].[tblProductionMaterials]") && l.EndsWith("@2=720, @3=501, @4=603, @5=7, @6=0.100"));
+        Assert.Contains(sent, l => l.Contains("INSERT [prd].[tblProductionCosts]") && l.EndsWith("@2=501, @3=0, @4=9001, @5=300"));
+        Assert.Contains(sent, l => l.Contains("INSERT [dbo].[tblIn_OutBody]") && l.Contains("@1=601, @2=100.000,"));
+        Assert.Contains(sent, l => l.Contains("INSERT [dbo].[tblIn_OutBody]") && l.Contains("@1=603, @2=4.000,"));
+        Assert.Contains(sent, l => l.Contains("INSERT [dbo].[tblIn_OutBody]") && l.Contains("@1=501, @2=40.000,"));
+    }
+
+    [Fact]
     public void ARunWithoutProductsIsRefusedAndNothingIsSaved()
     {
         RunRows();

@@ -114,6 +114,26 @@ namespace EvlaTra.Forms
             }
         }
 
+        /// <summary>
+        /// A double-click on the products grid picks a product from the goods, as FrmFormula picks
+        /// them, and enters it with quantity 0 for the user to fill in. A product already in the
+        /// grid is not entered twice.
+        /// </summary>
+        private void Grid_DoubleClick(object sender, EventArgs e)
+        {
+            SelnoLix.Frm.frmSearch _searchForm = new SelnoLix.Frm.frmSearch("tblKalaHeader", "vcName", "dcid", true, "dcid");
+            if (_searchForm.ShowDialog() == DialogResult.OK && _searchForm.dcidResult != -1)
+            {
+                using (var db = new dbProductionEntities())
+                {
+                    tblKalaHeader _KalaHeader = db.tblKalaHeaders.Where(q => q.dcid == _searchForm.dcidResult).FirstOrDefault();
+                    DataTable dtProduct = Grid.DataSource as DataTable;
+                    if (dtProduct.Select("dcidKala = " + _KalaHeader.dcid).Length == 0)
+                        dtProduct.Rows.Add(_KalaHeader.dcid, _KalaHeader.vcName, 0m);
+                }
+            }
+        }
+
         /// <summary>The codes (tbl_Acc_Coding.dcCode) of the accounts with the given ids.</summary>
         static Dictionary<int, long> Codes(dbProductionEntities db, IEnumerable<int?> ids)
         {

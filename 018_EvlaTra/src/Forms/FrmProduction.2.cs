@@ -134,8 +134,9 @@ namespace EvlaTra.Forms
             }
         }
         /// <summary>
-        /// Builds the domain-type values for raw materials and for waste in a production formula;
-        /// no rows are added to any table here.
+        /// Adds the product's raw materials, waste and costs from its enabled formula, as the formula
+        /// gives them per unit made; Save multiplies them by the run's quantity. A product with no
+        /// enabled formula adds nothing.
         /// </summary>
         private void AddKala(int dcidkala)
         {
@@ -143,6 +144,16 @@ namespace EvlaTra.Forms
             {
                 var dcidDomainType = (int)EvlaTra.Cls.ClsScript.EnuConstants.مواد_اولیه_در_فرمول_تولید;
                 var dcidDomainTypeEzafi = (int)EvlaTra.Cls.ClsScript.EnuConstants.ضایعات_در_فرمول_تولید;
+                var uIds = en.tblFormulaBody_Product.Where(q => q.dcidKalaProduct == dcidkala).Select(q => q.uIdFormulaHeader).ToList();
+                var formula = en.tblFormulaHeaders.FirstOrDefault(q => uIds.Contains(q.uId) && q.bEnable && !q.bDel);
+                if (formula == null)
+                    return;
+                foreach (var k in en.tblFormulaBody_Kala.Where(q => q.uIdHeader == formula.uId).ToList())
+                    (k.dcidDomain == dcidDomainTypeEzafi ? _dtWasteMaterial : _dtRawMaterial).Rows.Add(dcidkala, k.dcidKala, k.dcidUnit, k.dcValue);
+                var costs = en.tblFormulaBody_Cost.Where(q => q.uIdHeader == formula.uId).ToList();
+                var codes = Codes(en, costs.Select(q => q.dcidCertain).Concat(costs.Select(q => (int?)q.dcidTafsil)));
+                foreach (var c in costs)
+                    _dtCost.Rows.Add(dcidkala, c.dcidCertain ?? 0, Code(codes, c.dcidCertain), c.dcidTafsil, Code(codes, c.dcidTafsil), c.dcPrice);
             }
         }
         /// <summary>

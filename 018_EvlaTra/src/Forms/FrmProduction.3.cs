@@ -336,6 +336,11 @@ namespace EvlaTra.Forms
                 decimal dcValue = (decimal)Grid.CurrentRow.Cells["dcValue"].Value;
                 using (dbProductionEntities db = new dbProductionEntities())
                 {
+                    // The product's lines are read again from its enabled formula; its old raw rows
+                    // leave the table first, as RefreshDbs reads every raw row.
+                    DeleteKala(dcidKala);
+                    _dtRawMaterial.AcceptChanges();
+                    RefreshDbs();
                 }
             }
             catch
@@ -367,6 +372,11 @@ namespace EvlaTra.Forms
             try
             {
                 var ss = Grid.DataSource;
+                // Every product's lines are read again from its enabled formula.
+                _dtCost.Rows.Clear();
+                _dtRawMaterial.Rows.Clear();
+                _dtWasteMaterial.Rows.Clear();
+                RefreshDbs();
             }
             catch (Exception ex)
             {

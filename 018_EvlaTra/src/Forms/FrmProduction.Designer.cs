@@ -310,6 +310,7 @@ namespace EvlaTra.Forms
             this.Grid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.Grid.Name = "Grid";
             this.Grid.AllowUserToAddRows = false;
+            this.Grid.DoubleClick += new System.EventHandler(this.Grid_DoubleClick);
             //
             // pnlButtons
             //
