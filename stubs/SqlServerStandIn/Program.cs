@@ -2,8 +2,9 @@
 // It listens on 127.0.0.1 (port 1433, or the port given as the first argument; 0 picks a free one) and
 // speaks enough of the TDS protocol for Mono's System.Data.SqlClient and EntityFramework 6's SQL Server
 // provider: pre-login (no encryption), login (any user and password), SQL batches, remote procedure
-// calls, transaction requests and attention. It stores nothing and makes no data up: every statement is
-// answered with an empty result (the column names a SELECT names, no rows) and DONE.
+// calls, transaction requests and attention. It stores nothing and makes no data up: it answers as SQL
+// Server does over an empty database, each SELECT with the columns it names (typed from Tables.txt, see
+// SelectColumns.cs) and no rows, or the one row SQL Server always gives (no FROM, only aggregates), and DONE.
 // Each statement it receives is written to standard output, one to a line:
 //   SQL: <batch text>
 //   RPC: <procedure> <parameters>            e.g. RPC: sp_executesql N'select … where id=@id', N'@id int', @id=5

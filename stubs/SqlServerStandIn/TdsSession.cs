@@ -157,7 +157,7 @@ namespace SqlServerStandIn
             return total >= 4 && total <= p.Length ? total : 0;
         }
 
-        /// <summary>Writes an empty result for each result-producing SELECT in the text; false when there is none.</summary>
+        /// <summary>Writes the result (no rows, or its one row) of each result-producing SELECT in the text; false when there is none.</summary>
         bool AnswerSelects(TokenWriter w, string sql, byte doneToken)
         {
             if (engineEdition.IsMatch(sql))
@@ -169,12 +169,14 @@ namespace SqlServerStandIn
                 w.Done(doneToken, TokenWriter.DoneCount, 0xC1, 1);
                 return true;
             }
-            List<string[]> sets = SelectColumns.ResultSets(sql);
+            var sets = SelectColumns.ResultSets(sql);
             for (int i = 0; i < sets.Count; i++)
             {
-                w.ColMetaData(sets[i], Collation);
+                w.ColMetaData(sets[i].Columns, Collation);
+                if (sets[i].Row)
+                    w.Row(sets[i].Columns);
                 bool more = doneToken != TokenWriter.DONE || i < sets.Count - 1;
-                w.Done(doneToken, TokenWriter.DoneCount | (more ? TokenWriter.DoneMore : 0), 0xC1, 0);
+                w.Done(doneToken, TokenWriter.DoneCount | (more ? TokenWriter.DoneMore : 0), 0xC1, sets[i].Row ? 1 : 0);
             }
             return sets.Count > 0;
         }

@@ -1,6 +1,8 @@
 // Part of the SQL Server stand-in (see Program.cs): builds the TDS tokens of a server response.
 using System;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Text;
 
 namespace SqlServerStandIn
@@ -78,16 +80,79 @@ namespace SqlServerStandIn
             UShort(0x0001);                    // Flags: nullable
         }
 
-        /// <summary>COLMETADATA of nvarchar(4000) columns with the given names (none: count 0).</summary>
-        public void ColMetaData(string[] names, byte[] collation)
+        /// <summary>COLMETADATA of the columns, each of its SQL type (a type not written here as nvarchar(4000)).</summary>
+        public void ColMetaData(Column[] columns, byte[] collation)
         {
             Byte(0x81);
-            UShort(names.Length);
-            foreach (string name in names)
+            UShort(columns.Length);
+            foreach (Column column in columns)
             {
                 ColumnHead();
-                Byte(0xE7); UShort(8000); Bytes(collation);
-                BVarChar(name);
+                string[] type = column.Type.ToLowerInvariant().Split('(', ',', ')');
+                switch (type[0])
+                {
+                    case "int": case "bigint": case "smallint": case "tinyint": Byte(0x26); Byte(Length(type[0])); break;
+                    case "bit": Byte(0x68); Byte(1); break;
+                    case "float": Byte(0x6D); Byte(8); break;
+                    case "decimal": case "numeric": Byte(0x6A); Byte(17); Byte(type.Length > 1 ? int.Parse(type[1]) : 18); Byte(type.Length > 2 ? int.Parse(type[2]) : 0); break;
+                    case "datetime": case "date": Byte(0x6F); Byte(8); break;
+                    case "uniqueidentifier": Byte(0x24); Byte(16); break;
+                    default: Byte(0xE7); UShort(8000); Bytes(collation); break;
+                }
+                BVarChar(column.Name);
+            }
+        }
+
+        static readonly string[] typed = { "int", "bigint", "smallint", "tinyint", "bit", "float", "decimal", "numeric", "datetime", "date", "uniqueidentifier" };
+
+        static int Length(string type) => type == "bigint" ? 8 : type == "smallint" ? 2 : type == "tinyint" ? 1 : 4;
+
+        /// <summary>ROW of the columns' values (null: NULL), each as ColMetaData typed its column.</summary>
+        public void Row(Column[] columns)
+        {
+            Byte(0xD1);
+            foreach (Column column in columns)
+            {
+                string[] type = column.Type.ToLowerInvariant().Split('(', ',', ')');
+                object v = column.Value;
+                if (v == null)
+                {
+                    if (typed.Contains(type[0])) Byte(0); else UShort(0xFFFF);
+                    continue;
+                }
+                switch (type[0])
+                {
+                    case "int": case "bigint": case "smallint": case "tinyint":
+                        {
+                            long n = Convert.ToInt64(v, CultureInfo.InvariantCulture);
+                            Byte(Length(type[0]));
+                            for (int i = 0; i < Length(type[0]); i++) Byte((int)(n >> (8 * i)));
+                            break;
+                        }
+                    case "bit": Byte(1); Byte(Convert.ToBoolean(v, CultureInfo.InvariantCulture) ? 1 : 0); break;
+                    case "float": Byte(8); Long(BitConverter.DoubleToInt64Bits(Convert.ToDouble(v, CultureInfo.InvariantCulture))); break;
+                    case "decimal": case "numeric":
+                        {
+                            decimal d = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+                            int[] bits = decimal.GetBits(decimal.Truncate(Math.Abs(d) * (decimal)Math.Pow(10, type.Length > 2 ? int.Parse(type[2]) : 0)));
+                            Byte(17); Byte(d < 0 ? 0 : 1); Int(bits[0]); Int(bits[1]); Int(bits[2]); Int(0);
+                            break;
+                        }
+                    case "datetime": case "date":
+                        {
+                            DateTime d = Convert.ToDateTime(v, CultureInfo.InvariantCulture);
+                            Byte(8); Int((d.Date - new DateTime(1900, 1, 1)).Days); Int((int)(d.TimeOfDay.Ticks * 300 / TimeSpan.TicksPerSecond));
+                            break;
+                        }
+                    case "uniqueidentifier": Byte(16); Bytes(((Guid)v).ToByteArray()); break;
+                    default:
+                        {
+                            byte[] text = Encoding.Unicode.GetBytes(Convert.ToString(v, CultureInfo.InvariantCulture));
+                            UShort(text.Length);
+                            Bytes(text);
+                            break;
+                        }
+                }
             }
         }
 

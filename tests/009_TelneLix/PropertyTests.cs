@@ -41,8 +41,6 @@ public class PropertyTests
     [Fact]
     public void TheObjectsValuesAreReadAndSentToProcAccWriteFields()
     {
-        // Not shown: Load's initObjects reads the fields with SELECT *, which the stand-in answers
-        // with no result table.
         using (var frm = new FrmProperty(4019, 19))
         {
             var uc = Find<UCProperty>(frm, "ucProperty");

@@ -59,6 +59,35 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
+    public void ChartProposesTheFirstCodeForANewGroup()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var tree = Open(main, ClsForm_MenuMaker.enuForms.حسابداری_گروه_بندی_حسابهای_کل_و__معین);
+            string code = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var item = Application.OpenForms.OfType<Frm_Acc_CodingNewItem>().FirstOrDefault(f => f.Visible);
+                    if (item == null) return;
+                    timer.Stop();
+                    code = F<TextBox>(item, "txtCode").Text;
+                    item.Close();
+                };
+                timer.Start();
+                var groups = F<TreeView>(tree, "Creator_Tree");
+                groups.SelectedNode = groups.Nodes[0];
+                Click(tree, "btnNew_Click");
+            }
+            // No group yet (MAX is NULL, COUNT 0): the first one-digit code.
+            Assert.NotNull(db.WaitForLine("SELECT ISNULL( MAX(ac.dcidGroup),0) , COUNT(*)"));
+            Assert.Equal("1", code);
+        }
+    }
+
+    [Fact]
     public void PostingTemplateSavesItsCodesAndAutomaticDetails()
     {
         using (var item = new frm_Acc_Shablon_Item(Cls_Acc_SyConstants.enuConstant.حسابداری_اتصال_عملیات_فروش, Cls_Acc_SyConstants.enuConstant.فروش, 7, -1, "فروش نقدی"))
@@ -89,7 +118,7 @@ public class AccountingScreensTests : IDisposable
             sheet.Rows.Add("دارایی", "موجودی نقد", "صندوق");
             sheet.Rows.Add("", "", "بانک");
             F<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "Grid").DataSource = sheet;
-            // The stand-in returns no rows, so the first insert's returned number is missing and the import stops there.
+            // The stand-in evaluates no variables, so the first insert's returned number is NULL and the import stops there.
             Assert.ThrowsAny<Exception>(() => Click(frm, "btnSave_Click"));
             Assert.NotNull(db.WaitForLine("select * from tbl_Acc_Coding where dcidDomainType < 85"));
             string insert = db.WaitForLine("'دارایی'");

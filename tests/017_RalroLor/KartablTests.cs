@@ -40,7 +40,7 @@ public class KartablTests : IDisposable
     static void Call(object o, string handler) =>
         o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
 
-    static void Choose(ComboBox box, string value)
+    static void Choose(ComboBox box, int value)
     {
         ((DataTable)box.DataSource).Rows.Add(value, "name " + value);
         box.SelectedValue = value;
@@ -49,8 +49,8 @@ public class KartablTests : IDisposable
     [Fact]
     public void InboxIsInTheCatalogueAndListsTheUsersLetters()
     {
-        // Not shown: its filters cast the type combo's value to int, and the stand-in's columns are all
-        // text (a failing Load leaves Mono's later dialogs unable to open).
+        // Not shown: its Load reads the empty date filters as dates ('    /  /  ' is no Persian date), and
+        // a failing Load leaves Mono's later dialogs unable to open.
         Assert.NotNull(new ClsEvents(null, null, null).FillEvents(null, ClsForm_MenuMaker.enuForms.کارتابل_اداری));
         MelteZo.ClsSetUserAccess._dcidUser = 8;
         using (var grid = new frmKartabl_LetterGrid())
@@ -78,8 +78,8 @@ public class KartablTests : IDisposable
             Assert.Equal("FrmHistory", opened);
             Assert.Contains("@dcid=41", db.WaitForLine("INNER JOIN h ON k.dcid = h.dcidParent"));
 
-            Choose(Get<ComboBox>(letter, "cbodcidErjaShodeBe"), "5");
-            Choose(Get<ComboBox>(letter, "cbodcidDicUrgency"), "3");
+            Choose(Get<ComboBox>(letter, "cbodcidErjaShodeBe"), 5);
+            Choose(Get<ComboBox>(letter, "cbodcidDicUrgency"), 3);
             using (Modals.Answer(text => { }))
                 Get<Button>(letter, "btnErja").PerformClick();
             Assert.Contains("@dcidDomainCondition=805,", db.WaitForLine("RPC: updatetblKartabl_Letter @dcid=41,"));

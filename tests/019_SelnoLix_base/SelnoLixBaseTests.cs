@@ -175,10 +175,7 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     public void ClubSettings_AreInsertedUnderTheirKeys_AndOnlyOneServerSendsSms()
     {
         int mark = sql.Lines.Length;
-        // The constructor stops where the users list (SELECT *) meets the stand-in's answer without columns.
-        var frm = (CydeZo.Form.Setting.frmSMSSetting)System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(CydeZo.Form.Setting.frmSMSSetting));
-        try { typeof(CydeZo.Form.Setting.frmSMSSetting).GetConstructor(Type.EmptyTypes).Invoke(frm, null); } catch (TargetInvocationException) { }
-        using (frm)
+        using (var frm = new CydeZo.Form.Setting.frmSMSSetting())
         {
             var users = new DataTable();
             users.Columns.Add("dcid", typeof(int));

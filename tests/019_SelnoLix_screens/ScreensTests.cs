@@ -40,8 +40,8 @@ public class ScreensTests : IDisposable
     }
 
     /// <summary>
-    /// Builds a screen whose constructor stops on the stand-in's empty answers (a SELECT * answer has no
-    /// columns, a lookup no rows); the screen is kept as the constructor left it.
+    /// Builds a screen whose constructor stops on the stand-in's empty answers (a lookup with no rows, a
+    /// setting at 0); the screen is kept as the constructor left it.
     /// </summary>
     static T Build<T>(params object[] args) where T : Form
     {
@@ -97,15 +97,10 @@ public class ScreensTests : IDisposable
     [Fact]
     public void GoodsAreSwitchedOffAndOnInBulkOrOneByOne()
     {
-        Assert.Throws<ArgumentException>(() => Open(ClsForm_MenuMaker.enuForms.فعال_غیرفعال_کردن_کالاها));
-        var f = Build<SelnoLix.Frm.Kala.FrmEnableDisableKala>();
-        Get<ComboBox>(f, "cboGroup").DataSource = Table("dcid,vcName", -1, "همه");
-        Get<ComboBox>(f, "cboGroup").ValueMember = "dcid";
-        Call(f, "Search");
+        Form f = Open(ClsForm_MenuMaker.enuForms.فعال_غیرفعال_کردن_کالاها);
         Assert.NotNull(db.WaitForLine("EXEC Proc_LoadKalaForDisable_Enable @vcIdKala='' ,@dcidGroup=-1"));
         var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "dgrMaster");
         grid.DataSource = Table("dcid,vcName,bEnable", 12, "شیر", true, 15, "نان", true);
-        f.Show();
         Click(f, "حذفانتخابهمهToolStripMenuItem_Click");
         Assert.NotNull(db.WaitForLine("@bEnable=0, @vcIds=N'12,15'"));
         grid.Gv.ClearSelection();
@@ -205,20 +200,25 @@ public class ScreensTests : IDisposable
     [Fact]
     public void AStoreWithNoNameIsRefused()
     {
-        // The screen's Load lists the stations with SELECT *, which the stand-in answers with no columns, so
-        // the Load stops there. Left to Mono's default handler, that would end the application: every open
-        // form of the run closed and a quit posted, which the next modal dialog of another test would meet.
-        var loadErrors = new List<Exception>();
-        System.Threading.ThreadExceptionEventHandler stopped = (s, e) => loadErrors.Add(e.Exception);
-        Application.ThreadException += stopped;
-        Form f;
-        try { f = Open(ClsForm_MenuMaker.enuForms.لیست_انبارها); }
-        finally { Application.ThreadException -= stopped; }
-        Assert.IsType<IndexOutOfRangeException>(Assert.Single(loadErrors));
+        Form f = Open(ClsForm_MenuMaker.enuForms.لیست_انبارها);
         int before = db.Lines.Count(l => l.Contains("tblStock ("));
         Click(f, "btnSave_Click");
         Assert.Equal("کاربر گرامی فیلد نام را پر نمایید", messages.Last());
         Assert.Equal(before, db.Lines.Count(l => l.Contains("tblStock (")));
+    }
+
+    [Fact]
+    public void TheShopsListOpensWithItsStationsAndStoresAShopOfTheChosenOne()
+    {
+        Form shops = Open(ClsForm_MenuMaker.enuForms.لیست_فروشگاه);
+        Assert.NotNull(db.WaitForLine("Select * from [tblStation]"));
+        // The station a database would hold, in the table the screen read (its columns as tblStation has them).
+        var station = Get<ComboBox>(shops, "CboStation");
+        ((DataTable)station.DataSource).Rows.Add(3, "ایستگاه یک", false);
+        station.SelectedValue = 3;
+        Get<TextBox>(shops, "txt_vcName").Text = "شعبه مرکزی";
+        Click(shops, "btnSave_Click");
+        Assert.Contains("@dcidStation=3", db.WaitForLine("INSERT INTO tblStock"));
     }
 
     [Fact]

@@ -7,9 +7,7 @@ using fenmeNia.Classes;
 using Xunit;
 
 // 020: tags against the SQL Server stand-in. The stand-in returns no rows: the tag buttons the
-// database's tags would give are put on the dialog's panel where RefreshData puts them. (The edit
-// dialog isn't shown: its Shown handler reads the object's stored tags with SELECT *, which the
-// stand-in answers with no result table.)
+// database's tags would give are put on the dialog's panel where RefreshData puts them.
 [Collection("SqlStandIn")]
 public class TagTests
 {
