@@ -11,7 +11,7 @@ using Xunit;
 using static RenraTo.ClsSyConstants;
 
 // The start of 021: the side menu from its rows, the licence check on a leaf, the catalogue's handler,
-// the sign-in and the role entry, against the SQL Server stand-in.
+// the control permissions of the open screen, the sign-in and the role entry, against the SQL Server stand-in.
 [Collection("SqlStandIn")]
 public class StartTests
 {
@@ -62,6 +62,34 @@ public class StartTests
             Assert.NotNull(db.WaitForLine("tctr.dcidRole= 1"));
             new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.لیست_گروههای_کاربری)(null, EventArgs.Empty);
             Assert.IsType<frmRoleGrid>(Assert.Single(main.MdiChildren));
+        }
+    }
+
+    [Fact]
+    public void PermissionsOpenForTheActiveScreenAndSaveTheRolesTickedFlags()
+    {
+        ClsSetUserAccess._dcidRole = 5;
+        using (var main = new Main())
+        {
+            main.Show();
+            Application.DoEvents(); // the menu follows the window's screens from its first paint
+            var events = new ClsEvents(null, main, null);
+            events.FillEvents(null, ClsForm_MenuMaker.enuForms.تعیین_سطوح_دسترسی)(null, EventArgs.Empty);
+            Assert.Empty(main.MdiChildren);
+            events.FillEvents(null, ClsForm_MenuMaker.enuForms.لیست_گروههای_کاربری)(null, EventArgs.Empty);
+            // The menu enters a screen its leaf opened (the licence check refuses the leaf here).
+            main.menu.lstOpenFormProperty.Add(main.menu.FormList.First(p => p.dcidDomainForm == 88));
+            events.FillEvents(null, ClsForm_MenuMaker.enuForms.تعیین_سطوح_دسترسی)(null, EventArgs.Empty);
+            var permissions = Assert.IsType<ManagePermissions>(main.MdiChildren.Last());
+            Control[] rows = permissions.Controls.Find("Fpnlcontrols", true)[0].Controls.Cast<Control>().ToArray();
+            Assert.Equal(new[] { "pnlbtnedit", "pnlbtnnew", "pnlGrid", "pnlbtndelete" }, rows.Select(r => r.Name));
+            ((CheckBox)rows[1].Controls["chkEbtnnew"]).Checked = false;
+            int from = db.Lines.Length;
+            ((Button)permissions.Controls.Find("btnSave", true)[0]).PerformClick();
+            Assert.Contains("@dcField_1=88", db.WaitForLine("addtblMenuMaker @vcName=N'btnnew'", 5000, from));
+            Func<string[]> saved = () => db.Lines.Skip(from).Where(l => l.StartsWith("RPC: addtblControlToRole")).ToArray();
+            System.Threading.SpinWait.SpinUntil(() => saved().Length == 4, 5000);
+            Assert.Equal(new[] { 1, 0, 1, 1 }.Select(a => "RPC: addtblControlToRole @dcidRole=5, @dcidControl=-1, @bvisible=1, @bActive=" + a), saved());
         }
     }
 

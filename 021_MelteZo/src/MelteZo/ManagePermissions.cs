@@ -291,13 +291,13 @@ namespace MelteZo
 
         /// <summary>
         /// Clears every handler attached to the control's Click event. It reads the private
-        /// EventClick key and the protected Events list of Control through reflection, so it
-        /// depends on those WinForms internals existing.
+        /// click key (EventClick in .NET, ClickEvent in Mono) and the protected Events list of
+        /// Control through reflection, so it depends on those WinForms internals existing.
         /// </summary>
         private void RemoveClickEvent(Control b)
         {
             // Get the field info for the "Click" event of a control
-            FieldInfo eventField = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic);
+            FieldInfo eventField = typeof(Control).GetField("EventClick", BindingFlags.Static | BindingFlags.NonPublic) ?? typeof(Control).GetField("ClickEvent", BindingFlags.Static | BindingFlags.NonPublic);
 
             // Get the event for the specified control and event ID
             object eventKey = eventField.GetValue(b);

@@ -44,6 +44,9 @@ namespace MelteZo
 
         public ButtonItem objWindow = new ButtonItem();
 
+        /// <summary>The menu entry of an open window: the one at its index in lstOpenForm.</summary>
+        public treeNodeProperty EntryOf(Form frm) => lstOpenFormProperty[lstOpenForm.IndexOf(frm)];
+
         public Menu()
         {
             InitializeComponent();

@@ -25,7 +25,7 @@ namespace SelnoLix.Cls.ClsSetting
         {
             switch (enu)
             {
-                case enuForms.تعیین_سطوح_دسترسی: return Open(() => new MelteZo.ManagePermissions());
+                case enuForms.تعیین_سطوح_دسترسی: return OpenPermissions;
                 case enuForms.لیست_گروههای_کاربری: return Open(() => new MelteZo.GUI.frmRoleGrid());
                 case enuForms.باشگاه_تنظیمات_پنل_پیامک: return Open(() => new SMS.frmPanelSms(SMS.SendVariables.domain));
                 case enuForms.طراحی_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmMainDesign_New());
@@ -166,6 +166,21 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.لیست_کالا_ها_همراه_با_خصوصیت_و_موجودی: return Open(() => new SelnoLix.Frm.FrmSale.SaleReport.FrmReportSaleByBuyPrice(SelnoLix.Frm.FrmSale.SaleReport.FrmReportSaleByBuyPrice.frmkindReport.گزارش_موجودی_کالا_همراه_با_خصوصیت));
                 default: return null;
             }
+        }
+
+        /// <summary>
+        /// Opens the control permissions (73) for the main window's active screen, its menu entry
+        /// and the signed-in role; with no screen open there is nothing to edit and nothing opens.
+        /// </summary>
+        private void OpenPermissions(object sender, EventArgs e)
+        {
+            Form active = frmMDIParent.ActiveMdiChild;
+            if (active == null)
+                return;
+            RenraTo.ClsSyConstants.TempForm_UserAccessParentForm = active;
+            RenraTo.ClsSyConstants.TempForm_UserAccessParentFormProperty = ((MelteZo.Main)frmMDIParent).menu.EntryOf(active);
+            MelteZo.ClsSetUserAccess._DcidRoleTemp = MelteZo.ClsSetUserAccess._dcidRole;
+            Open(() => new MelteZo.ManagePermissions())(sender, e);
         }
 
         private EventHandler Open(Func<Form> create)
