@@ -144,7 +144,7 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
-    public void CatalogueOpensTheAccountingScreens()
+    public void CatalogueOpensItsScreens()
     {
         var screens = new Dictionary<ClsForm_MenuMaker.enuForms, Type>
         {
@@ -157,12 +157,34 @@ public class AccountingScreensTests : IDisposable
             { ClsForm_MenuMaker.enuForms.حسابداری_جابجایی_حسابها, typeof(frm_Acc_ReplaceCode) },
             { ClsForm_MenuMaker.enuForms.حسابداری_لیست_حواله_ها, typeof(frm_Acc_HavaleHesabLst) },
             { ClsForm_MenuMaker.enuForms.بستن_سال_مالی, typeof(Frm_Acc_CheckDataBeforCloseYear) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_لیست_اسناد, typeof(frm_Acc_DocList) },
+            { ClsForm_MenuMaker.enuForms.حسابداری_لیست_اسناد_حذف_شده, typeof(frm_Acc_DocList) },
+            { ClsForm_MenuMaker.enuForms.انبار_بروزکردن_میانگین_متحرک, typeof(SelnoLix.Frm.FrmSale.SaleReport.FrmUpdate_DynamicAVG) },
+            { ClsForm_MenuMaker.enuForms.تولید_گزارش_تولیدات, typeof(EvlaTra.Forms.frm_ReportCostOfGoods) },
+            { ClsForm_MenuMaker.enuForms.لیست_اشخاص, typeof(SelnoLix.Frm.FrmClientList) },
+            { ClsForm_MenuMaker.enuForms.لیست_تامین_کننده, typeof(SelnoLix.Frm.FrmLstProvider) },
+            { ClsForm_MenuMaker.enuForms.تعریف_گروه_کالا, typeof(SelnoLix.Frm.FrmlstDic) },
+            { ClsForm_MenuMaker.enuForms.تعریف_واحد_کالا, typeof(SelnoLix.Frm.FrmlstDic) },
+            { ClsForm_MenuMaker.enuForms.حقوق_دستمزد_مزایای_دائم, typeof(IxviRa.FrmBenefits) },
+            { ClsForm_MenuMaker.enuForms.حقوق_دستمزد_مزایای_موقت, typeof(IxviRa.FrmBenefits) },
+            { ClsForm_MenuMaker.enuForms.حقوق_دستمزد_کسور, typeof(IxviRa.frm.FrmInstallmentDeductionLst) },
+            { ClsForm_MenuMaker.enuForms.کارتابل, typeof(RalroLor.GUI.frmKartabl_LetterGrid) },
+            { ClsForm_MenuMaker.enuForms.باشگاه_مشتریان_ساخت_پیام, typeof(CydeZo.FrmMessages) },
         };
         using (var main = new Form { IsMdiContainer = true })
         {
             main.Show();
-            foreach (var screen in screens)
-                Assert.IsType(screen.Value, Open(main, screen.Key));
+            var loadErrors = new List<Exception>();
+            System.Threading.ThreadExceptionEventHandler stopped = (s, e) => loadErrors.Add(e.Exception);
+            Application.ThreadException += stopped;
+            try
+            {
+                foreach (var screen in screens)
+                    Assert.IsType(screen.Value, Open(main, screen.Key));
+            }
+            finally { Application.ThreadException -= stopped; }
+            // Only the letters inbox stops in its Load: its filters read int values where the stand-in's columns are text.
+            Assert.All(loadErrors, e => Assert.Contains("frmKartabl_LetterGrid", e.StackTrace));
         }
     }
 

@@ -31,6 +31,7 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.طراحی_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmMainDesign_New());
                 case enuForms.نمایش_داشبورد_هوش_تجاری: return Open(() => new Drarivo.Bpms.BI.FrmPresentBIWin8());
                 case enuForms.کارتابل_اداری: return Open(() => new RalroLor.GUI.frmKartabl_LetterGrid());
+                case enuForms.کارتابل: return Open(() => new RalroLor.GUI.frmKartabl_LetterGrid());
                 case enuForms.باشگاه_لیست_تماسها: return Open(() => new Phonebook.GUI.frmCommunicationGrid());
                 case enuForms.گزارش_تماس_ها: return Open(() => new Phonebook.GUI.FrmCommunicationReports());
                 case enuForms.رانندگان_تنظیمات: return Open(() => new CydaDor.frmDirverSetting());
@@ -51,10 +52,14 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.باشگاه_تنظیمات_سرور_پیامک: return Open(() => new CydeZo.Form.Setting.frmSMSSetting());
                 case enuForms.باشگاه_مشتریان_ارسال_پیام_انبوه: return Open(() => new DorriLor.Frm.FrmSendSms());
                 case enuForms.باشگاه_لیست_پیامهای_دریافتی: return Open(() => new DorriLor.Frm.FrmInbox());
+                case enuForms.باشگاه_مشتریان_ساخت_پیام: return Open(() => new CydeZo.FrmMessages());
                 case enuForms.باشگاه_جستجوی_پیشرفته: return Open(() => new CydeZo.Form.FrmRecivers(null));
                 case enuForms.باشگاه_نظرسنجی_آفلاین: return Open(() => new Polls.Forms.frm_AddEditGroups("-1", ""));
                 case enuForms.حقوق_دستمزد_لیست_دوره_ها: return Open(() => new IxviRa.frm.frmPeriodLst());
                 case enuForms.حقوق_دستمزد_ثبت_کارکرد: return Open(() => new IxviRa.frm.frmPersonelFonction(0));
+                case enuForms.حقوق_دستمزد_مزایای_دائم: return Open(() => new IxviRa.FrmBenefits(0, IxviRa.cls.ClsConstants.EnuConstants.مزایای_دائم));
+                case enuForms.حقوق_دستمزد_مزایای_موقت: return Open(() => new IxviRa.FrmBenefits(0, IxviRa.cls.ClsConstants.EnuConstants.مزایای_موقت));
+                case enuForms.حقوق_دستمزد_کسور: return Open(() => new IxviRa.frm.FrmInstallmentDeductionLst());
                 case enuForms.حقوق_دستمزد_گزارش_فیش_حقوقی: return Open(() => new IxviRa.frmReports.FrmPayRolRpt(IxviRa.cls.ClsConstants.EnuPrints.فیش_حقوقی));
                 case enuForms.حقوق_دستمزد_گزارش_لیستهای_حقوقی: return Open(() => new IxviRa.frmReports.FrmPayRolRpt(IxviRa.cls.ClsConstants.EnuPrints.لیست_حقوقی));
                 case enuForms.حقوق_دستمزد_گزارش_مزایا: return Open(() => new IxviRa.frmReports.FrmPayRolRpt(IxviRa.cls.ClsConstants.EnuPrints.گزارش_مزایا));
@@ -62,9 +67,15 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.تولید_فرمول_جدید: return Open(() => new EvlaTra.Forms.FrmFormula(Guid.Empty));
                 case enuForms.تولید_عملیات_تولید_جدید: return Open(() => new EvlaTra.Forms.FrmProduction(Guid.Empty));
                 case enuForms.گزارش_بهای_تمام_شده_مهام: return Open(() => new EvlaTra.Forms.frm_ReportCostOfGoods());
+                case enuForms.تولید_گزارش_تولیدات: return Open(() => new EvlaTra.Forms.frm_ReportCostOfGoods());
                 case enuForms.تولید_گزارش_مانده_خط_تولید: return Open(() => new EvlaTra.Forms.frm_Report_RemainInProduction());
                 case enuForms.لیست_فروشگاه: return Open(() => new SelnoLix.Frm.Stock.FrmStock(SelnoLix.Cls.ClsSyConstants.enuConstant.فروشگاه));
                 case enuForms.لیست_انبارها: return Open(() => new SelnoLix.Frm.Stock.FrmStock(SelnoLix.Cls.ClsSyConstants.enuConstant.انبار));
+                case enuForms.لیست_اشخاص: return Open(() => new SelnoLix.Frm.FrmClientList(false));
+                case enuForms.لیست_تامین_کننده: return Open(() => new SelnoLix.Frm.FrmLstProvider(false, "", true));
+                case enuForms.تعریف_گروه_کالا: return Open(() => new SelnoLix.Frm.FrmlstDic(SelnoLix.Cls.ClsSyConstants.enuConstant.گروه, 0, SelnoLix.Cls.ClsSyConstants.vcServerName_Database));
+                case enuForms.تعریف_واحد_کالا: return Open(() => new SelnoLix.Frm.FrmlstDic(SelnoLix.Cls.ClsSyConstants.enuConstant.واحد, 0, SelnoLix.Cls.ClsSyConstants.vcServerName_Database));
+                case enuForms.انبار_بروزکردن_میانگین_متحرک: return Open(() => new SelnoLix.Frm.FrmSale.SaleReport.FrmUpdate_DynamicAVG(null));
                 case enuForms.رسید_انبار: return Open(() => new SelnoLix.Frm.FrmIn_Out_Header(-1, SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_انبار, SelnoLix.Cls.ClsSyConstants.enuSave.موقت));
                 case enuForms.لیست_رسید_انبار: return Open(() => new SelnoLix.Frm.FrmIn_OutLst(SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_انبار, false, 0, 0));
                 case enuForms.برگشت_از_رسید: return Open(() => new SelnoLix.Frm.FrmIn_Out_Header(-1, SelnoLix.Cls.ClsSyConstants.enuIN_Out.برگشت_از_رسید, SelnoLix.Cls.ClsSyConstants.enuSave.موقت));
@@ -112,6 +123,8 @@ namespace SelnoLix.Cls.ClsSetting
                 case enuForms.حسابداری_لیست_حواله_ها: return Open(() => new SelvaTec.Frm.frm_Acc_HavaleHesabLst());
                 case enuForms.حسابداری_حواله_جدید: return Open(() => new SelvaTec.Frm.frm_Acc_HavaleHesab());
                 case enuForms.حسابداری_سند_جدید: return Open(() => new SelvaTec.Frm.frm_Acc_DocNew(-1));
+                case enuForms.حسابداری_لیست_اسناد: return Open(() => new SelvaTec.Frm.frm_Acc_DocList(false, false));
+                case enuForms.حسابداری_لیست_اسناد_حذف_شده: return Open(() => new SelvaTec.Frm.frm_Acc_DocList(false, true));
                 case enuForms.حسابداری_ترازـکل: return Open(() => new SelvaTec.Frm.frm_Acc_Fillters(SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_FillterType.ترازـکل_معین));
                 case enuForms.حسابداری_ترازـتفصیل: return Open(() => new SelvaTec.Frm.frm_Acc_Fillters(SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_FillterType.ترازـتفصیل));
                 case enuForms.حسابداری_عملکردـحسابـتفصیل: return Open(() => new SelvaTec.Frm.frm_Acc_Fillters(SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_FillterType.عملکردـحسابـتفصیل));
