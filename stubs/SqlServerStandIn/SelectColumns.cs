@@ -155,7 +155,7 @@ namespace SqlServerStandIn
                 column.Name = name;
                 columns.Add(column);
             }
-            bool row = !grouped && ((!hasFrom && !where) || (hasFrom && items.All(IsAggregate)) || (from.Count == 1 && from[0].Row && !where));
+            bool row = !grouped && ((!hasFrom && !where) || (hasFrom && items.All(IsAggregate)) || (from.Count > 0 && from.All(s => s.Row) && !where));
             return (columns.ToArray(), row);
         }
 
@@ -165,7 +165,7 @@ namespace SqlServerStandIn
         /// </summary>
         static int From(List<Token> t, int i, List<(string Alias, Column[] Columns, bool Row)> from)
         {
-            bool next = true;
+            bool next = true, left = false;
             for (; i < t.Count; i++)
             {
                 Token k = t[i];
@@ -173,13 +173,15 @@ namespace SqlServerStandIn
                     break;
                 if (k.IsSymbol(",") || k.Is("JOIN") || k.Is("APPLY"))
                     next = true;
+                else if (k.Is("LEFT") && !(i + 1 < t.Count && t[i + 1].IsSymbol("(")))
+                    left = true;
                 else if (k.IsSymbol("("))
                 {
                     int close = Closing(t, i);
                     if (next && i + 1 < t.Count && t[i + 1].Is("SELECT"))
                     {
                         var derived = Select(t, i + 2);
-                        from.Add((Alias(t, close + 1), derived?.Columns, derived?.Row ?? false));
+                        from.Add(Joined((Alias(t, close + 1), derived?.Columns, derived?.Row ?? false), ref left));
                     }
                     i = close;
                     next = false;
@@ -189,11 +191,20 @@ namespace SqlServerStandIn
                     while (i + 2 < t.Count && t[i + 1].IsSymbol(".") && IsName(t[i + 2]))
                         i += 2; // schema.table
                     tables.TryGetValue(t[i].Text, out Column[] columns);
-                    from.Add((Alias(t, i + 1) ?? t[i].Text, columns, false));
+                    from.Add(Joined((Alias(t, i + 1) ?? t[i].Text, columns, false), ref left));
                     next = false;
                 }
             }
             return i;
+        }
+
+        /// <summary>A source after LEFT [OUTER] JOIN: when it gives no row, the join still gives one, its columns NULL.</summary>
+        static (string Alias, Column[] Columns, bool Row) Joined((string Alias, Column[] Columns, bool Row) source, ref bool left)
+        {
+            if (left && !source.Row)
+                source = (source.Alias, source.Columns?.Select(c => new Column { Name = c.Name, Type = c.Type }).ToArray(), true);
+            left = false;
+            return source;
         }
 
         /// <summary>The alias at i ([AS] alias) of a table or derived table, else null.</summary>
@@ -245,11 +256,23 @@ namespace SqlServerStandIn
                     case "COUNT_BIG": return new Column { Type = "bigint", Value = 0L };
                     case "GETDATE": case "SYSDATETIME": return new Column { Type = "datetime", Value = DateTime.Now };
                     case "MAX": case "MIN": case "SUM": case "AVG":
-                        return new Column { Type = Eval(args[0].SkipWhile(k => k.Is("DISTINCT") || k.Is("ALL")).ToList(), from).Type };
+                        Column of = Eval(args[0].SkipWhile(k => k.Is("DISTINCT") || k.Is("ALL")).ToList(), from);
+                        return new Column { Type = of.Type, Value = from.All(s => s.Row) ? of.Value : null }; // over one row: that row's value
                     case "ISNULL":
                         Column x = Eval(args[0], from), constant = args.Count > 1 ? Eval(args[1], from) : new Column();
                         return x.Value != null ? x : new Column { Type = constant.Value is string ? constant.Type : x.Type, Value = constant.Value };
                 }
+            }
+            int then = e.FindIndex(k => k.Is("THEN")), otherwise = e.FindIndex(k => k.Is("ELSE"));
+            if (e.Count > 3 && e[0].Is("CASE") && e[1].Is("WHEN") && e.Count(k => k.Is("CASE")) == 1 && then > 2 && otherwise > then)
+            {
+                // CASE WHEN x IS NULL THEN a ELSE b END
+                List<Token> condition = e.GetRange(2, then - 2);
+                while (condition.Count > 2 && condition[0].IsSymbol("(") && Closing(condition, 0) == condition.Count - 1)
+                    condition = condition.GetRange(1, condition.Count - 2);
+                if (condition.Count > 2 && condition[condition.Count - 2].Is("IS") && condition[condition.Count - 1].Is("NULL"))
+                    return Eval(Eval(condition.GetRange(0, condition.Count - 2), from).Value == null
+                        ? e.GetRange(then + 1, otherwise - then - 1) : e.GetRange(otherwise + 1, e.Count - otherwise - 2), from);
             }
             if (e.Count % 2 == 1 && e.Where((k, n) => n % 2 == 0 ? IsName(k) : k.IsSymbol(".")).Count() == e.Count)
                 return Lookup(from, e.Count > 2 ? e[e.Count - 3].Text : null, e[e.Count - 1].Text);

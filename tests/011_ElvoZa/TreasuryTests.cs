@@ -216,4 +216,42 @@ public class TreasuryTests : IDisposable
         string search = db.WaitForLine("AS [vcAccountName]");
         Assert.Contains("@BankAccount=5", search);
     }
+
+    [Fact]
+    public void VoidingAnUnusedChequeWritesTheNextTreasuryDocumentAndZeroesTheCheque()
+    {
+        new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.خزانه_داری_گزارش_چکهای_صادره)(null, EventArgs.Empty);
+        var report = (frm_Trs_Report2)main.MdiChildren.Last();
+        Pump();
+        Click(report, "btnSearch_Click");
+        Pump();
+        var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(report, "dgrMaster");
+        DataTable cheques = (DataTable)grid.DataSource;
+        DataRow unused = cheques.NewRow();
+        unused["dcid"] = 77; unused["Status"] = "استفاده نشده";
+        cheques.Rows.Add(unused);
+        grid.Rows[0].Selected = true;
+        // The user chooses the document's project in the operation dialog and confirms it.
+        var answer = new System.Windows.Forms.Timer { Interval = 50 };
+        answer.Tick += (s, e) =>
+        {
+            foreach (var dialog in Application.OpenForms.OfType<frm_Trs_ChequeOprationProgressComplete>().Where(f => f.Visible).ToList())
+            {
+                Choose(dialog, "cboProject", 1, 1, "پروژه یک");
+                Click(dialog, "btnOk_Click");
+            }
+        };
+        using (var rows = new PayrollRows())
+        {
+            rows.Put("[dbo].[tbl_Trs_Cheques]", new ElvoZa.tbl_Trs_Cheques { dcid = 77, dcAmount = 5000, dcChequeNumber = 1234 });
+            answer.Start();
+            Click(report, "BtnDeleteCheque_Click");
+            answer.Dispose();
+            Pump();
+        }
+        // No document of the kind yet: the next code is 1.
+        string header = db.WaitForLine("INSERT [dbo].[tbl_Trs_PaymentHeaders]");
+        Assert.Matches(@"@0=1,", header);
+        Assert.Contains("@0=0,", db.WaitForLine("UPDATE [dbo].[tbl_Trs_Cheques]"));
+    }
 }

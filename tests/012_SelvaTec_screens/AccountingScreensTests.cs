@@ -212,8 +212,7 @@ public class AccountingScreensTests : IDisposable
                     Assert.IsType(screen.Value, Open(main, screen.Key));
             }
             finally { Application.ThreadException -= stopped; }
-            // Only the letters inbox stops in its Load: its filters read int values where the stand-in's columns are text.
-            Assert.All(loadErrors, e => Assert.Contains("frmKartabl_LetterGrid", e.StackTrace));
+            Assert.Empty(loadErrors);
         }
     }
 

@@ -47,15 +47,15 @@ public class KartablTests : IDisposable
     }
 
     [Fact]
-    public void InboxIsInTheCatalogueAndListsTheUsersLetters()
+    public void InboxOpensFromTheCatalogueAndListsTheUsersLetters()
     {
-        // Not shown: its Load reads the empty date filters as dates ('    /  /  ' is no Persian date), and
-        // a failing Load leaves Mono's later dialogs unable to open.
-        Assert.NotNull(new ClsEvents(null, null, null).FillEvents(null, ClsForm_MenuMaker.enuForms.کارتابل_اداری));
         MelteZo.ClsSetUserAccess._dcidUser = 8;
-        using (var grid = new frmKartabl_LetterGrid())
+        MelteZo.ClsSetUserAccess._dcidRole = 1;
+        using (var main = new MelteZo.Main())
         {
-            grid.GridBind();
+            main.Show();
+            new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.کارتابل_اداری)(null, EventArgs.Empty);
+            Assert.IsType<frmKartabl_LetterGrid>(main.MdiChildren.Last());
             string list = db.WaitForLine("declare @dcidUser int =8");
             Assert.Contains("T1.dcidReciver = @dcidUser", list);
             Assert.Contains("T1.dcidDomainCondition <> 806", list);

@@ -78,10 +78,10 @@ namespace ZARA.Controls
             }
         }
 
-        /// <summary>Accepts "1403/02/05" as well as "1403/2/5"; anything else is taken as typed.</summary>
+        /// <summary>Accepts "1403/02/05" as well as "1403/2/5"; anything else is taken as typed. Reads without the trailing prompts.</summary>
         public override string Text
         {
-            get { return base.Text; }
+            get { return base.Text.TrimEnd(); }
             set
             {
                 DateTime? d = TryGetDate(value);
