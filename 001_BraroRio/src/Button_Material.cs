@@ -384,6 +384,7 @@ namespace BraroRio
                 this.MouseEnter += new System.EventHandler(this.MaterialFloatIcon_MouseEnter);
                 this.MouseLeave += new System.EventHandler(this.MaterialFloatIcon_MouseLeave);
                 this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.MaterialFloatIcon_MouseUp);
+                this.EnabledChanged += new System.EventHandler(this.MaterialFloatIcon_EnabledChanged);
                 ((System.ComponentModel.ISupportInitialize)(this)).EndInit();
                 this.ResumeLayout(false);
             }
