@@ -75,6 +75,25 @@ namespace BraroRioTests
         }
 
         [Fact]
+        public void ComboLableKeepsTheSpaceBetweenTypedWords()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("dcid", typeof(int));
+            dt.Columns.Add("vcName");
+            dt.Rows.Add(1, "موز سبز");
+            using (var form = new Form())
+            {
+                var combo = new Combo_Lable();
+                form.Controls.Add(combo);
+                form.Show();
+                combo.DataSource = dt;
+                var box = Priv.Get<ComboBox>(combo, "ComboBox_Shatoot");
+                box.Text = "موز ";
+                Assert.Equal("موز ", box.Text);
+            }
+        }
+
+        [Fact]
         public void PercentBoxRefusesOver100()
         {
             var box = new FentenorTextBoxPercent { Text = "50" };

@@ -163,7 +163,8 @@ namespace BraroRio.Controls
         
         private void cboCombo_TextChanged(object sender, System.EventArgs e)
         {
-            string MyText = ComboBox_Shatoot.Text.Trim().Replace("ك", "ک").Replace("ی", "ي").Replace("گ", "گ").Replace("ك", "ک");
+            string TypedText = ComboBox_Shatoot.Text.Replace("ك", "ک").Replace("ی", "ي").Replace("گ", "گ").Replace("ك", "ک");
+            string MyText = TypedText.Trim();
             string FilterText = EscapeLikeValue(MyText);
             // Up/Down change the text by stepping through items. That one change skips filtering
             // and resets the flag instead.
@@ -176,7 +177,7 @@ namespace BraroRio.Controls
                 dtTemp.DefaultView.RowFilter = DisplayMember + " Like '%" + FilterText + "%'";
                 ComboBox_Shatoot.DataSource = dtTemp.DefaultView.ToTable();
                 // Rebinding replaces the typed text, so it is put back.
-                ComboBox_Shatoot.Text = MyText;
+                ComboBox_Shatoot.Text = TypedText;
                 bsearchWithTextChange = true;
             }
             else
