@@ -240,7 +240,10 @@ namespace BraroRio.Controls
                 {
                     // The uid is always Guid.Empty. dcIndex is the GridFinal column position,
                     // which Init later uses as a GridExcellInput column index.
-                    dt.Rows.Add(Guid.Empty, domain, dcidObject, item.Tag.ToString(), item.HeaderText, item.Index);
+                    if (item.Visible == true)
+                    {
+                        dt.Rows.Add(Guid.Empty, domain, dcidObject, item.Tag.ToString(), item.HeaderText, item.Index);
+                    }
                 }
             }
             catch { }
