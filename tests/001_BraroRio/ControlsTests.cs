@@ -94,6 +94,56 @@ namespace BraroRioTests
         }
 
         [Fact]
+        public void ColumnSettingsKeepAShownColumnThatIsLeftOutOfTheSearch()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("vcName");
+            dt.Columns.Add("vcNote");
+            dt.Columns.Add("vcCode");
+            using (var form = new Form())
+            {
+                var grid = new SelvivikDataGridView();
+                form.Controls.Add(grid);
+                form.Show();
+                grid.DataSource = dt;
+                ClsGridFunction.InitColumn(grid, "vcName", 150, "نام", true, true);
+                ClsGridFunction.InitColumn(grid, "vcNote", 150, "شرح", true, true);
+                grid.dtColumnsVisibleBase.Select("ValueMember='vcNote'")[0]["bInSearch"] = false;
+                using (var frm = new FrmGridFilter(grid, false))
+                {
+                    frm.Show();
+                    Application.DoEvents();
+                    // vcCode has no settings row: moving its label out and back must not throw.
+                    Control code = frm.Controls.Find("vcCode", true).Single();
+                    code.Parent = Priv.Get<FlowLayoutPanel>(frm, "pnlAll");
+                    code.Parent = Priv.Get<FlowLayoutPanel>(frm, "pnlSelected");
+                    frm.Close();
+                }
+                Assert.True(grid.Gv.Columns["vcNote"].Visible);
+            }
+        }
+
+        [Fact]
+        public void FillterSourceDownKeyStepsPastTheSecondRow()
+        {
+            var dt = new DataTable();
+            dt.Columns.Add("dcid", typeof(int));
+            dt.Columns.Add("vcName");
+            dt.Rows.Add(1, "سیب");
+            dt.Rows.Add(2, "موز");
+            dt.Rows.Add(3, "انار");
+            using (var frm = new FrmFillterSource(dt))
+            {
+                frm.Show();
+                var keyDown = frm.GetType().GetMethod("textBox1_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
+                keyDown.Invoke(frm, new object[] { null, new KeyEventArgs(Keys.Down) });
+                keyDown.Invoke(frm, new object[] { null, new KeyEventArgs(Keys.Down) });
+                Priv.Call(frm, "btnSave_Click");
+                Assert.Equal("3", frm.SelectedValue);
+            }
+        }
+
+        [Fact]
         public void PercentBoxRefusesOver100()
         {
             var box = new FentenorTextBoxPercent { Text = "50" };

@@ -95,6 +95,7 @@ namespace BraroRio.Forms
                 int _index = dgrMaster.CurrentRow.Index;
                 if (_index < dgrMaster.Rows.Count - 1)
                 {
+                    dgrMaster.Gv.CurrentCell = dgrMaster.Gv.Rows[_index + 1].Cells[_vcDisplayMember];
                     dgrMaster.Gv.Rows[_index + 1].Selected = true;
                     dgrMaster.Gv.Rows[_index + 1].Cells[_vcDisplayMember].Selected = true;
 
@@ -103,6 +104,7 @@ namespace BraroRio.Forms
                 {
                     if (_index == dgrMaster.Rows.Count - 1)
                     {
+                        dgrMaster.Gv.CurrentCell = dgrMaster.Gv.Rows[0].Cells[_vcDisplayMember];
                         dgrMaster.Rows[0].Selected = true;
                         dgrMaster.Rows[0].Cells[_vcDisplayMember].Selected = true;
                     }
@@ -123,11 +125,13 @@ namespace BraroRio.Forms
                 int _index = dgrMaster.CurrentRow.Index;
                 if (dgrMaster.Rows[0] == dgrMaster.CurrentRow)
                 {
+                    dgrMaster.Gv.CurrentCell = dgrMaster.Gv.Rows[dgrMaster.Rows.Count - 1].Cells[_vcDisplayMember];
                     dgrMaster.Rows[dgrMaster.Rows.Count - 1].Cells[_vcDisplayMember].Selected = true;
                     dgrMaster.Rows[dgrMaster.Rows.Count - 1].Selected = true;
                 }
                 else
                 {
+                    dgrMaster.Gv.CurrentCell = dgrMaster.Gv.Rows[_index - 1].Cells[_vcDisplayMember];
                     dgrMaster.Rows[_index - 1].Selected = true;
                     dgrMaster.Rows[_index - 1].Cells[_vcDisplayMember].Selected = true;
 
