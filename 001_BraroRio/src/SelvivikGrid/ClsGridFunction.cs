@@ -306,11 +306,11 @@ namespace BraroRio.SelvivikGrid
                             }
                             else if (dgrMaster.Gv.Columns[i].ValueType == typeof(float))
                             {
-                                dt.Columns.Add(fieldName).DefaultValue = 0;
+                                dt.Columns.Add(fieldName, typeof(float)).DefaultValue = 0f;
                             }
                             else if (dgrMaster.Gv.Columns[i].ValueType == typeof(double))
                             {
-                                dt.Columns.Add(fieldName).DefaultValue = 0;
+                                dt.Columns.Add(fieldName, typeof(double)).DefaultValue = 0d;
                             }
                             else if (dgrMaster.Gv.Columns[i].ValueType == typeof(decimal))
                             {
