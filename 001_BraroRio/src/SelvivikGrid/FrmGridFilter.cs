@@ -69,7 +69,7 @@ namespace BraroRio.SelvivikGrid
                         }
                         else
                         {
-                            if ((bool)Rws[0]["bInSearch"] == true)
+                            if ((bool)Rws[0]["bShow"] == true)
                                 pnlSelected.Controls.Add(lb);
                             else pnlAll.Controls.Add(lb);
                         }
@@ -144,6 +144,8 @@ namespace BraroRio.SelvivikGrid
             if (!binInit)
             {
                 DataRow[] Rws = _Grid.dtColumnsVisibleBase.Select("ValueMember='" + e.Control.Name + "'");
+                if (Rws.Length == 0)
+                    return;
                 // Search mode only flags the column; order and visibility stay untouched.
                 if (_bInSerchOrSetting)
                 {
@@ -155,10 +157,12 @@ namespace BraroRio.SelvivikGrid
                     // Reindexes every row in the same order the closing handler applies: selected
                     // first, then the rest.
                     foreach (Label item in pnlSelected.Controls)
-                        _Grid.dtColumnsVisibleBase.Select("ValueMember='" + item.Name + "'")[0]["dcIndex"] = pnlSelected.Controls.IndexOf(item);
+                        foreach (DataRow dr in _Grid.dtColumnsVisibleBase.Select("ValueMember='" + item.Name + "'"))
+                            dr["dcIndex"] = pnlSelected.Controls.IndexOf(item);
 
                     foreach (Label item in pnlAll.Controls)
-                        _Grid.dtColumnsVisibleBase.Select("ValueMember='" + item.Name + "'")[0]["dcIndex"] = pnlSelected.Controls.Count + pnlAll.Controls.IndexOf(item);
+                        foreach (DataRow dr in _Grid.dtColumnsVisibleBase.Select("ValueMember='" + item.Name + "'"))
+                            dr["dcIndex"] = pnlSelected.Controls.Count + pnlAll.Controls.IndexOf(item);
 
                     Rws[0]["bShow"] = true;
                     Rws[0]["bInSearch"] = true;
@@ -173,6 +177,8 @@ namespace BraroRio.SelvivikGrid
         {
             bNeedGridRefresh = !binInit;//فقط پس از انجام تغییر رفرش الزامی است
             DataRow[] Rws = _Grid.dtColumnsVisibleBase.Select("ValueMember='" + e.Control.Name + "'");
+            if (Rws.Length == 0)
+                return;
             if (!_bInSerchOrSetting)
             {
                 Rws[0]["bShow"] = false;
