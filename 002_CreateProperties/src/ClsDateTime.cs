@@ -379,21 +379,19 @@ namespace Create_Properties
         public static string AddDayNow(int day)
         {
             PersianCalendar pc = new PersianCalendar();
-            // Date_Now returns a slash-separated Persian date, which ConvertIntTypeToDate reads
-            // character by character, and the result is then parsed with the current culture.
-            DateTime dt = System.Convert.ToDateTime(ConvertIntTypeToDate(Date_Now()));
-            // Assumes ToShortDateString gives month/day/year under the current culture; the parts
-            // are reordered to year/month/day before conversion.
-            string[] fullDay = pc.AddDays(dt, day).ToShortDateString().Split('/');
-            return ConvertDateToIntTyp(fullDay[2] + "/" + fullDay[0] + "/" + fullDay[1]);
+            // Starts from the current clock; days are added and the result read in the Persian calendar.
+            DateTime dt = DateTime.Now;
+            // ChangDateTimeToPersian gives year/month/day, which is passed on for conversion.
+            string[] fullDay = ChangDateTimeToPersian(pc.AddDays(dt, day)).Split('/');
+            return ConvertDateToIntTyp(fullDay[0] + "/" + fullDay[1] + "/" + fullDay[2]);
         }
 
         public static string AddDayNow_WithoutYear_1Number(int day)
         {
             PersianCalendar pc = new PersianCalendar();
-            DateTime dt = System.Convert.ToDateTime(ConvertIntTypeToDate(Date_Now()));
-            int dd = pc.AddDays(dt, day).Day;
-            int mm = pc.AddDays(dt, day).Month;
+            DateTime dt = DateTime.Now;
+            int dd = pc.GetDayOfMonth(pc.AddDays(dt, day));
+            int mm = pc.GetMonth(pc.AddDays(dt, day));
             // Unpadded month then day, so the result is ambiguous, e.g. month 1 day 12 and month
             // 11 day 2 both give "112".
             string retString = mm.ToString() + dd.ToString();
@@ -410,9 +408,9 @@ namespace Create_Properties
         public static string AddDayNow_WithoutYear(int day)
         {
             PersianCalendar pc = new PersianCalendar();
-            DateTime dt = System.Convert.ToDateTime(ConvertIntTypeToDate(Date_Now()));
-            string dd = pc.AddDays(dt, day).Day.ToString();
-            string mm = pc.AddDays(dt, day).Month.ToString();
+            DateTime dt = DateTime.Now;
+            string dd = pc.GetDayOfMonth(pc.AddDays(dt, day)).ToString();
+            string mm = pc.GetMonth(pc.AddDays(dt, day)).ToString();
             if (dd.Length == 1)
             {
                 dd = "0" + dd;
