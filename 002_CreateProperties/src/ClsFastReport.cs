@@ -136,6 +136,11 @@ namespace Create_Properties
         }
         void e1_CustomSaveReport(object sender, FastReport.Design.OpenSaveReportEventArgs e)
         {
+            // The save event is process-wide, so only the report opened by this instance is handled.
+            if (e.Report != fsReport)
+            {
+                return;
+            }
             string vcReport = e.Report.SaveToString();
             // Single quotes are doubled so the layout can sit inside the SQL string literals
             // below. The file gets the unescaped text.
@@ -148,29 +153,21 @@ namespace Create_Properties
             // database part fails or the count query returns nothing.
             System.IO.File.WriteAllText(vcPath+ @"\Report_" + dcidReport.ToString() + ".frx", vcReport);
             select s = new select();
-            DataSet ds = s.selected("Select isnull(Count(*),0) as cn from tblFastReport");
+            DataSet ds = s.selected("Select isnull(Count(*),0) as cn from tblFastReport WHERE dcid=" + dcidReport.ToString());
             if (ds != null && ds.Tables[0] != null && ds.Tables[0].Rows.Count > 0)
             {
                 IDU idu = new IDU();
                 string Query = "";
                 int DcidReoport = int.Parse(ds.Tables[0].Rows[0]["cn"].ToString());
-                // Rows are counted, not looked up by dcid. If the table holds more rows than
-                // dcidReport, the target row is taken to exist and is updated in place.
-                if (DcidReoport > dcidReport)
+                // The row is looked up by dcid. If it exists, it is updated in place.
+                if (DcidReoport > 0)
                 {
                     Query = @"UPDATE tblFastReport SET vcFileData ='" + Save + @"',vcName='Report_" + dcidReport.ToString() + "' WHERE dcid=" + dcidReport.ToString();
                 }
                 else
                 {
-                    // Otherwise blank rows are appended until the count reaches dcidReport. For
-                    // example, 3 rows and dcidReport 5 gives 2 inserts; equal values give none.
-                    // The UPDATE below then targets dcid = dcidReport.
-                    for (int i = 0; i < (dcidReport - DcidReoport); i++)
-                    {
-                        Query = " INSERT INTO  [tblFastReport]([vcName],[vcFileData])VALUES('','')";
-                        idu.Doing(Query);
-                    }
-                    Query = @"UPDATE tblFastReport SET vcFileData ='" + Save + @"',vcName='Report_" + dcidReport.ToString() + "' WHERE dcid=" + dcidReport.ToString();
+                    // Otherwise the row is inserted with dcid = dcidReport in a single batch.
+                    Query = "SET IDENTITY_INSERT [tblFastReport] ON; INSERT INTO [tblFastReport]([dcid],[vcName],[vcFileData]) VALUES(" + dcidReport.ToString() + ",'Report_" + dcidReport.ToString() + "','" + Save + "'); SET IDENTITY_INSERT [tblFastReport] OFF;";
                 }
                 idu.Doing(Query);
 
