@@ -67,12 +67,13 @@ WHERE  st.name = @TableName";
                 string Values = "\" Values('\"+";
                 txtResult.Text += "      #region Properties\r";
                 string dcid = string.Empty;
+                bool lastDate = false;
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {
                     string Kinds = Kind(int.Parse(ds.Tables[0].Rows[i]["system_type_id"].ToString()));
                     string Expers = ds.Tables[0].Rows[i]["name"].ToString();
                     string VarName = string.Empty;
-                    if (ds.Tables[0].Rows[i]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i]["system_type_id"].ToString() == "60")
+                    if (ds.Tables[0].Rows[i]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i]["system_type_id"].ToString() == "61")
                     { 
                         VarName = "private " + Kinds + " _" + Expers + "=null;";
                     }
@@ -83,10 +84,10 @@ WHERE  st.name = @TableName";
                     }
                     if (!Convert.ToBoolean(ds.Tables[0].Rows[i]["is_identity"].ToString()))
                     {
-                        if (ds.Tables[0].Rows[i]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i]["system_type_id"].ToString()=="60")
+                        if (ds.Tables[0].Rows[i]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i]["system_type_id"].ToString()=="61")
                         {
                             if (i + 1 < ds.Tables[0].Rows.Count)
-                                if (ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "60")
+                                if (ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "61")
                                 {
                                     Values += "(_" + Expers + "!=null ? \"'\"+_" + Expers + ".Value.ToString(\"s\")+\"'\": \"null\")+\",\"+\r";
                                 }
@@ -105,7 +106,7 @@ WHERE  st.name = @TableName";
                             
                             if(i+1< ds.Tables[0].Rows.Count)
                                 if (ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "40"
-                                    || ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "60")
+                                    || ds.Tables[0].Rows[i + 1]["system_type_id"].ToString() == "61")
 
                                 {
                                     Values += "_" + Expers + "+\"',\"+\r";
@@ -124,6 +125,7 @@ WHERE  st.name = @TableName";
                         }
                             
                         Insert += "\"[" + Expers + "],\"+\r";
+                        lastDate = ds.Tables[0].Rows[i]["system_type_id"].ToString() == "40" || ds.Tables[0].Rows[i]["system_type_id"].ToString() == "61";
                     }
                     
                     if (Convert.ToBoolean(ds.Tables[0].Rows[i]["is_identity"].ToString()))
@@ -172,9 +174,9 @@ WHERE  st.name = @TableName";
                 Insert = Insert.Remove(Insert.Length - 4, 4);
                 Insert += ")\"+\r";
                 Values = Values.Remove(Values.Length - 6, 6);
-                Values += "')";
-                UPDATE = UPDATE.Remove(UPDATE.Length - 6, 6);
-                UPDATE += (dcid != string.Empty ? "\r \"' WHERE " + dcid + "=\"+_dcid ;" : "");
+                Values += (lastDate ? "\")" : "')");
+                UPDATE = UPDATE.Remove(UPDATE.Length - (lastDate ? 5 : 6), lastDate ? 5 : 6);
+                UPDATE += (dcid != string.Empty ? "\r \"" + (lastDate ? "" : "'") + " WHERE " + dcid + "=\"+_dcid ;" : "");
                 string Values_Insert = Insert + Values;
                 txtResult.Text += "      #region Method\r";
                 txtResult.Text += "public bool Write()\r";
