@@ -21,6 +21,12 @@ namespace Create_Properties
         public static bool block = false;
         static List<DataSet> lsData = new List<DataSet>();
         static List<string> lsprinterName = new List<string>();
+        static readonly object lockList = new object();
+        /// <summary>
+        /// Index of the queued item the running worker took last; kept here because Result
+        /// cannot be read after an error.
+        /// </summary>
+        static int iLastItem = -1;
 
 
         /// <summary>
@@ -89,27 +95,45 @@ namespace Create_Properties
 
         private static void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Result is the index of the last queued item the worker printed; only that entry is
-            // removed from both lists, and both lists must stay the same length.
-            int? id = e.Result as int?;
+            // iLastItem is the index of the last queued item the worker handled, printed or
+            // failed; that entry and all before it are removed from both lists, and both lists
+            // must stay the same length.
+            int? id = iLastItem;
 
-            if (id != null)
+            lock (lockList)
             {
-                if (id > -1)
+                if (id != null)
                 {
-                    lsData.RemoveAt(id.Value);
-                    lsprinterName.RemoveAt(id.Value);
+                    if (id > -1)
+                    {
+                        lsData.RemoveRange(0, id.Value + 1);
+                        lsprinterName.RemoveRange(0, id.Value + 1);
+                    }
+                }
+                iLastItem = -1;
+                if (lsData.Count > 0 && !bw.IsBusy)
+                {
+                    bw.RunWorkerAsync();
                 }
             }
         }
 
         private static void bw_DoWork(object sender, DoWorkEventArgs e)
         {
-            // Walks the whole queue each run, so items that were not removed after an earlier run
-            // are printed again.
-            for (int i = 0; i < lsData.Count; i++)
+            // Walks the whole queue each run, including items queued while it runs; the completion
+            // handler then removes every item taken.
+            for (int i = 0; ; i++)
             {
-                DataSet data = lsData[i];
+                DataSet data;
+                string printerName;
+                lock (lockList)
+                {
+                    if (i >= lsData.Count)
+                        break;
+                    data = lsData[i];
+                    printerName = lsprinterName[i];
+                    iLastItem = i;
+                }
                 if (data != null)
                 {
                     Report fr = new Report();
@@ -128,7 +152,7 @@ namespace Create_Properties
                         }
 
                     }
-                    fr.PrintSettings.Printer = lsprinterName[i];
+                    fr.PrintSettings.Printer = printerName;
                     fr.PrintSettings.ShowDialog = false;
                     fr.Print();
                     e.Result = i;
@@ -144,18 +168,17 @@ namespace Create_Properties
         /// <param name="PrinterName"></param>
         public static void PrintToPrinterStatic(DataSet ds, string PrinterName)
         {
-            lsData.Add(ds);
-            lsprinterName.Add(PrinterName);
+            lock (lockList)
+            {
+                lsData.Add(ds);
+                lsprinterName.Add(PrinterName);
 
-            // Blocks the calling thread until the previous run finishes, then starts a new one;
-            // the list appends above happen while the worker may still be reading them.
-            while (bw.IsBusy)
-            {
-                Thread.Sleep(2);
-            }
-            if (!bw.IsBusy)
-            {
-                bw.RunWorkerAsync();
+                // Starts a run when none is in progress; a running worker picks the new item up,
+                // or the completion handler starts another run for it.
+                if (!bw.IsBusy)
+                {
+                    bw.RunWorkerAsync();
+                }
             }
 
         }
