@@ -224,7 +224,7 @@ namespace Create_Properties
             Windo = ClsConstants.vcKey_vcKeyWindows + SERVERNAME;
 
             string connect = "";
-            if (SERVERNAME == "" && MyConnectionString != "")
+            if (SERVERNAME == "" && string.IsNullOrEmpty(vcAddressFile) && MyConnectionString != "")
             {
                 connect = MyConnectionString;
                 ConnectionString = connect;
@@ -268,7 +268,7 @@ namespace Create_Properties
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";User ID=" + Name + " ;Password=" + passworrd;
                 }
                 ConnectionString = connect;
-                if (SERVERNAME == "")
+                if (SERVERNAME == "" && string.IsNullOrEmpty(vcAddressFile))
                     MyConnectionString = connect;
                 objcn = new SqlConnection(connect);
             }
