@@ -546,7 +546,7 @@ xmlReceiptData = "";
         static PCPOS pcpos;
         /// <summary>
         /// Results come back through the ResponseReady event into the static vcResultTop. The
-        /// method then spins until that field is not empty, so with no reply it never returns.
+        /// method then polls until that field is not empty, and gives up after 120 seconds with no reply.
         /// </summary>
         public static string Buy_Top(int dcidBank, int dcunicID, long dcPrice, int dcNumFactor, out bool bOk)
         {
@@ -587,8 +587,12 @@ xmlReceiptData = "";
 
 
 
+                DateTime dtEnd = DateTime.Now.AddSeconds(120);
                 while (true)
                 {
+                    if (vcResultTop.Length == 0 && DateTime.Now > dtEnd)
+                        return "خطای پیش بینی نشده ای رخ داده است";
+                    System.Threading.Thread.Sleep(100);
                     if (vcResultTop.Length > 0)
                     {
                         // "0" is the failure marker set by ResponseReady; any other text is the
