@@ -71,7 +71,7 @@ namespace TCP_manager
             {
                 // Reads a single chunk of at most 256 bytes, so a reply split across packets is
                 // cut off at whatever arrived first.
-                socketClient.Receive(receiveBytes);
+                int received = socketClient.Receive(receiveBytes);
 
                 switch (data_type)
                 {
@@ -82,9 +82,8 @@ namespace TCP_manager
                             msg = "ACK";
                         break;
                     case "DATA":
-                        // The whole 256-byte buffer is decoded, so unused trailing zero bytes
-                        // become NUL characters at the end of the string.
-                        msg = Encoding.ASCII.GetString(receiveBytes);
+                        // Only the bytes actually received are decoded.
+                        msg = Encoding.ASCII.GetString(receiveBytes, 0, received);
                         break;
                     default:
                         msg = "NOT RECEIVE";
