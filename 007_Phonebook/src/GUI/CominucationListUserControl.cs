@@ -66,8 +66,8 @@ namespace Phonebook.GUI
             if (index != -1)
             {
                 // Cells[0] holds dcid because the query selects T1.dcid first. The form also gets
-                // the DataTable row at the same index as the selected grid row.
-                frmCommunication frm = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((System.Data.DataTable)Grid.DataSource).Rows[index],_dcidClient,_ClientName, _dcidObject);
+                // the DataTable row bound to the selected grid row.
+                frmCommunication frm = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row,_dcidClient,_ClientName, _dcidObject);
                 frm.ShowDialog();
                 GridBind();
             }
@@ -238,7 +238,7 @@ WHERE  T1.dcidClient = " + _dcidClient;
             int index = Grid.SelectedRows[0].Index;
             if (index != -1)
             {
-                frmCommunication frm = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((System.Data.DataTable)Grid.DataSource).Rows[index], _dcidClient, _ClientName, -1);
+                frmCommunication frm = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, _dcidClient, _ClientName, -1);
                 frm.ShowDialog();
 
             }

@@ -114,11 +114,9 @@ namespace Phonebook.GUI
                 int i = Grid.SelectedRows[0].Index;
                 if (i != -1)
                 {
-                    // The row is taken from the DataTable by the grid row index. This holds only
-                    // while the grid is neither sorted nor filtered differently from the table,
-                    // otherwise another record's data reaches the edit form. Cells[0] is dcid, the
-                    // first selected column.
-                    frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[i], this, _dcidClient, _ClientName, -1);
+                    // The row is the one bound to the selected grid row, so sorting or filtering
+                    // the grid does not change it. Cells[0] is dcid, the first selected column.
+                    frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidClient, _ClientName, -1);
                     f.ShowDialog();
                 }
                 else
@@ -380,7 +378,7 @@ DROP TABLE #ttt
             int i = Grid.SelectedRows[0].Index;
             if (i != -1)
             {
-                frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[i], this, _dcidClient, _ClientName, -1);
+                frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidClient, _ClientName, -1);
                 f.ShowDialog();
             }
             else
