@@ -77,6 +77,28 @@ public class PhonebookTests
     }
 
     [Fact]
+    public void ANewEntryAfterEditingARowIsAddedForThatRowsClient()
+    {
+        var rows = new DataTable();
+        foreach (string c in "dcidClient dcidClientvcFirstName dcidDicType dcidDomainType vcTitle vcAddressOrPhone dDateTimeInsert bActive dDateTime dcField_1 vcText_1".Split(' '))
+            rows.Columns.Add(c);
+        rows.Rows.Add(4017, "Ali-017", null, -148, "", "02100000017", null, true, null, "", "");
+        using (var entry = new frmAddressBook(7017, true, rows.Rows[0], null))
+        {
+            entry.Show();
+            Assert.NotNull(db.WaitForLine("where T1.dcidClient= 4017 AND T1.dcidDomainType=-148"));
+            Offer(entry, "cbodcidDicType", -1, "هیچکدام");
+            Call(entry, "buttonA1_Click");
+            Offer(entry, "cbodcidDomainType", -148, "تلفن");
+            Find<TextBox>(entry, "txtvcAddressOrPhone").Text = "02100000027";
+            Call(entry, "btnMaterialSabt_Click");
+        }
+        string rpc = db.WaitForLine("02100000027");
+        Assert.StartsWith("RPC: addtblAddressBook", rpc);
+        Assert.Contains("@dcidClient=4017", rpc);
+    }
+
+    [Fact]
     public void AMalformedPhoneNumberIsSavedOnlyWhenTheUserAgrees()
     {
         string asked = null;

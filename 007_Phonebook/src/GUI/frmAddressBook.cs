@@ -59,14 +59,21 @@ namespace Phonebook.GUI
             m_GridForm = frmgrid;
         }
         /// <summary>
-        /// Binds the combos and the grid first, because both queries filter on _dcidClient and
-        /// _dcidDomainType. Then it either fills the fields from mdr (mID not -1) or prepares an
-        /// empty entry.
+        /// When editing, takes _dcidClient and _dcidDomainType from mdr first, then binds the
+        /// combos and the grid, because both queries filter on them. Then it either fills the
+        /// fields from mdr (mID not -1) or prepares an empty entry.
         /// </summary>
         protected override void LoadData() //مقادیر کمبو و منبع داده آنها
         {
 
 
+            if (mID != -1 && mdr != null)
+            {
+                if (mdr["dcidClient"] != DBNull.Value)
+                    _dcidClient = Convert.ToInt32(mdr["dcidClient"].ToString());
+                if (mdr["dcidDomainType"] != DBNull.Value)
+                    _dcidDomainType = Convert.ToInt32(mdr["dcidDomainType"].ToString());
+            }
             BindCombos();
             GridBind();
             txtvcName.Text = _ClientName;
@@ -325,8 +332,9 @@ namespace Phonebook.GUI
             cbodcidDicType.ValueMember = dt.Columns[0].ToString();
             cbodcidDicType.DisplayMember = dt.Columns["DisplayMember"].ToString();
 
-            // A handler is added on every call, and LoadData calls this each time, so after an
-            // edit reload the dialog opens once per subscription.
+            // LoadData calls this each time, so the handler is removed before it is added again
+            // and stays subscribed once.
+            buttton_SmallAdcidDicType.Click -= new EventHandler(buttton_SmallAdcidDicType_Click);
             buttton_SmallAdcidDicType.Click += new EventHandler(buttton_SmallAdcidDicType_Click);
 
             DataTable dt1 = iobj.GettblAddressBookThroughQuery("select dcid as ValueMember , vcName as DisplayMember from tbSyConstants where dcidParent= -147").Tables[0];
@@ -337,13 +345,13 @@ namespace Phonebook.GUI
 
         /// <summary>
         /// Opens the dictionary editor for this domain, then reloads the type combo. This reload
-        /// query has no -1 "none" row.
+        /// query also adds the -1 "none" row.
         /// </summary>
         void buttton_SmallAdcidDicType_Click(object sender, EventArgs e)
         {
             TelleRel.GUI.frmDictionaryGrid frm = new TelleRel.GUI.frmDictionaryGrid( _dcidDomainType, "نوع تماس");
             frm.ShowDialog();
-            DataTable dt = iobj.GettblAddressBookThroughQuery("select dcid as ValueMember , vcName as DisplayMember from tblDictionary_2 where dcidDomain =" + _dcidDomainType).Tables[0];
+            DataTable dt = iobj.GettblAddressBookThroughQuery("select dcid as ValueMember , vcName as DisplayMember from tblDictionary_2 where dcidDomain =" + _dcidDomainType + "\n Union All Select -1 , 'هیچکدام' \n").Tables[0];
             cbodcidDicType.DataSource = dt;
             cbodcidDicType.ValueMember = dt.Columns[0].ToString();
             cbodcidDicType.DisplayMember = dt.Columns["DisplayMember"].ToString();
@@ -391,12 +399,13 @@ namespace Phonebook.GUI
         }
 
         /// <summary>
-        /// Clears the entry fields and sets both dates to now. It does not reset mID, so after an
-        /// edit the next save still updates that row.
+        /// Clears the entry fields and sets both dates to now. It also resets mID, so the next
+        /// save adds a new row.
         /// </summary>
         private void OnNew()
         {
              txtvcName.Text = "";
+            mID = -1;
             // Index 0 is the first row of the type combo's data source; the OnNew call in OnAdd
             // and OnUpdate assumes that source has at least one row.
             cbodcidDicType.SelectedIndex = 0;
@@ -410,8 +419,8 @@ namespace Phonebook.GUI
         }
 
         /// <summary>
-        /// Reads the selected row from the grid's DataTable by its index, so the grid must not be
-        /// sorted or filtered apart from its data source when this runs.
+        /// Reads the selected row through its bound DataRowView, so sorting the grid does not
+        /// change which row is loaded.
         /// </summary>
         private void OnEdit()
         {
@@ -421,7 +430,7 @@ namespace Phonebook.GUI
 
                 int index = Grid.SelectedRows[0].Index;
                 mID = int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString());
-                mdr = ((DataTable)Grid.DataSource).Rows[index];
+                mdr = ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row;
                 mEditMode = true;
 
                 LoadData();
