@@ -92,7 +92,7 @@ namespace Phonebook.GUI
             if (Grid.SelectedRows.Count > 0)
             {
                 int i = Grid.SelectedRows[0].Index;
-                frmAddressBook obj = new frmAddressBook(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)this.Grid.DataSource).Rows[i], this);
+                frmAddressBook obj = new frmAddressBook(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
                  obj.ShowDialog();
             }
             else
@@ -164,8 +164,7 @@ namespace Phonebook.GUI
             if (Grid.SelectedRows.Count > 0)
             {
                 int i = Grid.SelectedRows[0].Index;
-                frmAddressBook obj = new frmAddressBook(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)this.Grid.DataSource).Rows[i], this);
-                obj.MdiParent = this.MdiParent;
+                frmAddressBook obj = new frmAddressBook(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
                  obj.ShowDialog();
             }
             else
