@@ -87,9 +87,9 @@ namespace Phonebook.GUI
 			Int32 iKey = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
 			if (iKey != -1)
 			{
-				frmCommunicationToFollow frm = new frmCommunicationToFollow(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[iKey], this);
+				frmCommunicationToFollow frm = new frmCommunicationToFollow(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
 				frm.MdiParent = this.MdiParent;
-				frm.ShowDialog();
+				frm.Show();
 			}
 			else
 				ZARA.Message.ShowMessage("هیچ موردی برای اصلاح انتخاب نشده است. لطفا یک مورد را انتخاب کنید", this.Text);
@@ -148,9 +148,9 @@ namespace Phonebook.GUI
 			Int32 iKey = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
 			if (iKey != -1)
 			{
-				frmCommunicationToFollow frm = new frmCommunicationToFollow(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[iKey], this);
+				frmCommunicationToFollow frm = new frmCommunicationToFollow(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
 				frm.MdiParent = this.MdiParent;
-				frm.ShowDialog();
+				frm.Show();
 			}
 			else
 				ZARA.Message.ShowMessage("هیچ موردی برای اصلاح انتخاب نشده است. لطفا یک مورد را انتخاب کنید", this.Text);
