@@ -114,10 +114,10 @@ namespace Phonebook.GUI
       {
         int index = Grid.SelectedRows[0].Index;
 
-        // The data row is looked up by the grid's row index, which assumes grid rows and DataTable
-        // rows are in the same order.
+        // The data row is taken from the item bound to the selected grid row, so sorting and
+        // filtering do not change which entry is edited.
         var frmedit = new frmDictionaryWithCombo(int.Parse(Grid.SelectedRows[0].Cells["dcid"].Value.ToString()),
-          true, (((DataTable)Grid.DataSource).Rows[index]), this, _dcidDoamin, _strHeaderText,-1);
+          true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidDoamin, _strHeaderText,-1);
 
         frmedit.ShowDialog();
       }
@@ -225,11 +225,10 @@ WHERE  T1.dcidDomain = " + _dcidDoamin;
       if (index != -1)
       {
         var frmedit = new frmDictionaryWithCombo(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()),
-          true, (((DataTable)Grid.DataSource).Rows[index]), this, _dcidDoamin, _strHeaderText,10);
+          true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidDoamin, _strHeaderText,10);
 
-        // The edit form takes this form's MDI parent before it is shown as a dialog.
-        frmedit.MdiParent = MdiParent;
-        frmedit.ShowDialog();
+        // The edit form is shown as a dialog owned by this form's MDI parent.
+        frmedit.ShowDialog(MdiParent);
       }
       else Message.ShowMessage("هیچ موردی برای اصلاح انتخاب نشده است. لطفا یک مورد را انتخاب کنید", Text);
     }

@@ -27,7 +27,7 @@ namespace MelteZo.GUI
             int rowindex = Grid.SelectedRows[0].Index;
             if (rowindex != -1)
             {
-                frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[rowindex], this);
+                frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
                 frm.Show();
             }
             else
@@ -93,7 +93,7 @@ namespace MelteZo.GUI
             int rowindex = Grid.SelectedRows[0].Index;
             if (rowindex != -1)
             {
-                frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[rowindex], this);
+                frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
                 frm.Show();
             }
             else
