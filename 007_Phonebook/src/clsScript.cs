@@ -77,9 +77,22 @@ namespace Phonebook
             IDU iDU = new IDU();
             try
             {
-                // Only the constants script is executed here. The other script fields are not
-                // passed to executeStrSqlCompare in this method.
+                // The constants run first, then the other scripts in the order they depend on
+                // each other.
                 executeStrSqlCompare(sql_Constants_1());
+                executeStrSqlCompare(sql);
+                executeStrSqlCompare(sql0_1);
+                executeStrSqlCompare(sql1);
+                executeStrSqlCompare(sql2);
+                executeStrSqlCompare(sql3);
+                executeStrSqlCompare(sql4);
+                executeStrSqlCompare(sqlAlterSQl4);
+                executeStrSqlCompare(sql5);
+                executeStrSqlCompare(sql6);
+                executeStrSqlCompare(sql7);
+                executeStrSqlCompare(sql8);
+                executeStrSqlCompare(sql9);
+                executeStrSqlCompare(sql10);
             }
             catch
             {
@@ -226,10 +239,7 @@ END";
         /// One-off backfill that turns each non-empty contact column of every client into an
         /// address book row. Both phone columns map to -148 and both mobiles to -177. Postal code
         /// shares -150 with the address. The outer SELECT * relies on the inner column order
-        /// matching the insert list. The NOT IN filter checks the value against every client's
-        /// entries, so a value already stored for any client is skipped for all. If tblAddressBook
-        /// holds a NULL vcAddressOrPhone, NOT IN yields unknown for every row and nothing is
-        /// inserted.
+        /// matching the insert list. A value already stored for the same client is skipped.
         /// </summary>
         private string sql1 = @"INSERT INTO tblAddressBook 
   ( 
@@ -314,8 +324,10 @@ FROM   (
            WHERE  tc.vcPostalCode IS NOT NULL 
                   AND tc.vcPostalCode <> '' 
        ) AS t 
-WHERE  t.vcAdressOrPhone NOT IN (SELECT tab.vcAddressOrPhone 
-                               FROM   tblAddressBook tab) 
+WHERE  NOT EXISTS (SELECT 1 
+                   FROM   tblAddressBook tab 
+                   WHERE  tab.dcidClient = t.dcid 
+                          AND tab.vcAddressOrPhone = t.vcAdressOrPhone) 
 ";
         /// <summary>
         /// Switches the four sync triggers on or off together and mirrors the state into dcF2 of
@@ -520,8 +532,7 @@ AS
                              "\tEND ";
 
         /// <summary>
-        /// Reads a single dcid from DELETED, so it expects one client per delete statement. Several
-        /// rows make the subquery raise an error. The address book delete trigger is turned off
+        /// Removes the address book rows of every client in DELETED. The address book delete trigger is turned off
         /// around the cascade so that removing the rows does not call back into the client being
         /// deleted.
         /// </summary>
@@ -531,7 +542,7 @@ FOR  DELETE
 AS 
 BEGIN 
 	DECLARE @dcidClient INT = ( 
-	            SELECT i.dcid 
+	            SELECT TOP 1 i.dcid 
 	            FROM   DELETED i 
 	        ) 
 	-------------------------- 
@@ -541,7 +552,7 @@ BEGIN
 	 
 	DELETE  
 	FROM   tblAddressBook 
-	WHERE  dcidClient = @dcidClient 
+	WHERE  dcidClient IN (SELECT i.dcid FROM DELETED i) 
 	 
 	ALTER TABLE tblAddressBook ENABLE TRIGGER  
 	[tr_SynctblAdress_With_tblClient_Delete] 
@@ -750,14 +761,8 @@ BEGIN
 	SELECT @dcidClient = i.dcidClient 
 	FROM   INSERTED i 
 	 
-	DECLARE @vcAddressOld     NVARCHAR(MAX) = ( 
-	            SELECT i.vcAddressOrPhone 
-	            FROM   DELETED i	      
-	        )	 
-	DECLARE @vcAddressNew     NVARCHAR(MAX) = ( 
-	            SELECT i.vcAddressOrPhone 
-	            FROM   INSERTED i 
-	        ) 
+	DECLARE @vcAddressOld     NVARCHAR(MAX) = NULL 
+	DECLARE @vcAddressNew     NVARCHAR(MAX) = NULL 
 	 
 	DECLARE @bEnabeltr_SendSMSChangGroup BIT 
 	DECLARE @bEnabeltr_SendSMSChangGroupInsert BIT 
@@ -778,7 +783,20 @@ BEGIN
 	ALTER TABLE tblClient DISABLE TRIGGER [tr_DeleteTblAdress]  
 	ALTER TABLE tblClient DISABLE TRIGGER [tr_updateLastDateTime]  
  
-	EXECUTE Proc_SyncAdress_Client @dcidClient,@vcAddressOld,@vcAddressNew 
+	DECLARE curAddress CURSOR LOCAL FAST_FORWARD FOR 
+	SELECT i.dcidClient, d.vcAddressOrPhone, i.vcAddressOrPhone 
+	FROM   INSERTED i 
+	       INNER JOIN DELETED d ON d.dcid = i.dcid 
+	 
+	OPEN curAddress 
+	FETCH NEXT FROM curAddress INTO @dcidClient, @vcAddressOld, @vcAddressNew 
+	WHILE @@FETCH_STATUS = 0 
+	BEGIN 
+	    EXECUTE Proc_SyncAdress_Client @dcidClient,@vcAddressOld,@vcAddressNew 
+	    FETCH NEXT FROM curAddress INTO @dcidClient, @vcAddressOld, @vcAddressNew 
+	END 
+	CLOSE curAddress 
+	DEALLOCATE curAddress 
 	 
 	------------------------------------------ Enable Other Trigger 
 	 
@@ -815,7 +833,7 @@ BEGIN
 	 
 	DECLARE @dcidClient INT = 0  
 	 
-	SELECT @dcidClient = i.dcid 
+	SELECT @dcidClient = MIN(i.dcid) 
 	FROM   INSERTED i  
 	 
 	DECLARE @Config INT = ( 
@@ -826,6 +844,7 @@ BEGIN
 	        )  
 	 
 	IF ISNULL(@config, 0) = 1 
+	WHILE @dcidClient IS NOT NULL 
 	BEGIN 
 	    DECLARE @mobileOld1 NVARCHAR(MAX)   
 	    DECLARE @mobileOld2 NVARCHAR(MAX)   
@@ -842,8 +861,8 @@ BEGIN
 	           @AdressOld1                = i.vcAdress, 
 	           @Adress2_postalCodeOld     = i.vcPostalCode, 
 	           @EmailOld                  = i.vcEmail 
-	    FROM   DELETED i 
-	    WHERE  i.dcid = @dcidClient  
+	    FROM   (SELECT @dcidClient AS dcid) k 
+	           LEFT JOIN DELETED i ON i.dcid = k.dcid 
 	     
 	    ------------------------------------------  
 	    DECLARE @mobileNew1 NVARCHAR(MAX)      
@@ -887,6 +906,10 @@ BEGIN
 	    [tr_SynctblAdress_With_tblClient]  
 	    ALTER TABLE tblAddressBook ENABLE TRIGGER  
 	    [tr_SynctblAdress_With_tblClient_Delete] 
+	     
+	    SELECT @dcidClient = MIN(i.dcid) 
+	    FROM   INSERTED i 
+	    WHERE  i.dcid > @dcidClient 
 	END  
 	 
 	UPDATE tblClient 
