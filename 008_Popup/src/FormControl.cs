@@ -118,6 +118,7 @@ namespace Popup
             Closer.Enabled = false;
             Control.CheckForIllegalCrossThreadCalls = false;
             Mover.DoWork += new DoWorkEventHandler(Mover_DoWork);
+            Mover.RunWorkerCompleted += new RunWorkerCompletedEventHandler(Mover_RunWorkerCompleted);
         }
 
         private void Opener_Tick(object sender, EventArgs e)
@@ -146,7 +147,7 @@ namespace Popup
         {
             // Pending moves add up, so a move asked for while the worker is running is finished by
             // the same loop.
-            this._lenght += lenght;
+            Interlocked.Add(ref this._lenght, lenght);
             if (Mover.IsBusy == false)
             {
                 Mover.RunWorkerAsync();
@@ -162,13 +163,21 @@ namespace Popup
         {
             // Moves one pixel per step, so each closed pop-up slides this one down by its height
             // plus the 15-pixel gap.
-            for (; _lenght > 0; this._lenght--)
+            for (; Volatile.Read(ref this._lenght) > 0; Interlocked.Decrement(ref this._lenght))
             {
-                _myForm.Top = _myForm.Top + 1;
+                _myForm.Invoke((MethodInvoker)(() => _myForm.Top = _myForm.Top + 1));
                 Thread.Sleep(2);
-                // The form is moved from the worker thread, which relies on the cross-thread check
-                // being switched off in the constructor.
+                // The form is moved on its own UI thread through Invoke.
                 Application.DoEvents();
+            }
+        }
+
+        private void Mover_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            // A move asked for after the loop ended but before the worker finished starts here.
+            if (e.Error == null && Volatile.Read(ref this._lenght) > 0 && !Mover.IsBusy)
+            {
+                Mover.RunWorkerAsync();
             }
         }
         #endregion
