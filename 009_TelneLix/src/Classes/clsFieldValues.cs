@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 
 namespace TelneLix.Classes
 {
@@ -67,9 +68,9 @@ namespace TelneLix.Classes
                        " Values('" +
                        this._dcidField.ToString() + "','" +
                        this._dcidObjectTypeToProperty.ToString() + "','" +
-                       (this._vcValue ?? string.Empty).Replace("'", "''") + "','" +
-                       this._dD1 + "','" +
-                       this._dD2 + "','" +
+                       (this._vcValue ?? string.Empty).Replace("'", "''") + "'," +
+                       SqlDate(this._dD1) + "," +
+                       SqlDate(this._dD2) + ",'" +
                        this._dF1.ToString() + "','" +
                        this._dF2.ToString() + "','" +
                        this._dcidObject.ToString() + "')";
@@ -81,14 +82,19 @@ namespace TelneLix.Classes
                        "[dcidField]='" + this._dcidField.ToString() + "'," +
                        "[dcidObjectTypeToProperty]='" + this._dcidObjectTypeToProperty.ToString() + "'," +
                        "[vcValue]='" + (this._vcValue ?? string.Empty).Replace("'", "''") + "'" +
-                       ",[dD1]='" + this._dD1 + "'" +
-                       ",[dD2]='" + this._dD2 + "'" +
+                       ",[dD1]=" + SqlDate(this._dD1) +
+                       ",[dD2]=" + SqlDate(this._dD2) +
                        ",[dF1]='" + this._dF1.ToString() + "'" +
                        ",[dF2]='" + this._dF2.ToString() + "'" +
                        ",[dcidObject]='" + this._dcidObject.ToString() + "'" +
                        " WHERE dcid=" + this._dcid.ToString();
             }
             return obji.Doing(val);
+        }
+
+        private static string SqlDate(DateTime? d)
+        {
+            return d.HasValue ? "'" + d.Value.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture) + "'" : "NULL";
         }
 
         public DataTable Select_All()
