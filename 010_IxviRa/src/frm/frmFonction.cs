@@ -116,10 +116,11 @@ namespace IxviRa.frm
 
             System.Data.DataSet ds = new Create_Properties.select().selected(vcCommand);
             // The pivot always carries vcName and dcidRulePerson, so fewer than three columns
-            // means no function columns came back. The grid and _dtColumnsName then keep whatever
-            // they held before.
+            // means no function columns came back. The grid and _dtColumnsName are then cleared.
             if (ds.Tables[0].Columns.Count < 3)
             {
+                Grid_Function.DataSource = null;
+                _dtColumnsName = null;
                 return;
             };
             Grid_Function.DataSource = ds.Tables[0];
