@@ -153,7 +153,7 @@ namespace IxviRa.frm
                 strPersianFormul = strPersianFormul.Replace(item.Cells["vcName"].Value.ToString().Replace(" ", "_") + "_" + item.Cells["dcid"].Value.ToString(), "B" + item.Cells["dcid"].Value.ToString());
                 // Records each benefit whose code appears after replacement. Effective factors are
                 // never added to the list.
-                if (strPersianFormul.Contains("B" + item.Cells["dcid"].Value.ToString()))
+                if (System.Text.RegularExpressions.Regex.IsMatch(strPersianFormul, "B" + item.Cells["dcid"].Value.ToString() + @"(?!\d)"))
                     listFormulaItem.Add(new tblRelation_EffectivFactor_Object()
                     {
                         dcidDomainType = ClsConstants.EnuConstants.مزایای_دائم.GetHashCode(),
@@ -164,7 +164,7 @@ namespace IxviRa.frm
             foreach (DataGridViewRow item in dgr_Function.Rows)
             {
                 strPersianFormul = strPersianFormul.Replace(item.Cells["vcName"].Value.ToString().Replace(" ", "_") + "_" + item.Cells["dcid"].Value.ToString(), "F" + item.Cells["dcid"].Value.ToString());
-                if (strPersianFormul.Contains("F" + item.Cells["dcid"].Value.ToString()))
+                if (System.Text.RegularExpressions.Regex.IsMatch(strPersianFormul, "F" + item.Cells["dcid"].Value.ToString() + @"(?!\d)"))
                     listFormulaItem.Add(new tblRelation_EffectivFactor_Object()
                     {
                         dcidDomainType = ClsConstants.EnuConstants.انواع_کارکرد.GetHashCode(),
