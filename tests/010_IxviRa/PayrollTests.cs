@@ -94,6 +94,23 @@ public partial class PayrollTests : IDisposable
     }
 
     [Fact]
+    public void DeletingTheActivePeriodAlsoClearsItsActiveFlag()
+    {
+        rows.Put("[slr].[tblPeriods]", Period(6, false));
+        using (var list = new frmPeriodLst())
+        {
+            list.Show();
+            var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(list, "Grid");
+            ((DataTable)grid.DataSource).Rows.Add("1", "6", "7", "1402", "30", "True", "False");
+            grid.Gv.Rows[0].Selected = true;
+            Call(list, "BtnDelete_Click");
+            string update = Logged("UPDATE [slr].[tblPeriods]");
+            Assert.Contains("[bDel] = @", update);
+            Assert.Contains("[bActive] = @", update);
+        }
+    }
+
+    [Fact]
     public void WorkDaysOfTwoPeopleAreSavedInOneMerge()
     {
         ClsConstants.dcidPeriod = 5;

@@ -82,7 +82,7 @@ namespace IxviRa.frm
             }
 
             // RowNumber is a display counter ordered by dcid, not a key.
-            string vcSelectCommand = @" select ROW_NUMBER () over(order by dcid ) as RowNumber, dcid,dcMonth,dcYear,dcDayCount,bActive,bIsClaculated from slr.tblPeriods ";
+            string vcSelectCommand = @" select ROW_NUMBER () over(order by dcid ) as RowNumber, dcid,dcMonth,dcYear,dcDayCount,bActive,bIsClaculated from slr.tblPeriods where isnull(bDel,0) = 0 ";
             DataTable dt = new select().selected_DataTable(vcSelectCommand, "");
             Grid.DataSource = dt;
             // Width 0 keeps dcid in the grid without showing it. Every handler reads Cells["dcid"]
@@ -147,6 +147,7 @@ namespace IxviRa.frm
 
                         // Soft delete: the row stays in tblPeriods with bDel set.
                         data.bDel = true;
+                        data.bActive = false;
                         data.dcidLastUser = ClsSetUserAccess._dcidUser;
                         // The audit time comes from the database server's clock, not the client's.
                         data.dLastDate = sl_db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
