@@ -262,11 +262,11 @@ WHERE bDel = 0";
             {
                 SQLPerson += " AND dcidDomainType IN(" + vcIdBenefitType + ")\n";
             }
-            // vcIdBenefits is read from cboBenefit itself, so once any benefit is ticked the
-            // reloaded list holds only the ticked benefits.
+            // vcIdBenefits is read from cboBenefit itself, so benefits already ticked stay in the
+            // reloaded list alongside those of the checked types.
             if (vcIdBenefits != "")
             {
-                SQLPerson += " AND dcid IN(" + vcIdBenefits + ")\n";
+                SQLPerson += " OR (bDel = 0 AND dcid IN(" + vcIdBenefits + "))\n";
             }
 
             //---------------------
@@ -281,8 +281,8 @@ WHERE bDel = 0";
             //-------------------
         }
         /// <summary>
-        /// Mirrors the benefit handler for deductions, including the narrowing by the ticked
-        /// deductions in cboDeducation.
+        /// Mirrors the benefit handler for deductions, including keeping the ticked deductions
+        /// of cboDeducation in the list.
         /// </summary>
         private void cboDeducationType_SelectedValueChang(object sender, EventArgs e)
         {
@@ -299,7 +299,7 @@ WHERE bDel = 0";
             }
             if (vcIdDeducations != "")
             {
-                SQLPerson += " AND dcid IN(" + vcIdDeducations + ")\n";
+                SQLPerson += " OR (bDel = 0 AND dcid IN(" + vcIdDeducations + "))\n";
             }
 
             //---------------------
