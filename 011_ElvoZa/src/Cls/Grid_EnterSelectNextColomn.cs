@@ -104,7 +104,7 @@ namespace ElvoZa.Cls
 						ProcessTabKey(key);
 						return true;
 				}
-				return base.ProcessDialogKey(key);
+				return base.ProcessDialogKey(keyData);
 			}
 			catch (Exception)
 			{
