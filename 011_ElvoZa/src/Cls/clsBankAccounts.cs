@@ -230,7 +230,7 @@ WHERE  [ttba].[dcid] = @ID";
 
         /// <summary>
         /// An AccountType of 0 and a Tafsill of 0 are both stored as NULL, and a null opening date
-        /// is stored as NULL too. A null AccountType is written as NULL through the else branch as
+        /// is stored as NULL too. A null AccountType is written as NULL as
         /// well. The method always reports 1, and database errors are thrown to the caller.
         /// </summary>
         public static async Task<int> InsertBankAccounts(int? AccountType, string Name,
@@ -260,7 +260,7 @@ VALUES (@dcidDomainAccountType,
                 using (var Command = new SqlCommand(query, cn.returned()))
                 {
                     var DomianType = new SqlParameter("dcidDomainAccountType", SqlDbType.Int);
-                    if (AccountType == 0)
+                    if (AccountType == null || AccountType == 0)
                     {
                         DomianType.Value = DBNull.Value;
                     }
@@ -333,7 +333,7 @@ WHERE  [dcid] = @ID";
                     var parameter = new SqlParameter("ID", SqlDbType.Int) { Value = ID };
                     Command.Parameters.Add(parameter);
                     var DomianType = new SqlParameter("dcidDomainAccountType", SqlDbType.Int);
-                    if (AccountType == 0)
+                    if (AccountType == null || AccountType == 0)
                     {
                         DomianType.Value = DBNull.Value;
                     }
