@@ -172,8 +172,7 @@ WHERE  [ttcs].[dcid] = @ID";
             using (Create_Properties.connectin cn = new Create_Properties.connectin())
             {
                 // Any error inside TRY rolls back both the set and its pages, so a set is never
-                // left without pages. The CATCH does not re-raise, so the client never learns of
-                // the failure.
+                // left without pages. The CATCH re-raises, so the client learns of the failure.
                 string Query = @"BEGIN TRANSACTION
 BEGIN TRY
     DECLARE @ID INT
@@ -192,9 +191,9 @@ BEGIN TRY
     SELECT  @ID = SCOPE_IDENTITY()
 
     DECLARE @T1 TABLE (
-        ID INT)
+        ID BIGINT)
 
-    DECLARE @i INT = @StartNumber
+    DECLARE @i BIGINT = @StartNumber
     WHILE @i < @StartNumber + @PageCount
         BEGIN
             INSERT  @T1 (ID) VALUES (@i)
@@ -212,7 +211,8 @@ BEGIN TRY
     COMMIT
 END TRY
 BEGIN CATCH
-    ROLLBACK
+    ROLLBACK;
+    THROW;
 END CATCH";
                 using (SqlCommand Command = new SqlCommand(Query, cn.returned()))
                 {
@@ -226,8 +226,7 @@ END CATCH";
                     await cn.returned().OpenAsync();
                     Command.ExecuteNonQuery();
                     cn.close();
-                    // Returns 1 whenever ExecuteNonQuery does not throw, even when the batch
-                    // rolled back.
+                    // Returns 1 whenever ExecuteNonQuery does not throw.
                     return 1;
                 }
             }
