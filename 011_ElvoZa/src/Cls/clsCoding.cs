@@ -49,14 +49,10 @@ WHERE  [tac].[dcCode] = @dcCode AND
         {
             using (connectin cn = new connectin())
             {
-                // The join only adds duplicate rows when several domain-83 rows share a
-                // group/general pair. Such duplicates make GetOfflineCoding return null for the
-                // affected codes.
+                // One row is loaded per stored coding, so GetOfflineCoding sees the same
+                // matches as the database. Only genuinely duplicated codes make it return null.
                 string Query = @"SELECT [tac].[dcidDomainType], [tac].[vcExplain], [tac].[dcCode]
-FROM   [dbo].[tbl_Acc_Coding] AS [tac]
-LEFT JOIN [dbo].[tbl_Acc_Coding] AS [tac2] ON [tac].[dcidGroup] = [tac2].[dcidGroup] AND
-											  [tac].[dcidGeneral] = [tac2].[dcidGeneral] AND
-											  [tac2].[dcidDomainType] = 83";
+FROM   [dbo].[tbl_Acc_Coding] AS [tac]";
 
                 await cn.returned().OpenAsync();
                 using (SqlCommand Command = new SqlCommand(Query, cn.returned()))
