@@ -536,7 +536,7 @@ ORDER BY 1";
                         Command.Parameters.Add(srpFromAmount);
                         SqlParameter srpToAmount = new SqlParameter("ToAmount", SqlDbType.BigInt) { Value = ToAmount };
                         Command.Parameters.Add(srpToAmount);
-                        SqlParameter srpDesc = new SqlParameter("Desc", SqlDbType.NVarChar) { Value = Desc };
+                        SqlParameter srpDesc = new SqlParameter("Desc", SqlDbType.NVarChar) { Value = (object)Desc ?? DBNull.Value };
                         Command.Parameters.Add(srpDesc);
                         DataTable dt = new DataTable();
 
