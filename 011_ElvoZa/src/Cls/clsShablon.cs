@@ -62,7 +62,7 @@ WHERE  [tas].[dcidDomainType] = @dcidDomainType";
 				// in one set would raise a SQL error.
 				string SQL = @"SELECT  [tas].[dcCodeCertain],
         CASE ISNULL([tas].[dcidDomainTypeAuto_1], 0)
-            WHEN 0 THEN [tas].[dcidDomainTypeAuto_1]
+            WHEN 0 THEN [tas].[dcCodeTafzill_1]
             ELSE (   SELECT [ttba].[dcCodeTafsil]
                      FROM   [dbo].[tbl_Trs_Cheques] AS [ttc]
                      INNER JOIN [dbo].[tbl_Trs_ChequeSets] AS [ttcs] ON [ttcs].[dcid] = [ttc].[dcidChequeSet]
