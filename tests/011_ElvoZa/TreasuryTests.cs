@@ -142,6 +142,16 @@ public class TreasuryTests : IDisposable
         Assert.Contains("@Status=1", save);
     }
 
+    [Fact]
+    public void TheBalanceLinkOfALineWithoutDetailAccountOpensNothing()
+    {
+        var form = Open(ClsForm_MenuMaker.enuForms.خزانه_داری_عملیات_پرداخت);
+        var lines = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(form, "GrdAllPayment").Gv;
+        lines.CurrentCell = lines.Rows[lines.Rows.Add()].Cells["GrdMasterDesc"];
+        form.GetType().GetMethod("lbRemainPrice_LinkClicked", All).Invoke(form, new object[] { null, null });
+        Assert.Empty(messages);
+    }
+
     /// <summary>A ticked cheque as the cheque lists give it (their columns).</summary>
     static DataTable Cheque(int dcidCheque, int dcStatus)
     {

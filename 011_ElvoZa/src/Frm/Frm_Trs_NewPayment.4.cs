@@ -193,9 +193,9 @@ namespace ElvoZa.Frm
             }
         }
         /// <summary>
-        /// Opens the ledger for the debtor/creditor side. Here the cell is parsed and the certain
-        /// code is looked up before the try block, so a null or non-numeric GrdMasterDCTaf1 throws
-        /// from this handler instead of being swallowed.
+        /// Opens the ledger for the debtor/creditor side. The cell is parsed and the certain
+        /// code is looked up inside the try block, so a null or non-numeric GrdMasterDCTaf1 is
+        /// swallowed and the click does nothing.
         /// </summary>
         private void lbRemainPrice_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -213,10 +213,10 @@ namespace ElvoZa.Frm
                     seckind = ClsAcc.enuObjectTypeForRemaindAcc.BankBranch;
                     break;
             }
-            var Taf1 = long.Parse(GrdAllPayment.Gv.SelectedCells[0].OwningRow.Cells["GrdMasterDCTaf1"].Value.ToString());
-            var Cer = ClsAcc.GetCodeCertainFromShablon(seckind, Taf1);
             try
             {
+                var Taf1 = long.Parse(GrdAllPayment.Gv.SelectedCells[0].OwningRow.Cells["GrdMasterDCTaf1"].Value.ToString());
+                var Cer = ClsAcc.GetCodeCertainFromShablon(seckind, Taf1);
                 if (long.Parse(GrdAllPayment.Gv.SelectedCells[0].OwningRow.Cells["GrdMasterDCTaf1"].Value.ToString()) > 0)
                 {
                     var frm = new frm_Acc_NoteBook_All(new SelvaTec.Classes.Cls_Acc_Fillter()
@@ -249,9 +249,9 @@ namespace ElvoZa.Frm
                 return;
             }
 
-            // All editing IDs and the row index are cleared together. The DCEditingRowID check
-            // further down therefore always sees 0 once this line runs.
-            SourceEditingRowID = EditingRowID = DCEditingRowID = EditingRowIndex = 0;
+            // The source and row editing IDs and the row index are cleared together. DCEditingRowID
+            // is left for the check further down, where the DC cancel clears it.
+            SourceEditingRowID = EditingRowID = EditingRowIndex = 0;
             BtnSave.Kind = ButtonA.TypeButton.ذخیره;
             GrdDebtorCreditor.Gv.Rows.Clear();
             GrdSource.Gv.Rows.Clear();
