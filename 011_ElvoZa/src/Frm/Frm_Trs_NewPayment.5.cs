@@ -92,10 +92,9 @@ WHERE   EXISTS (SELECT  1 FROM  [dbo].[fn_ConvertVarcharTOTable](@IDs) AS [f] WH
                         }
 
                         // Checks whether the rows came from sales. That means a live row with
-                        // status 1 and a factor number, inside a live header, and linked to cheque
-                        // 4279. The id list is joined into the SQL text here and is not passed as
-                        // a parameter. The inner EXISTS does not refer to tpb, so it gives the
-                        // same answer for every row in the set.
+                        // status 1, a factor number and a cheque, inside a live header, and it is
+                        // a selected row itself, as GrdAllPayment_Edit checks. The id list is
+                        // joined into the SQL text here and is not passed as a parameter.
                         string StrQry = @"SELECT TOP 1 
        1 
 FROM dbo.tbl_Trs_PaymentBody AS tpb 
@@ -116,7 +115,7 @@ WHERE EXISTS
                AND tpb2.bDel = 0 
                AND tpb2.dcStatus = 1 
                AND tpb2.dcFactorNumber IS NOT NULL 
-               AND 4279 = tpb2.dcidCheque 
+               AND tpb2.dcid = tpb.dcid AND tpb2.dcidCheque IS NOT NULL 
 ) 
 ";
 
@@ -145,9 +144,8 @@ WHERE EXISTS
                         }
 
                         // Uses a strict > on dcid across all rows that share the cheque, without
-                        // filtering by status or group. So rows of the same group that follow one
-                        // another can also block the delete here.
-                        var res2 = db.Database.SqlQuery<int>(@"SELECT COUNT(*)FROM [dbo].[tbl_Trs_PaymentBody] AS [pb] INNER JOIN [dbo].[tbl_Trs_PaymentBody] AS [pb2] ON [pb2].[dcidCheque]=[pb].[dcidCheque] AND [pb2].[dcid]>[pb].[dcid] AND [pb2].[bDel]<>1 WHERE EXISTS (SELECT 1 FROM [dbo].[fn_ConvertVarcharTOTable](@IDs) AS [f] WHERE [f].[Value]=[pb].[dcid])",
+                        // filtering by status. Rows of the same group are not counted.
+                        var res2 = db.Database.SqlQuery<int>(@"SELECT COUNT(*)FROM [dbo].[tbl_Trs_PaymentBody] AS [pb] INNER JOIN [dbo].[tbl_Trs_PaymentBody] AS [pb2] ON [pb2].[dcidCheque]=[pb].[dcidCheque] AND [pb2].[dcid]>[pb].[dcid] AND [pb2].[bDel]<>1 AND ([pb2].[dcGroupID] IS NULL OR [pb].[dcGroupID] IS NULL OR [pb].[dcGroupID]<>[pb2].[dcGroupID]) WHERE EXISTS (SELECT 1 FROM [dbo].[fn_ConvertVarcharTOTable](@IDs) AS [f] WHERE [f].[Value]=[pb].[dcid])",
                             new SqlParameter("@IDs", IDs)).FirstOrDefault();
 
                         if (res2 > 0)
@@ -297,9 +295,9 @@ WHERE EXISTS
             else if (GrdAllPayment.Gv.Focused)
             {
                 g = GrdAllPayment.Gv;
-                // Payment rows with code 4 or more are not copied, but only when exactly one cell
-                // is selected. The line after this still reads SelectedCells[0].
-                if (g.SelectedCells.Count == 1 && (byte)g.SelectedCells[0].OwningRow.Cells["GrdAllChequeCashCode"].Value >= 4)
+                // Payment rows with code 4 or more are not copied, and nothing is copied unless
+                // exactly one cell is selected.
+                if (g.SelectedCells.Count != 1 || (byte)g.SelectedCells[0].OwningRow.Cells["GrdAllChequeCashCode"].Value >= 4)
                 {
                     return;
                 }
@@ -378,9 +376,8 @@ WHERE EXISTS
                         DpBabat.Text = g.SelectedCells[0].Value != null ? g.SelectedCells[0].Value.ToString() : "";
                         break;
                     case "GrdMasterDCTaf1":
-                        // Unlike the cases around it, this one calls Value.ToString() without a
-                        // null check.
-                        TxtTaf1.Text = g.SelectedCells[0].Value.ToString();
+                        // An empty cell copies as an empty string.
+                        TxtTaf1.Text = g.SelectedCells[0].Value != null ? g.SelectedCells[0].Value.ToString() : "";
                         break;
                     case "GrdMasterDCTaf2":
                         TxtTaf2.Text = g.SelectedCells[0].Value != null ? g.SelectedCells[0].Value.ToString() : "";
@@ -421,7 +418,7 @@ WHERE EXISTS
                         TxtAccountNumber.Text = g.SelectedCells[0].Value != null ? g.SelectedCells[0].Value.ToString() : "";
                         break;
                     case "Description":
-                        TxtDCDesc.Text = TxtDCDesc.Text = g.SelectedCells[0].Value.ToString();
+                        TxtDCDesc.Text = TxtDCDesc.Text = g.SelectedCells[0].Value != null ? g.SelectedCells[0].Value.ToString() : "";
                         break;
                     case "DCType":
                         DpDebtorCreditorType.SelectedValue = g.SelectedCells[0].OwningRow.Cells["DCTypedcid"].Value != null ? g.SelectedCells[0].OwningRow.Cells["DCTypedcid"].Value : 0;
