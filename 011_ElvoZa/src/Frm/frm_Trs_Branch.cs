@@ -187,10 +187,13 @@ namespace ElvoZa.Frm
                 else if (ZARA.Message.ShowMessage("اطلاعات اصلاح شود؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     num3 = await Cls.clsBranches.UpdateBranch(this.EditID, dcidDicBank, dcidDicCity, this.txtBranch.Text);
-                    // Edit mode ends once the update call returns, whatever its result, so a retry
-                    // after a failed update would insert.
-                    this.BtnSave.Kind = ButtonA.TypeButton.Save;
-                    this.EditID = 0;
+                    // Edit mode ends only when the update succeeds, so a retry after a failed
+                    // update updates the same row again.
+                    if (num3 == 1)
+                    {
+                        this.BtnSave.Kind = ButtonA.TypeButton.Save;
+                        this.EditID = 0;
+                    }
                 }
                 else
                 {
