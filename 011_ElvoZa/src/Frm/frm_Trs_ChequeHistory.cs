@@ -429,17 +429,17 @@ namespace ElvoZa.Frm
                         // in the outer catch, which blanks the labels.
                         lbTafsil_1_Bed.Tag = (Int64)grdr.Cells["Tafsill1"].Value;
                         // Levels 2 and 3 may be empty. A failed cast is swallowed here, and the
-                        // label keeps the Tag from the previously selected row.
+                        // label's Tag is set to -1 so its link opens nothing.
                         try
                         {
                             lbTafsil_2_Bed.Tag = (Int64)grdr.Cells["Tafsill2"].Value;
                         }
-                        catch { }
+                        catch { lbTafsil_2_Bed.Tag = -1; }
                         try
                         {
                             lbTafsil_3_Bed.Tag = (Int64)grdr.Cells["Tafsill3"].Value;
                         }
-                        catch { }
+                        catch { lbTafsil_3_Bed.Tag = -1; }
 
                         lbCertainBes.Text = "معین: " + grdr.Cells["CertainExplainBes"].Value.ToString();
                         lbCertainBes.Tag = (Int64)grdr.Cells["CertainBes"].Value;
@@ -452,12 +452,12 @@ namespace ElvoZa.Frm
                         {
                             lbTafsil_2_Bes.Tag = (Int64)grdr.Cells["Tafsill2Bes"].Value;
                         }
-                        catch { }
+                        catch { lbTafsil_2_Bes.Tag = -1; }
                         try
                         {
                             lbTafsil_3_Bes.Tag = (Int64)grdr.Cells["Tafsill3Bes"].Value;
                         }
-                        catch { }
+                        catch { lbTafsil_3_Bes.Tag = -1; }
 
 
 
