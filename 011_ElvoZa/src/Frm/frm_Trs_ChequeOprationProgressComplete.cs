@@ -256,9 +256,9 @@ namespace ElvoZa.Frm
                     break;
             }
             long lAtfDoc = 0;
-            // The number is checked only when the combo has selected text. An empty selection
-            // passes, and lAtfDoc stays 0.
-            if (txtAccDocHeader.SelectedText != "" && !long.TryParse(txtAccDocHeader.SelectedText, out lAtfDoc))
+            // The reference is optional: an empty combo passes and lAtfDoc stays 0. Any typed text
+            // must be a valid number before the dialog returns OK.
+            if (txtAccDocHeader.Text != "" && !long.TryParse(txtAccDocHeader.Text, out lAtfDoc))
             {
                 ZARA.Message.ShowMessage("شماره عطف نامعتبر می باشد", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
@@ -1114,14 +1114,14 @@ namespace ElvoZa.Frm
             txtAccDocHeader.ValueMember = "dcid";
 
             // When the config asks for the last reference, index 1 is chosen if there is more than
-            // one row. Otherwise index 0 is selected and SelectedValue -1 clears the choice.
+            // one row. With exactly one row, index 0 is selected and SelectedValue -1 clears the choice.
             if (SelvaTec.Classes.cls_Acc_Configs.BConfigSelectLastCodeReferenceForTrs)
             {
                 if (CodeReferenceTable.Rows.Count > 1)
                 {
                     txtAccDocHeader.SelectedIndex = 1;
                 }
-                else
+                else if (CodeReferenceTable.Rows.Count == 1)
                 {
                     txtAccDocHeader.SelectedIndex = 0;
                     txtAccDocHeader.SelectedValue = -1;
