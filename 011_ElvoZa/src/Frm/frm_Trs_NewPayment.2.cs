@@ -10,10 +10,12 @@ namespace ElvoZa.Frm
 {
     public partial class Frm_Trs_NewPayment : ZARA.ZARAForm
     {
+        private bool bTafsil23LayoutApplied;
+
         /// <summary>
         /// Lays out the entry screen for the current OprationType, reloads lookup lists and returns
         /// the form to an empty entry. Layout changes such as pnlObject.Top += 44 and
-        /// PnlSrcDC.Height += 44 are relative, so each call shifts those controls again.
+        /// PnlSrcDC.Height += 44 are relative, so they are applied only once per form.
         /// </summary>
         private async System.Threading.Tasks.Task ConfigForm()
         {
@@ -40,12 +42,13 @@ namespace ElvoZa.Frm
             {
                 if (OprationType == Cls.clsSyConstants.OprationTypes.عملیات_دریافت)
                 {
-                    if (bConfig_ShowTafsill_2_3)
+                    if (bConfig_ShowTafsill_2_3 && !bTafsil23LayoutApplied)
                     {
                         pnlTop.Height = 80;
                         pnlObject.Top += 44;
                         PnlDp_Taf_1_2.Visible = true;
                         PnlSrcDC.Height += 44;
+                        bTafsil23LayoutApplied = true;
                     }
                     LblTaf1.Text = Tafsil1.HeaderText = "پرداخت‌کننده:";
                     lbPaymentType.Text = "چک دریافتی "; LblSourceSource.Text = "به:";
@@ -58,12 +61,13 @@ namespace ElvoZa.Frm
                 }
                 else if (OprationType == Cls.clsSyConstants.OprationTypes.عملیات_پرداخت)
                 {
-                    if (bConfig_ShowTafsill_2_3)
+                    if (bConfig_ShowTafsill_2_3 && !bTafsil23LayoutApplied)
                     {
                         pnlTop.Height = 80;
                         pnlObject.Top += 44;
                         PnlDp_Taf_1_2.Visible = true;
                         PnlSrcDC.Height += 44;
+                        bTafsil23LayoutApplied = true;
                     }
                     // For payments the due-date picker is moved from the received-cheque panel to
                     // the paid-cheque panel. It takes the bill-number box's width and left edge so
