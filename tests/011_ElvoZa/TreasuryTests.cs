@@ -228,6 +228,17 @@ public class TreasuryTests : IDisposable
     }
 
     [Fact]
+    public void PrintingTheIssuedChequesReportBeforeAnySearchDoesNothing()
+    {
+        new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.خزانه_داری_گزارش_چکهای_صادره)(null, EventArgs.Empty);
+        var report = (frm_Trs_Report2)main.MdiChildren.Last();
+        Pump();
+        foreach (string option in new[] { "tsNoGroup_Click", "tsCurrentGrouping_Click", "tsCurrentAndStatusGrouping_Click" })
+            Click(report, option);
+        Assert.Null(Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(report, "dgrMaster").DataSource);
+    }
+
+    [Fact]
     public void VoidingAnUnusedChequeWritesTheNextTreasuryDocumentAndZeroesTheCheque()
     {
         new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.خزانه_داری_گزارش_چکهای_صادره)(null, EventArgs.Empty);

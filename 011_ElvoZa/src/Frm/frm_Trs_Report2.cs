@@ -212,16 +212,22 @@ namespace ElvoZa.Frm
         /// </summary>
         private void tsNoGroup_Click(object sender, EventArgs e)
         {
+            if (dgrMaster.DataSource == null)
+                return;
             ClsPrint.Print_WithNumber(ClsPrint.bDesigner, ((DataTable)dgrMaster.DataSource).DefaultView.ToTable(), ClsPrintEnum.Prints.گزارش_چکهای_صادره_بدون_گروه_بندی.GetHashCode(), GetSearchText(), false);
         }
 
         private void tsCurrentGrouping_Click(object sender, EventArgs e)
         {
+            if (dgrMaster.DataSource == null)
+                return;
             ClsPrint.Print_WithNumber(ClsPrint.bDesigner, ((DataTable)dgrMaster.DataSource).DefaultView.ToTable(), ClsPrintEnum.Prints.گزارش_چکهای_صادره_گروه_بندی_براساس_سری_.GetHashCode(), GetSearchText(), false);
         }
 
         private void tsCurrentAndStatusGrouping_Click(object sender, EventArgs e)
         {
+            if (dgrMaster.DataSource == null)
+                return;
             ClsPrint.Print_WithNumber(ClsPrint.bDesigner, ((DataTable)dgrMaster.DataSource).DefaultView.ToTable(), ClsPrintEnum.Prints.گزارش_چکهای_صادره_گروه_بندی_براساس_وضعیت_.GetHashCode(), GetSearchText(), false);
         }
 
