@@ -402,7 +402,7 @@ namespace SelvaTec.Classes
                 Message.ShowMessage(x.ToString());
             }
             connSql.close();
-            if (dstsql != null)
+            if (dstsql != null && dstsql.Tables.Count > 0 && dstsql.Tables[0].Rows.Count > 0)
             {
                 // Result codes: -1 means some documents in the range are permanently registered
                 // and cannot change, -2 means the renumbering would create duplicate numbers, and
@@ -487,7 +487,7 @@ namespace SelvaTec.Classes
                     Message.ShowMessage(x.ToString());
                 }
                 connSql.close();
-                if (dstsql != null)
+                if (dstsql != null && dstsql.Tables.Count > 0)
                 {
                     return dstsql.Tables[0];
                 }
@@ -532,7 +532,7 @@ namespace SelvaTec.Classes
                     Message.ShowMessage(x.ToString());
                 }
                 connSql.close();
-                if (dstsql != null)
+                if (dstsql != null && dstsql.Tables.Count > 0)
                 {
                     return dstsql.Tables[0];
                 }
@@ -640,9 +640,8 @@ namespace SelvaTec.Classes
 
         }
         /// <summary>
-        /// Finalises registration for the filtered documents. The success message is shown whenever
-        /// a DataSet exists, which includes the case where Fill failed and its error was already
-        /// shown.
+        /// Finalises registration for the filtered documents. The success message is shown only
+        /// when Fill completed without an error.
         /// </summary>
         public System.Data.DataSet ExecuteFinal_Registration(Cls_Acc_SyConstants.enuConstant EnuDomainType)
         {
@@ -661,6 +660,7 @@ namespace SelvaTec.Classes
                 System.Data.DataSet dstsql = new System.Data.DataSet();
                 cmdsql.CommandType = System.Data.CommandType.StoredProcedure;
                 connSql.open();
+                bool bFillFailed = false;
                 try
                 {
                     dasql.Fill(dstsql);
@@ -668,10 +668,11 @@ namespace SelvaTec.Classes
                 }
                 catch (Exception x)
                 {
+                    bFillFailed = true;
                     Message.ShowMessage(x.ToString());
                 }
                 connSql.close();
-                if (dstsql != null)
+                if (dstsql != null && !bFillFailed)
                 {
                     Message.ShowMessage("عملیات با موفقیت انجام شد");
                     return dstsql;
@@ -720,7 +721,7 @@ namespace SelvaTec.Classes
 
                     // Unlike the closing and opening methods, this read has no empty catch, so a
                     // first table that lacks column 1 throws here.
-                    if (dstsql.Tables[0].Rows.Count > 0)
+                    if (dstsql.Tables.Count > 0 && dstsql.Tables[0].Rows.Count > 0)
                         Message.ShowMessage(dstsql.Tables[0].Rows[0][1].ToString());
                     return dstsql;
                 }
@@ -1039,10 +1040,10 @@ namespace SelvaTec.Classes
                 Message.ShowMessage(x.ToString());
             }
             connSql.close();
-            if (dstsql != null)
+            if (dstsql != null && dstsql.Tables.Count > 0)
             {
-                // Only the first table is inspected. If Fill failed, it has no tables and this
-                // access throws.
+                // Only the first table is inspected. If Fill failed, it has no tables and the
+                // method returns false.
                 if (dstsql.Tables[0].Rows.Count > 0)
                 {
                     string strAsk = "";
@@ -1104,7 +1105,7 @@ namespace SelvaTec.Classes
                     Message.ShowMessage(x.ToString());
                 }
                 connSql.close();
-                if (dstsql != null)
+                if (dstsql != null && dstsql.Tables.Count > 0)
                 {
                     return dstsql.Tables[0];
                 }

@@ -118,6 +118,9 @@ namespace SelvaTec.Classes
                     ZARA.Message.ShowMessage(ex.ToString());
                 }
                 Conn.close();
+                // A failed call leaves no table; its error was shown and nothing was taken back.
+                if (ds.Tables.Count == 0)
+                    return false;
                 // Only the first row of the first result table is inspected. Any dcErr other than
                 // -10, or an empty result, counts as success.
                 if (ds != null)
