@@ -104,7 +104,7 @@ FROM [tbl_Acc_Financial_Statements_Body] tb
                             dcidHeader = int.Parse(dt.Rows[0]["dcidHeader"].ToString());
                             dcidDomainType = int.Parse(dt.Rows[0]["dcidDomainType"].ToString());
                             dcCode = Int64.Parse(dt.Rows[0]["dcCode"].ToString().ToString());
-                            dcOprationType = int.Parse(dt.Rows[0]["dcOprationType"].ToString());
+                            dcOprationType = dt.Rows[0]["dcOprationType"] is DBNull ? 0 : int.Parse(dt.Rows[0]["dcOprationType"].ToString());
             }
         }
 
