@@ -92,8 +92,8 @@ namespace SelvaTec.Classes
         {
             DataTable dt = null;
             // Lists the rows of one statement type. FOR XML PATH joins each row's codes into a
-            // formula such as "1101 + 1102 - ", and RIGHT(LEN-2) then drops the first two
-            // characters of that string. A row with no codes gets a null formula.
+            // formula such as "1101 + 1102 - ", and LEFT(LEN-2) then drops the trailing
+            // operator of that string. A row with no codes gets a null formula.
             string SQL_Query = @"
 ;WITH ct1
      AS (
@@ -149,7 +149,7 @@ namespace SelvaTec.Classes
             th.dcRowNumberExcell,
             th.vcColumnNameExcell,
             th.dcidDomainMahiat,
-              right (TC.C1, LEN(TC.C1) - 2) AS dcCodeBody
+              LEFT(TC.C1, LEN(TC.C1) - 2) AS dcCodeBody
      FROM dbo.tbl_Acc_Financial_Statements_Header th
           LEFT JOIN ct1 TC ON TC.dcid = th.dcid 
  where th.dcidDomainType = " + dcidDomain.ToString() + @" 
