@@ -49,6 +49,19 @@ public class ReportTests
     }
 
     [Fact]
+    public void LedgerGeneralListIsNotNarrowedByTheCertainList()
+    {
+        var codes = new DataTable();
+        foreach (string c in new[] { "dcCodeGeneral", "dcCodeCertain", "dcCodeTafsillGroup", "dcCodeTafsill" }) codes.Columns.Add(c, typeof(long));
+        foreach (string c in new[] { "vcExplaneGeneral", "vcExplaneCertain" }) codes.Columns.Add(c);
+        codes.Rows.Add(11L, 1101L, null, null, "موجودی نقد", "صندوق");
+        codes.Rows.Add(21L, 2101L, null, null, "بدهی", "وام");
+        var book = new Cls_Acc_NoteBook { Type = frm_Acc_Fillters.Enu_Acc_FillterType.دفترـکلـمعین, objFilter = new Cls_Acc_Fillter { dcCodeGeneral = 11 }, dtCodes = codes };
+        Assert.Single(book.GetCertain().Rows);
+        Assert.Equal(2, book.GetGenerals().Rows.Count);
+    }
+
+    [Fact]
     public void LedgerOfACertainAccountRunsItsProcedure()
     {
         Answering();

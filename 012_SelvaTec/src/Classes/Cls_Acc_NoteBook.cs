@@ -63,7 +63,8 @@ namespace SelvaTec.Classes
             try
             {
                 da.Fill(ds);
-                // On success the method returns before conn.close is reached.
+                // On success the connection is closed here before the method returns.
+                conn.close();
                 return ds;
             }
             catch (Exception ex)
@@ -253,12 +254,11 @@ namespace SelvaTec.Classes
             {
                 str += objFilter.dcCodeGroupTafsill != 0 ? "dcCodeTafsillGroup=" + objFilter.dcCodeGroupTafsill + " AND " : "";
                 str += objFilter.dcCodeTafsill != 0 ? "dcCodeTafsill=" + objFilter.dcCodeTafsill + " AND " : "";
-                // Trimming happens only inside this branch; the base text also ends in "and ", so
-                // outside the branch it is never applied and the previous default-view filter, if
-                // any, is used as it stands.
-                str = str.Remove(str.Length - 4, 4);
-                dtCodes.DefaultView.RowFilter = str;
             }
+            // The base text also ends in "and ", so trimming is applied for every type and the
+            // default-view filter is always set from this call.
+            str = str.Remove(str.Length - 4, 4);
+            dtCodes.DefaultView.RowFilter = str;
             DataView dv = new DataView(dtCodes.DefaultView.ToTable());
             return dv.ToTable("Selected", true, "vcExplaneGeneral", "dcCodeGeneral");
         }
@@ -270,15 +270,15 @@ namespace SelvaTec.Classes
             {
                 str+= objFilter.dcCodeGeneral !=0 ? "dcCodeGeneral="+objFilter.dcCodeGeneral+ " AND " : "";
                 str+= objFilter.dcCodeCertain != 0 ? "dcCodeCertain=" + objFilter.dcCodeCertain + " AND " : "";
-                // When neither code is set the text ends "is not null" with the "and" cut off,
-                // which is still a valid filter.
-                str = str.Remove(str.Length - 4, 4);
-                try
-                {
-                    dtCodes.DefaultView.RowFilter = str;
-                }
-                catch { }
             }
+            // When neither code is set the text ends "is not null" with the "and" cut off,
+            // which is still a valid filter.
+            str = str.Remove(str.Length - 4, 4);
+            try
+            {
+                dtCodes.DefaultView.RowFilter = str;
+            }
+            catch { }
             DataView dv = new DataView(dtCodes.DefaultView.ToTable());
             return dv.ToTable("Selected", true, "vcExplaneTafsillGroup", "dcCodeTafsillGroup");
         }
