@@ -105,13 +105,13 @@ update tbSyConstants set vcName= 'برگشت رسيد انبار_تخفيفات 
         }
 
         /// <summary>
-        /// Sets dcF2 to 117 on every document header row with no WHERE clause, so each run
-        /// overwrites any value a user stored there.
+        /// Sets dcF2 to 117 only on document header rows where it is still NULL, so any value a
+        /// user stored there is kept.
         /// </summary>
         public string Sql_DefultValue()
         {
             return
-                @" Update tbl_Acc_DocumentHeader set dcF2=117";
+                @" Update tbl_Acc_DocumentHeader set dcF2=117 where dcF2 IS NULL";
         }
 
         public string sql_Constants_5()
@@ -262,7 +262,7 @@ VALUES (706,N'شابلون خزانه داری شعب عملیات پرداخت'
  (709,N' پرداخت به هزینه',706), 
  (716,N'شابلون خزانه داری شعب عملیات دریافت',127), 
  (711,N'دریافت از شخص',716), 
- (712,N'دریافت از درآمد',716), 
+ (712,N'دریافت از درآمد',716) 
 ";
         }
         public string sql_Constants_16()
@@ -317,7 +317,7 @@ VALUES (719 , 'انواع مواد کالا تولید - مواد اولیه'),
  SELECT @b1=c.b1 FROM dbo.tblConfigs AS c WHERE c.dcidDomain=374 
  IF @b1 =1 
  BEGIN
- UPDATE dbo.tbl_Acc_RelationGroup_GroupTafsil SET dcDomainTypeAutoSave=CASE WHEN @b1=1 THEN 2 ELSE 0 end 
+ EXEC sp_executesql N'UPDATE dbo.tbl_Acc_RelationGroup_GroupTafsil SET dcDomainTypeAutoSave=CASE WHEN @b1=1 THEN 2 ELSE 0 end', N'@b1 BIT', @b1 
  END 
 ";
         }
