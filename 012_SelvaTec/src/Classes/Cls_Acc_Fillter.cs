@@ -925,10 +925,10 @@ namespace SelvaTec.Classes
                 string vcQe = "";
                 if (BCheckAccess)
                 {
-                    // bHasAccess is 1 when the code has no row in the role relation table, and 0
-                    // when a relation row exists.
+                    // bHasAccess is 1 when the code has no row for the user's role in the role
+                    // relation table, and 0 when such a row exists.
                     vcQe = "SELECT ac.dcid ,ac.vcExplain , CASE WHEN tr.dcid IS NULL THEN  1  ELSE  0   END AS bHasAccess FROM tbl_Acc_Coding ac \n" +
-                                 "   LEFT JOIN dbo.tbl_Acc_RelationUserRoletoCoding AS tr         ON tr.dcidCode = ac.dcid  \n" +
+                                 "   LEFT JOIN dbo.tbl_Acc_RelationUserRoletoCoding AS tr         ON tr.dcidCode = ac.dcid  AND tr.dcidRole = " + MelteZo.ClsSetUserAccess._dcidRole.ToString() + " \n" +
                                   "  WHERE ISNULL(ac.bActive,1) <> 0  \n" +
                                   "   AND ac.dcidDomainType = " + dcidDomain.ToString() + " \n" +
                                   "   AND ( " + GetWhere + " )";

@@ -405,7 +405,7 @@ namespace SelvaTec.Classes
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                _dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 int.TryParse(dt.Rows[0]["dcidGroup"].ToString(), out _dcidGroup);
                 int.TryParse(dt.Rows[0]["dcidGeneral"].ToString(), out _dcidGeneral);
                 long.TryParse(dt.Rows[0]["dcidCertain"].ToString(), out _dcidCertain);
@@ -723,6 +723,7 @@ SELECT ac.dcid, --------------Group
 FROM tbl_Acc_Coding ac 
     LEFT JOIN dbo.tbl_Acc_RelationUserRoletoCoding AS tr 
         ON tr.dcidCode = ac.dcid 
+           AND tr.dcidRole = " + dcidRole.ToString() + @" 
 WHERE ac.dcidDomainType = 82 
       AND ac.bActive = 1 
 UNION ALL 
@@ -759,6 +760,7 @@ FROM tbl_Acc_Coding ac
            AND ac2.dcidDomainType = 82 
     LEFT JOIN dbo.tbl_Acc_RelationUserRoletoCoding AS tr 
         ON tr.dcidCode = ac.dcid 
+           AND tr.dcidRole = " + dcidRole.ToString() + @" 
 WHERE ac.dcidDomainType = 83 
       AND ac.bActive = 1 
 UNION ALL 
@@ -796,6 +798,7 @@ FROM tbl_Acc_Coding ac
            AND ac2.dcidDomainType = 83 
     LEFT JOIN dbo.tbl_Acc_RelationUserRoletoCoding AS tr 
         ON tr.dcidCode = ac.dcid 
+           AND tr.dcidRole = " + dcidRole.ToString() + @" 
 WHERE ac.dcidDomainType = 84 
       AND ac.bActive = 1 
 SELECT * 
