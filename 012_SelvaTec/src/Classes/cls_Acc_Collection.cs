@@ -127,7 +127,7 @@ namespace SelvaTec.Classes
             if (dt != null)
                 if (dt.Rows.Count != 0)
                 {
-                    dcid = (int.Parse(dt.Rows[0]["dcid"].ToString()));
+                    this.dcid = (int.Parse(dt.Rows[0]["dcid"].ToString()));
                     // The setter stores the raw text. Quotes are doubled only on reading.
                     vcExplain = (dt.Rows[0]["vcExplain"].ToString());
                     dcidDomain = int.Parse(dt.Rows[0]["dcidDomain"].ToString());
@@ -184,7 +184,7 @@ namespace SelvaTec.Classes
                 ZARA.Message.ShowMessage(ex.ToString());
             }
             myconn.close();
-            if (myds != null)
+            if (myds != null && myds.Tables.Count > 0)
                 return myds.Tables[0];
             else
                 return null;
