@@ -279,14 +279,14 @@ namespace SelvaTec.Classes
             {
 
 
-                string vcsql = "SELECT  isnull( ac.vcExplain) /nFROM dbo.tblConfigs AS c /n    LEFT JOIN dbo.tbl_Acc_Collection AS ac /n        ON ac.dcid = ac.dcF1 /nWHERE c.dcidDomain = " + enuType.GetHashCode().ToString();
+                string vcsql = "SELECT  isnull( ac.vcExplain, '') \nFROM dbo.tblConfigs AS c \n    LEFT JOIN dbo.tbl_Acc_Collection AS ac \n        ON ac.dcid = c.dcF1 \nWHERE c.dcidDomain = " + enuType.GetHashCode().ToString();
 
                 select gp = new select();
                 DataTable Dt = gp.selected_DataTable(vcsql, "");
 
                 if (Dt != null && Dt.Rows.Count > 0)
                 {
-                    return Dt.Rows[0][1].ToString();
+                    return Dt.Rows[0][0].ToString();
                 }
                 return "";
             }
@@ -373,6 +373,8 @@ namespace SelvaTec.Classes
                 + "," + Cls_Acc_SyConstants.enuConstant.انتخاب_آخرین_عطف_در_هر_تاریخ_به_عنوان_عطف_پیشفرض_در_خزانه_داری.GetHashCode().ToString()
                 + "," + Cls_Acc_SyConstants.enuConstant.جلوگیری_از_ثبت_اسناد_انبار_با_مغایرت_تاریخی_با_مالی.GetHashCode().ToString()
                 + "," + Cls_Acc_SyConstants.enuConstant.کانفیگ_نمایش_مانده_حساب_در_پرینت_فاکتور_فروش.GetHashCode().ToString()
+                + "," + Cls_Acc_SyConstants.enuConstant.حسابداری_دفاتر_بسته_شده.GetHashCode().ToString()
+                + "," + Cls_Acc_SyConstants.enuConstant.کانفیگ_خزانه_داری_ساده.GetHashCode().ToString()
 
                 + "," + Cls_Acc_SyConstants.enuConstant.کانفیگ_ذخیره_شرح_فاکتور_فروش_در_حسابداری.GetHashCode().ToString()
                 + "," + Cls_Acc_SyConstants.enuConstant.کانفیگ_ذخیره_شرح_فاکتور_انبار_در_حسابداری.GetHashCode().ToString()
@@ -461,7 +463,7 @@ namespace SelvaTec.Classes
                 }
                 catch
                 {
-                    bConfigOpenAccDocFor_Stock = false;
+                    bConfigAutoSaveTrsDoc = false;
                 }
 
 
@@ -490,7 +492,7 @@ namespace SelvaTec.Classes
                 }
                 catch
                 {
-                    bConfigOpenAccDocFor_Stock = false;
+                    bConfigAvoidSaveAccDocOutOfYear = false;
                 }
 
 
