@@ -33,6 +33,24 @@ namespace SelvaTec.Classes
             if (dtBody == null)
             {
                 dtBody = new DataTable();
+                dtBody.Columns.Add("dcidHeader", typeof(int));
+                dtBody.Columns.Add("dcOrder", typeof(int));
+                dtBody.Columns.Add("dcCodeCertain", typeof(long));
+                dtBody.Columns.Add("dcCodeTafzil_1", typeof(long));
+                dtBody.Columns.Add("dcCodeTafzil_2", typeof(long));
+                dtBody.Columns.Add("dcCodeTafzil_3", typeof(long));
+                dtBody.Columns.Add("vcExplane", typeof(string));
+                dtBody.Columns.Add("dcBedehKar", typeof(long));
+                dtBody.Columns.Add("dcBesTankar", typeof(long));
+                dtBody.Columns.Add("dcidDicAttach", typeof(int));
+                dtBody.Columns.Add("vcExplaneAttach", typeof(string));
+                dtBody.Columns.Add("vcCodeAttach", typeof(string));
+                dtBody.Columns.Add("dDateAttach", typeof(DateTime));
+                dtBody.Columns.Add("dcidAttachment", typeof(int));
+                dtBody.Columns.Add("bDel", typeof(bool));
+                dtBody.Columns.Add("dcidDomainAttach", typeof(int));
+                dtBody.Columns.Add("dcCodeGroup", typeof(long));
+                dtBody.Columns.Add("dcCodeGeneral", typeof(long));
             }
 
 
@@ -73,6 +91,20 @@ namespace SelvaTec.Classes
             if (dtHeather == null)
             {
                 dtHeather = new DataTable();
+                dtHeather.Columns.Add("dcid", typeof(int));
+                dtHeather.Columns.Add("dcCodeReference", typeof(int));
+                dtHeather.Columns.Add("dcCode", typeof(int));
+                dtHeather.Columns.Add("dcidBranch", typeof(int));
+                dtHeather.Columns.Add("dDate", typeof(DateTime));
+                dtHeather.Columns.Add("dcCountAttach", typeof(int));
+                dtHeather.Columns.Add("dcExplainAttach", typeof(string));
+                dtHeather.Columns.Add("vcSubject", typeof(string));
+                dtHeather.Columns.Add("dcidDomainType", typeof(int));
+                dtHeather.Columns.Add("dcidObjectReference", typeof(int));
+                dtHeather.Columns.Add("dcidDomainSystemReference", typeof(int));
+                dtHeather.Columns.Add("dcBestankar", typeof(long));
+                dtHeather.Columns.Add("dcBedehkar", typeof(long));
+                dtHeather.Columns.Add("dcidUser", typeof(int));
             }
 
             DataRow dr;
