@@ -271,7 +271,7 @@ namespace SelvaTec.Classes
                    + _dcCodeReference.ToString() + "','"
                    + _dcCode.ToString() + "','"
                    + _dcidBranch.ToString() + "','"
-                   + _dDate.ToString() + "','"
+                   + (_dDate.HasValue ? _dDate.Value.ToString("s") : DBNull.Value.ToString()) + "','"
                    + _dcCountAttach.ToString() + "','"
                    + SqlText(_dcExplainAttach) + "','"
                    + SqlText(_vcSubject) + "','"
@@ -284,10 +284,10 @@ namespace SelvaTec.Classes
                    + _dcidUserControl.ToString() + "','"
                    + _dcidUserConfirm.ToString() + "','"
                    + _dcidUserApprove.ToString() + "','"
-                   + _dDateUserControl.ToString() + "','"
-                   + _dDateUserConfirm.ToString() + "','"
-                   + _dDateUserApprove.ToString() + "','"
-                   + _dLastDate.ToString() + "','"
+                   + (_dDateUserControl.HasValue ? _dDateUserControl.Value.ToString("s") : DBNull.Value.ToString()) + "','"
+                   + (_dDateUserConfirm.HasValue ? _dDateUserConfirm.Value.ToString("s") : DBNull.Value.ToString()) + "','"
+                   + (_dDateUserApprove.HasValue ? _dDateUserApprove.Value.ToString("s") : DBNull.Value.ToString()) + "','"
+                   + (_dLastDate.HasValue ? _dLastDate.Value.ToString("s") : DBNull.Value.ToString()) + "','"
                    + _bDel.ToString() + "','"
                    + _dcidUserLastModify.ToString() + "','"
                    + _dcControlOpinionDomain.ToString() + "','"
@@ -319,10 +319,10 @@ namespace SelvaTec.Classes
                    + _dcidUserControl.ToString() + "',[dcidUserConfirm]='"
                    + _dcidUserConfirm.ToString() + "',[dcidUserApprove]='"
                    + _dcidUserApprove.ToString() + "',[dDateUserControl]='"
-                   + _dDateUserControl.ToString() + "',[dDateUserConfirm]='"
-                   + _dDateUserConfirm.ToString() + "',[dDateUserApprove]='"
-                   + _dDateUserApprove.ToString() + "',[dLastDate]='"
-                   + _dLastDate.ToString() + "',[bDel]='"
+                   + (_dDateUserControl.HasValue ? _dDateUserControl.Value.ToString("s") : DBNull.Value.ToString()) + "',[dDateUserConfirm]='"
+                   + (_dDateUserConfirm.HasValue ? _dDateUserConfirm.Value.ToString("s") : DBNull.Value.ToString()) + "',[dDateUserApprove]='"
+                   + (_dDateUserApprove.HasValue ? _dDateUserApprove.Value.ToString("s") : DBNull.Value.ToString()) + "',[dLastDate]='"
+                   + (_dLastDate.HasValue ? _dLastDate.Value.ToString("s") : DBNull.Value.ToString()) + "',[bDel]='"
                    + _bDel.ToString() + "',[dcidUserLastModify]='"
                    + _dcidUserLastModify.ToString() + "',[dcControlOpinionDomain]='"
                    + _dcControlOpinionDomain.ToString() + "',[vcControlOpinionExplane]='"
@@ -576,7 +576,7 @@ WHERE  isnull(tadh.bDel, 0) =0
            AND 
            ( 
                @bBan = 0 
-               OR tadh.dDate 
+               OR CAST(tadh.dDate AS DATE) 
            BETWEEN @dDateStart AND @dDateEnd 
            ) 
  ) k 
@@ -692,8 +692,8 @@ FROM   tbl_Acc_DocumentBody adb
             ON  adb.dcCodeTafzil_2 = ac4.dcCode 
             AND ac4.dcidDomainType = 99 
        LEFT JOIN tbl_Acc_Coding ac5 
-            ON  ac.dcidCertain = ac5.dcCode 
-            AND adb.dcCodeTafzil_3 = 99 
+            ON  adb.dcCodeTafzil_3 = ac5.dcCode 
+            AND ac5.dcidDomainType = 99 
 WHERE  adb.dcidHeader = " + dcid.ToString() + @" 
 ORDER BY 
        adb.dcOrder  
@@ -1054,7 +1054,7 @@ when  tadh.dcidDomainSystemReference =" + enuDomainType.GetHashCode().ToString()
 when  dcidDomainType <> 112 then 'فقط عطف های عادی قابل انتخاب هستند عطف انتخاب شده عادی نیست '
 when	 dcF2 <> 117 then 'عطف مورد نظر ثبت دائم گردیده و قابل اصلاح نیست' end as vcExplain
 		    FROM   dbo.tbl_Acc_DocumentHeader tadh
-		    WHERE  tadh.dcCodeReference = @dcCodeRefrence
+		    WHERE  tadh.dcCodeReference = " + dcCodeReference.ToString() + @"
 		           AND ISNULL(tadh.bDel, 0) = 0
                      AND tadh.dcidDomainSystemReference =" + enuDomainType.GetHashCode().ToString()+ @"
 		           And dcidDomainType =112
@@ -1157,7 +1157,7 @@ when	 dcF2 <> 117 then 'عطف مورد نظر ثبت دائم گردیده و �
                         {
                             for (int i = 0; i < Grid.Columns.Count; i++)
                             {
-                                if (Grid.Columns[i].Visible)
+                                if (Grid.Columns[i].Visible && Grid.Columns[i].Name != "ExplaneTafzil_1" || Grid.Columns[i].Name == "dcCodeTafzil_2" || Grid.Columns[i].Name == "dcCodeTafzil_3")
                                 {
                                     if (Grid.Rows[iRow].Cells[i].Value != null)
                                     {
