@@ -204,7 +204,7 @@ namespace SelvaTec.Classes
 
         /// <summary>
         /// The dcid parameter hides the property of the same name. The assignment at the top of the
-        /// loaded block writes to the parameter, so the property dcid is never set by Fill.
+        /// loaded block goes through this, so the property dcid is set from the loaded row.
         /// </summary>
         public void Fill(int dcid)
         {
@@ -226,7 +226,7 @@ namespace SelvaTec.Classes
             // that the row was not found.
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 dcidCollection = int.Parse(dt.Rows[0]["dcidCollection"].ToString());
                 dcidAccCoding = int.Parse(dt.Rows[0]["dcidAccCoding"].ToString());
                 dcidUser = int.Parse(dt.Rows[0]["dcidUser"].ToString());
