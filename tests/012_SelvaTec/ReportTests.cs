@@ -118,4 +118,22 @@ public class ReportTests
             ZARA.Message.Answer = Unattended.Answer;
         }
     }
+
+    [Fact]
+    public void TrialBalanceTotalsAreZeroAtALevelWithoutRows()
+    {
+        var dt = new DataTable();
+        dt.Columns.Add("dcDomainType", typeof(int));
+        dt.Columns.Add("dcBedehKar", typeof(long));
+        dt.Columns.Add("dcBesTankar", typeof(long));
+        dt.Rows.Add(2, 900L, 300L);
+        var taraz = new cls_Acc_Taraz_Az { dtMain = dt, Level = cls_Acc_Taraz_Az.Enu_Taraz_Level.کل };
+        taraz.ClacCumBedBes();
+        Assert.Equal(600, taraz.dcSumMondeBed);
+        // The certain level has no rows, so its totals are 0, not the general level's.
+        Assert.True(taraz.NextLevel());
+        taraz.ClacCumBedBes();
+        Assert.Equal(0, taraz.dcSumBed);
+        Assert.Equal(0, taraz.dcSumMondeBed);
+    }
 }

@@ -442,12 +442,12 @@ namespace SelvaTec.Classes
             try
             {
                     // The Sum returns DBNull when no rows match, and the cast then throws. The
-                    // empty catch keeps the previous dcSumBed value in that case instead of
-                    // setting it to 0.
+                    // catch sets dcSumBed to 0 in that case.
                     dcSumBed = (long)dt.DefaultView.ToTable().Compute("Sum(dcBedehKar)", "");
             }
             catch
             {
+                dcSumBed = 0;
             }
             try
             {
@@ -455,6 +455,7 @@ namespace SelvaTec.Classes
             }
             catch
             {
+                dcSumBes = 0;
             }
 
             // Example: a debit total of 500 and a credit total of 300 give a debit remainder of
