@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using Create_Properties;
 using System.Data.SqlClient;
+using System.Globalization;
 
 namespace SelvaTec.Classes
 {
@@ -285,8 +286,8 @@ namespace SelvaTec.Classes
             // a new row.
             if (dcid <= 0)
             {
-                // dLastDate is inserted using DateTime's default culture text, and a null value
-                // gives an empty string. The UPDATE ignores the property and uses GetDate()
+                // dLastDate is inserted as invariant ISO 8601 text, and a null value
+                // gives GetDate(). The UPDATE ignores the property and uses GetDate()
                 // instead.
                 strsql = "Insert Into" +
                      "[tbl_Acc_Shablon] ([dcidDomainTypeShablon],[dcidDomainType],[dcidObject],[dcCodeCertain],[dcCodeTafzill],[dcidDomainTypeAuto_1],[dcCodeTafzill_1],[dcidDomainTypeAuto_2],[dcCodeTafzill_2],[dcidDomainTypeAuto_3],[dcCodeTafzill_3],[dLastDate],[dcidLastUser],[vcExplane]) Values('" +
@@ -300,8 +301,8 @@ namespace SelvaTec.Classes
                      _dcidDomainTypeAuto_2.ToString() + "'," +
                      dcCodeTafzill_2String + ",'" +
                      _dcidDomainTypeAuto_3.ToString() + "'," +
-                     dcCodeTafzill_3String + ",'" +
-                     _dLastDate+ "','" +
+                     dcCodeTafzill_3String + "," +
+                     (_dLastDate.HasValue ? "'" + _dLastDate.Value.ToString("yyyy-MM-dd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "'" : "GetDate()") + ",'" +
                      _dcidLastUser.ToString() + "','" +
                      vcExplaneString + "')";
             }
@@ -344,7 +345,7 @@ namespace SelvaTec.Classes
             cmd_Insert.Parameters.Add("@dcCodeTafzill_2", SqlDbType.BigInt).Value = dcCodeTafzill_2;
             cmd_Insert.Parameters.Add("@dcidDomainTypeAuto_3", SqlDbType.Int).Value = dcidDomainTypeAuto_3;
             cmd_Insert.Parameters.Add("@dcCodeTafzill_3", SqlDbType.BigInt).Value = dcCodeTafzill_3;
-            cmd_Insert.Parameters.Add("@vcExplain", SqlDbType.NVarChar).Value = vcExplane;
+            cmd_Insert.Parameters.Add("@vcExplain", SqlDbType.NVarChar).Value = _vcExplane ?? "";
             // The user comes from ClsSyConstants, not from dcidLastUser.
             cmd_Insert.Parameters.Add("@dcidUser", SqlDbType.Int).Value = SelnoLix.Cls.ClsSyConstants.dcidUser;
             cmd_Insert.Parameters.Add("@dcidDomainType", SqlDbType.Int).Value = dcidDomainType;
@@ -380,7 +381,7 @@ namespace SelvaTec.Classes
 
         /// <summary>
         /// As in the other class, the parameter dcid hides the property, so the first assignment
-        /// below does not change the property. Each field is parsed on its own, so a NULL or
+        /// below names the property through this. Each field is parsed on its own, so a NULL or
         /// malformed column leaves only that property unchanged.
         /// </summary>
         public void Fill(int dcid)
@@ -396,7 +397,7 @@ namespace SelvaTec.Classes
 
             if (dt != null && dt.Rows.Count != 0)
             {
-                try { dcid = int.Parse(dt.Rows[0]["dcid"].ToString()); } catch { }
+                try { this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString()); } catch { }
                 try { dcidDomainTypeShablon = int.Parse(dt.Rows[0]["dcidDomainTypeShablon"].ToString()); } catch { }
                 try { dcidDomainType = int.Parse(dt.Rows[0]["dcidDomainType"].ToString()); } catch { }
                 try { dcidObject = int.Parse(dt.Rows[0]["dcidObject"].ToString()); } catch { }
