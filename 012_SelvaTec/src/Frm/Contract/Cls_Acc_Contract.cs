@@ -94,12 +94,12 @@ namespace SelvaTec.Frm.Contract
             cmd.Parameters.Add("@dcidClientAgent", SqlDbType.Int).Value = dcidClientAgent;
             cmd.Parameters.Add("@dcidUserAgent", SqlDbType.Int).Value = dcidUserAgent;
             cmd.Parameters.Add("@dcidDomainType", SqlDbType.Int).Value = dcidDomainType;
-            cmd.Parameters.Add("@dcidGuarante", SqlDbType.Int).Value = DBNull.Value;
+            cmd.Parameters.Add("@dcidGuarante", SqlDbType.Int).Value = dcidGuarantee;
             cmd.Parameters.Add("@dDateStart", SqlDbType.Date).Value = dDateStart;
             cmd.Parameters.Add("@dDateEnd", SqlDbType.Date).Value = dDateEnd;
             cmd.Parameters.Add("@dcBudget", SqlDbType.BigInt).Value = dcBudget;
-            cmd.Parameters.Add("@dcidCertain", SqlDbType.Int).Value = DBNull.Value;
-            cmd.Parameters.Add("@dcidTafsil", SqlDbType.Int).Value = DBNull.Value;
+            cmd.Parameters.Add("@dcidCertain", SqlDbType.Int).Value = dcidCertain;
+            cmd.Parameters.Add("@dcidTafsil", SqlDbType.Int).Value = dcidTafsil;
             cmd.Parameters.Add("@vcExplain", SqlDbType.NVarChar).Value = vcExplain;
             // The acting user comes from the shared constants, not from the caller.
             cmd.Parameters.Add("@dcidUser", SqlDbType.Int).Value = SelnoLix.Cls.ClsSyConstants.dcidUser;
