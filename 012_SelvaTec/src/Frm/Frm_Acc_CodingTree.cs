@@ -385,7 +385,7 @@ FROM   tbl_Acc_DocumentBody adb
                             // A nonzero count for a Certain account means it is used in documents,
                             // while for Group and General it means the account has children. The
                             // message shown follows from that.
-                            if (Creator_Tree.SelectedNode.Tag.ToString() != ((int)SelvaTec.Classes.cls_Acc_Coding.EnuDomainTypeHesab.Certain).ToString())
+                            if (dcidDomainType != (int)SelvaTec.Classes.cls_Acc_Coding.EnuDomainTypeHesab.Certain)
                             {
                                 Message.ShowMessage("حساب انتخاب شده دارای زیر شاخه است . ابتدا باید زیر شاخه ها را حذف نمایید و سپس اقدام به حذف این حساب کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
@@ -425,7 +425,7 @@ SELECT ISNULL( @Count_1,0) + ISNULL( @Count_2,0)  ";
 
                     // A detail node with relations is stopped here before the count query, and the
                     // related list is shown.
-                    if (Creator_Tree.SelectedNode.Tag.ToString() == ((int)SelvaTec.Classes.cls_Acc_Coding.EnuDomainTypeHesab.Tafzil).ToString())
+                    if (dcidDomainType == (int)SelvaTec.Classes.cls_Acc_Coding.EnuDomainTypeHesab.Tafzil)
                     {
                         frm_Acc_ObjectList_Related_Tafsillcs frm1 = new frm_Acc_ObjectList_Related_Tafsillcs(dcCode, _Level);
                         if (frm1.Filldt()== true)
@@ -638,9 +638,9 @@ SELECT ISNULL( @Count_1,0) + ISNULL( @Count_2,0)  ";
                         return;
                     }
                     TelneLix.FrmProperty pr = new TelneLix.FrmProperty(dcid, dcidObject);
-                    // This reads the tree's selected node text even though the grid is the visible
-                    // view.
-                    pr.Text = " اطلاعات تکمیلی " + Creator_Tree.SelectedNode.Text;
+                    // The title uses the explanation of the selected grid row, since the grid is
+                    // the visible view.
+                    pr.Text = " اطلاعات تکمیلی " + Creator_Grid.SelectedRows[0].Cells["vcExplain"].Value.ToString();
                     pr.ShowDialog();
                 }
             }
@@ -1101,7 +1101,7 @@ IF @dcidDomain = 83
                     {
                         // Removing nodes while a foreach walks the same collection can change that
                         // collection during enumeration.
-                        foreach (TreeNode n in node.Nodes)
+                        foreach (TreeNode n in node.Nodes.Cast<TreeNode>().ToList())
                         {
                             HideUnRElatedTafzil_TreeNode(RelatedTafzil, n);
                         }
@@ -1140,7 +1140,7 @@ IF @dcidDomain = 83
             {
                 if (node.Nodes.Count > 0)
                 {
-                    foreach (TreeNode n in node.Nodes)
+                    foreach (TreeNode n in node.Nodes.Cast<TreeNode>().ToList())
                     {
                         HideUnRelatedCertain_TreeNode(RelatedCertain, n);
                     }
