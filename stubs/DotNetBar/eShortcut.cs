@@ -6,16 +6,20 @@ namespace DevComponents.DotNetBar
 {
     public enum eShortcut
     {
+        None = Keys.None,
+        AltF4 = Keys.Alt | Keys.F4,
         AltT = Keys.Alt | Keys.T,
         AltUpArrow = Keys.Alt | Keys.Up,
         CtrlA = Keys.Control | Keys.A,
         CtrlB = Keys.Control | Keys.B,
         CtrlC = Keys.Control | Keys.C,
+        CtrlE = Keys.Control | Keys.E,
         CtrlF = Keys.Control | Keys.F,
         CtrlN = Keys.Control | Keys.N,
         CtrlO = Keys.Control | Keys.O,
         CtrlP = Keys.Control | Keys.P,
         CtrlV = Keys.Control | Keys.V,
+        CtrlW = Keys.Control | Keys.W,
         CtrlX = Keys.Control | Keys.X,
         CtrlY = Keys.Control | Keys.Y,
         CtrlZ = Keys.Control | Keys.Z,
@@ -29,6 +33,7 @@ namespace DevComponents.DotNetBar
         F5 = Keys.F5,
         F6 = Keys.F6,
         F7 = Keys.F7,
-        F8 = Keys.F8
+        F8 = Keys.F8,
+        F12 = Keys.F12
     }
 }

@@ -329,7 +329,7 @@ namespace SelvaTec.Frm
             this.btnExit.Location = new System.Drawing.Point(8, 559);
             this.btnExit.Name = "btnExit";
             this.btnExit.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnExit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlF);
+            this.btnExit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F4);
             this.btnExit.Size = new System.Drawing.Size(83, 32);
             this.btnExit.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.btnExit.TabIndex = 5;
@@ -349,7 +349,7 @@ namespace SelvaTec.Frm
             this.BtnExecute.Location = new System.Drawing.Point(743, 559);
             this.BtnExecute.Name = "BtnExecute";
             this.BtnExecute.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.BtnExecute.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlF);
+            this.BtnExecute.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.None);
             this.BtnExecute.Size = new System.Drawing.Size(87, 32);
             this.BtnExecute.Style = DevComponents.DotNetBar.eDotNetBarStyle.Office2010;
             this.BtnExecute.TabIndex = 4;
