@@ -160,6 +160,10 @@ namespace SelvaTec.Frm
             this.selectedNode.Clear();
             this.dtSelectedItem = this.dtTree.Clone();
             GetelectedCode(treeView1.Nodes[0]);
+            if (SelectedCode.Length > 0 && !SelectedCode.EndsWith(","))
+            {
+                SelectedCode = SelectedCode + ",";
+            }
             foreach (TreeNode t in this.selectedNode)
             {
                 // Node text must hold the numeric code after the first underscore, for example
@@ -175,7 +179,7 @@ namespace SelvaTec.Frm
             }
             // Strips the trailing comma: "1101,1102," becomes "1101,1102". When nothing was
             // picked, the incoming string is kept unchanged.
-            if (SelectedCode.Contains(","))
+            if (SelectedCode.EndsWith(","))
             {
                 SelectedCode = SelectedCode.Remove(SelectedCode.Length - 1);
             }
