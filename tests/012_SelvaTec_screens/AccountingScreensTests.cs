@@ -128,6 +128,23 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
+    public void CodingFromExcelStoresNothingWhenAGeneralHasNoGroup()
+    {
+        using (var frm = new frm_Acc_CodingExcelInput())
+        {
+            frm.Show();
+            var sheet = new DataTable();
+            foreach (string c in new[] { "vcGroup", "vcGeneral", "vcCertain" }) sheet.Columns.Add(c);
+            sheet.Rows.Add("", "بی گروه-012", "");
+            sheet.Rows.Add("گروه-012", "بدهی-012", "");
+            F<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "Grid").DataSource = sheet;
+            Click(frm, "btnSave_Click");
+            Assert.Contains("برای ردیف کل، گروه مشخص نشده است", shown);
+            Assert.DoesNotContain(db.Lines, l => l.Contains("گروه-012"));
+        }
+    }
+
+    [Fact]
     public void ReplaceCodeMovesTheAccountAndRefusesPermanentVouchers()
     {
         using (var frm = new frm_Acc_ReplaceCode())

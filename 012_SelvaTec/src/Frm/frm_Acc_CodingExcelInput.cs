@@ -40,6 +40,24 @@ namespace SelvaTec.Frm
             // returned by InsertCodeWithoutCode. The grid's own table keeps the names from the
             // sheet.
             DataTable dt = (Grid.DataSource as DataTable).Copy();
+            bool bGroupSeen = false, bGeneralSeen = false;
+            for (int i = 0; i < dt.Rows.Count; i++)
+            {
+                if (dt.Rows[i][0] != null && dt.Rows[i][0].ToString() != "") bGroupSeen = true;
+                else if (!bGroupSeen && dt.Rows[i][1] != null && dt.Rows[i][1].ToString() != "")
+                {
+                    Message.ShowMessage("برای ردیف کل، گروه مشخص نشده است", "",
+                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                    return;
+                }
+                if (dt.Rows[i][1] != null && dt.Rows[i][1].ToString() != "") bGeneralSeen = true;
+                else if (!(bGroupSeen && bGeneralSeen) && dt.Rows[i][2] != null && dt.Rows[i][2].ToString() != "")
+                {
+                    Message.ShowMessage("برای ردیف معین، کل مشخص نشده است", "",
+                        System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
+                    return;
+                }
+            }
             // The three passes must run in this order. The general pass parses column 0 as its
             // parent, and the subsidiary pass parses columns 0 and 1, so those columns must
             // already hold returned values and no longer names.
