@@ -104,6 +104,25 @@ public class VoucherTests
     }
 
     [Fact]
+    public void ClosingStaysOpenWhenTheAskedSaveIsRefused()
+    {
+        var shown = Answering(text => text.Contains("قبل از خروج") ? DialogResult.Yes : text.Contains("سند تراز نیست") ? DialogResult.Cancel : DialogResult.OK);
+        try
+        {
+            using (var frm = NewVoucher())
+            {
+                Body(frm).Rows.Add(1, 1, 11, null, 1101, null, 2001, null, null, null, null, null, "a", 1000L, 0L);
+                Body(frm).Rows.Add(2, 2, 21, null, 2101, null, 2002, null, null, null, null, null, "b", 0L, 400L);
+                var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
+                Call(frm, "frm_Acc_DocNew_FormClosing", null, closing);
+                Assert.Contains(shown, t => t.Contains("سند تراز نیست"));
+                Assert.True(closing.Cancel);
+            }
+        }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
+    }
+
+    [Fact]
     public void OnlyDraftAndNormalVouchersCanBeEdited()
     {
         var shown = Answering(text => DialogResult.OK);

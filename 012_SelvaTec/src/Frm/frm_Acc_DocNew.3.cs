@@ -31,9 +31,13 @@ namespace SelvaTec.Frm
                     if (x == DialogResult.Yes)
                     {
                         // The lock timer is stopped before unlocking so a later tick cannot lock
-                        // the voucher again. Unlocking follows whatever Save() returns.
+                        // the voucher again. If Save() fails, the form stays open and locked.
+                        if (!Save())
+                        {
+                            e.Cancel = true;
+                            return;
+                        }
                         TimerLockDoc.Stop();
-                        Save();
                         LockOrUnLock(false);
                     }
                     else if (x == DialogResult.No)
