@@ -601,7 +601,7 @@ namespace SelvaTec.Frm
 
                 // This mirrors the debit branch with the sides swapped. There is no early return
                 // for a zero credit, so the nature prompt can appear even for a credit of 0.
-                if (ColName == "dcBesTankar")
+                if (string.Equals(ColName, "dcBesTankar", StringComparison.OrdinalIgnoreCase))
                 {
                     object v = this.Grid.CurrentCell.Value;
 
@@ -650,7 +650,7 @@ namespace SelvaTec.Frm
 
                 // After the nature check, the running totals for each of the row's detail codes
                 // are recomputed from the whole grid and checked against their limits.
-                if ((ColName == "dcBedehKar") || (ColName == "dcBestanKar"))
+                if ((ColName == "dcBedehKar") || string.Equals(ColName, "dcBestanKar", StringComparison.OrdinalIgnoreCase))
                 {
 
                     #region siryalVariables
@@ -681,13 +681,13 @@ namespace SelvaTec.Frm
                     {
                         // The cast assumes the cell holds a boxed long. Any other type throws and
                         // stops the whole check.
-                        trdbedehkar = dr.Cells["dcBedehKar"].Value != null ? (long)dr.Cells["dcBedehKar"].Value : 0;
-                        trdbestankar = dr.Cells["dcBestanKar"].Value != null ? (long)dr.Cells["dcBestanKar"].Value : 0;
+                        trdbedehkar = dr.Cells["dcBedehKar"].Value != null && dr.Cells["dcBedehKar"].Value != DBNull.Value ? (long)dr.Cells["dcBedehKar"].Value : 0;
+                        trdbestankar = dr.Cells["dcBestanKar"].Value != null && dr.Cells["dcBestanKar"].Value != DBNull.Value ? (long)dr.Cells["dcBestanKar"].Value : 0;
 
                         // Codes of 0 or less mean no detail at that level and are not accumulated.
                         if (dcCodetafzil_1 > 0)
                         {
-                            long p = dr.Cells["dcCodeTafzil_1"].Value != null ? (long)dr.Cells["dcCodeTafzil_1"].Value : 0;
+                            long p = dr.Cells["dcCodeTafzil_1"].Value != null && dr.Cells["dcCodeTafzil_1"].Value != DBNull.Value ? (long)dr.Cells["dcCodeTafzil_1"].Value : 0;
                             if (p == dcCodetafzil_1)
                             {
                                 tafzil_1_bed += trdbedehkar;
@@ -697,7 +697,7 @@ namespace SelvaTec.Frm
 
                         if (dcCodetafzil_2 > 0)
                         {
-                            long p = dr.Cells["dcCodeTafzil_2"].Value != null ? (long)dr.Cells["dcCodeTafzil_2"].Value : 0;
+                            long p = dr.Cells["dcCodeTafzil_2"].Value != null && dr.Cells["dcCodeTafzil_2"].Value != DBNull.Value ? (long)dr.Cells["dcCodeTafzil_2"].Value : 0;
                             if (p == dcCodetafzil_2)
                             {
                                 tafzil_2_bed += trdbedehkar;
@@ -707,7 +707,7 @@ namespace SelvaTec.Frm
 
                         if (dcCodetafzil_3 > 0)
                         {
-                            long p = dr.Cells["dcCodeTafzil_3"].Value != null ? (long)dr.Cells["dcCodeTafzil_3"].Value : 0;
+                            long p = dr.Cells["dcCodeTafzil_3"].Value != null && dr.Cells["dcCodeTafzil_3"].Value != DBNull.Value ? (long)dr.Cells["dcCodeTafzil_3"].Value : 0;
                             if (p == dcCodetafzil_3)
                             {
                                 tafzil_3_bed += trdbedehkar;
@@ -730,7 +730,7 @@ namespace SelvaTec.Frm
                                 // limit shows the message and keeps the entry.
                                 if (thisCrdit.bAllarmType == false)
                                 {
-                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBedehkar"].Value = 0;
+                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBestanKar"].Value = 0;
                                 }
                             }
                         }
@@ -746,7 +746,7 @@ namespace SelvaTec.Frm
                                 Message.ShowMessage("سقف اعتبار تفصیل 2 انتخاب شده از حد مجاز عبور کرده است");
                                 if (thisCrdit.bAllarmType == false)
                                 {
-                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBedehkar"].Value = 0;
+                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBestanKar"].Value = 0;
                                 }
                             }
                         }
@@ -762,7 +762,7 @@ namespace SelvaTec.Frm
                                 Message.ShowMessage("سقف اعتبار تفصیل 3 انتخاب شده از حد مجاز عبور کرده است");
                                 if (thisCrdit.bAllarmType == false)
                                 {
-                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBedehkar"].Value = 0;
+                                    this.Grid.CurrentRow.Cells["dcBedehkar"].Value = this.Grid.CurrentRow.Cells["dcBestanKar"].Value = 0;
                                 }
                             }
                         }
