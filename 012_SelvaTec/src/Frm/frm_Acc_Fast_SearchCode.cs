@@ -541,7 +541,7 @@ FROM @tblTemp t
                 // replaced only when some active row has dDateLastModify later than the last load;
                 // on any exception it keeps its previous table, which is null before the first
                 // load.
-                string vcLastUpdate = date.Year == 1 ? "1990-01-01" : date.ToString();
+                string vcLastUpdate = date.Year == 1 ? "1990-01-01" : date.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture);
                 select sl = new select();
                 DataTable dtCheckUpdateData = sl.selected_DataTable("select top(1) 1 from tbl_Acc_Coding  WHERE ISNULL(bActive,0)=1 AND dDateLastModify > '" + vcLastUpdate + "'", ClsSyConstants.vcServerName_Database);
                 if (dtCheckUpdateData != null && dtCheckUpdateData.Rows.Count > 0)
@@ -740,12 +740,12 @@ WHERE ISNULL(tc.bActive, 0) = 1 ";
                 if (enCodeType != EnuCodeType.معین)
                 {
                     long.TryParse(GridCodes.SelectedRows[0].Cells["dcCode"].Value.ToString(), out dcSelectedTafsil_1);
-                    long.TryParse(GridUsedItem.SelectedRows[0].Cells["dcCodeCertain"].Value.ToString(), out dcSelectedCertain);
+                    long.TryParse(GridUsedItem.SelectedRows.Count > 0 ? GridUsedItem.SelectedRows[0].Cells["dcCodeCertain"].Value.ToString() : "", out dcSelectedCertain);
                 }
                 else
                 {
                     long.TryParse(GridCodes.SelectedRows[0].Cells["dcCode"].Value.ToString(), out dcSelectedCertain);
-                    long.TryParse(GridUsedItem.SelectedRows[0].Cells["dcCodeTafzil_1"].Value.ToString(), out dcSelectedTafsil_1);
+                    long.TryParse(GridUsedItem.SelectedRows.Count > 0 ? GridUsedItem.SelectedRows[0].Cells["dcCodeTafzil_1"].Value.ToString() : "", out dcSelectedTafsil_1);
                 }
 
                 //انتخاب کد در گرید
