@@ -60,18 +60,17 @@ namespace SelvaTec.Frm
 
             string sqlGeneral = "";
 
-            // The range takes priority over the list. When a From value is entered, the collection
-            // box is ignored.
-            if (txtGeneral_From.Text.Trim() != "")
+            // The range takes priority over the list. When both range values are entered, the
+            // collection box is ignored.
+            if (sOnlyNumber(txtGeneral_From.Text, false) != "" && sOnlyNumber(txtGeneral_To.Text, false) != "")
             {
-                // Only the From box is tested for text. The To value is cleaned and inserted as it
-                // stands.
+                // Both boxes are tested for digits before they are cleaned and inserted.
                 sqlGeneral = "\n AND adb.dcCodeGeneral BETWEEN " + sOnlyNumber(txtGeneral_From.Text, false) + " AND " + sOnlyNumber(txtGeneral_To.Text, false);
             }
-            else if (txtGeneralCollection.Text != "")
+            else if (sOnlyNumber(txtGeneralCollection.Text, true).Trim(',') != "")
             {
                 // Commas are kept here so that the text forms the body of the IN list.
-                sqlGeneral = "\n AND adb.dcCodeGeneral IN ( " + sOnlyNumber(txtGeneralCollection.Text, true) + ")";
+                sqlGeneral = "\n AND adb.dcCodeGeneral IN ( " + sOnlyNumber(txtGeneralCollection.Text, true).Trim(',') + ")";
             }
 
             #endregion
@@ -79,16 +78,16 @@ namespace SelvaTec.Frm
 
             string sqlCertain = "";
 
-            // Removing all spaces means a box that holds only blanks counts as empty.
-            if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
+            // Both boxes must hold digits, so a box that holds only blanks counts as empty.
+            if (sOnlyNumber(txtCertain_From.Text, false) != "" && sOnlyNumber(txtCertain_To.Text, false) != "")
             {
                 sqlCertain = "\n AND adb.dcCodeCertain BETWEEN " + sOnlyNumber(txtCertain_From.Text, false) + " AND " + sOnlyNumber(txtCertain_To.Text, false);
             }
-            else if (txtCertainCollection.Text.Trim().Replace(" ", "") != "")
+            else if (sOnlyNumber(txtCertainCollection.Text, true).Trim(',') != "")
             {
                 // The IN list is taken from the certain-code collection only when no range is
                 // given.
-                sqlCertain = "\n AND adb.dcCodeCertain IN ( " + sOnlyNumber(txtCertainCollection.Text, true) + ")";
+                sqlCertain = "\n AND adb.dcCodeCertain IN ( " + sOnlyNumber(txtCertainCollection.Text, true).Trim(',') + ")";
             }
 
             #endregion
@@ -96,15 +95,15 @@ namespace SelvaTec.Frm
 
             string sqlDCode = "";
 
-            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
+            if (sOnlyNumber(txt_From_dcCode.Text, false) != "" && sOnlyNumber(txt_To_dcCode.Text, false) != "")
             {
                 // The same range-before-list rule applies to document codes.
                 sqlDCode = "\n AND adh.dcCode BETWEEN " + sOnlyNumber(txt_From_dcCode.Text, false) + " AND " + sOnlyNumber(txt_To_dcCode.Text, false);
             }
-            else if (txt_Collection_dcCode.Text.Trim().Replace(" ", "") != "")
+            else if (sOnlyNumber(txt_Collection_dcCode.Text, true).Trim(',') != "")
             {
                 // A list of document codes is used only when the range box is empty.
-                sqlDCode = "\n AND adh.dcCode IN ( " + sOnlyNumber(txt_Collection_dcCode.Text, true) + ")";
+                sqlDCode = "\n AND adh.dcCode IN ( " + sOnlyNumber(txt_Collection_dcCode.Text, true).Trim(',') + ")";
             }
 
             #endregion
