@@ -112,12 +112,11 @@ namespace SelvaTec.Frm
             string strSearchCodeCertainTafzil = "";
             // Trim and Replace(" ", "") mean a box holding only spaces counts as empty.
             // ToSqlCodeList would keep those spaces anyway.
-            if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
+            if (txtCertain_From.Text.Trim().Replace(" ", "") != "" && txtCertain_To.Text.Trim().Replace(" ", "") != "")
             {
-                // Only txtCertain_From decides whether the range branch runs. If txtCertain_To is
-                // empty, the SQL ends in "BETWEEN n AND " and the batch fails to parse. The range
-                // takes precedence over the collection box, so a typed list is ignored while From
-                // has text.
+                // The range branch runs only when both txtCertain_From and txtCertain_To have
+                // text. The range takes precedence over the collection box, so a typed list is
+                // ignored while both range boxes have text.
                 strSearchCodeCertainTafzil = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlCodeList(txtCertain_From.Text) + " AND " + ToSqlCodeList(txtCertain_To.Text);
             }
             else if (txtCertainCollection.Text.Trim().Replace(" ", "") != "")
@@ -128,7 +127,7 @@ namespace SelvaTec.Frm
 
             #region Code Document
             string strSearchCodeDocument = "";
-            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "" && txt_To_dcCode.Text.Trim().Replace(" ", "") != "")
             {
                 strSearchCodeDocument = "\n AND adh.dcCode BETWEEN " + ToSqlCodeList(txt_From_dcCode.Text) + " AND " + ToSqlCodeList(txt_To_dcCode.Text);
             }
@@ -139,7 +138,7 @@ namespace SelvaTec.Frm
             #endregion
             #region Code Tafzill
             string strSearchTafZil = "";
-            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "" && txt_To_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
                 // The detail-code filter applies to whichever column the first combo selected, not
                 // to all three detail columns.
@@ -493,7 +492,7 @@ SELECT CASE
             #region Code Gen and Cert
 
             string strSearchCodeCertainTafzil = "";
-            if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
+            if (txtCertain_From.Text.Trim().Replace(" ", "") != "" && txtCertain_To.Text.Trim().Replace(" ", "") != "")
             {
                 strSearchCodeCertainTafzil = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlCodeList(txtCertain_From.Text) + " AND " + ToSqlCodeList(txtCertain_To.Text);
             }
@@ -505,7 +504,7 @@ SELECT CASE
 
             #region Code Document
             string strSearchCodeDocument = "";
-            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "" && txt_To_dcCode.Text.Trim().Replace(" ", "") != "")
             {
                 strSearchCodeDocument = "\n AND adh.dcCode BETWEEN " + ToSqlCodeList(txt_From_dcCode.Text) + " AND " + ToSqlCodeList(txt_To_dcCode.Text);
             }
@@ -516,7 +515,7 @@ SELECT CASE
             #endregion
             #region Code Tafzill
             string strSearchTafZilAmal = "";
-            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "" && txt_To_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
                 // The column name dcCodeTafzill is a placeholder. The SQL template replaces it
                 // with dcCodeTafzil_1, _2 or _3 in each UNION branch, so the text must stay
@@ -969,7 +968,7 @@ ORDER BY
             #region Code Gen and Cert
 
             string strSearchCodeCertainTafzil = "";
-            if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
+            if (txtCertain_From.Text.Trim().Replace(" ", "") != "" && txtCertain_To.Text.Trim().Replace(" ", "") != "")
             {
                 strSearchCodeCertainTafzil = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlCodeList(txtCertain_From.Text) + " AND " + ToSqlCodeList(txtCertain_To.Text);
             }
@@ -981,7 +980,7 @@ ORDER BY
 
             #region Code Document
             string strSearchCodeDocument = "";
-            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "" && txt_To_dcCode.Text.Trim().Replace(" ", "") != "")
             {
                 strSearchCodeDocument = "\n AND adh.dcCode BETWEEN " + ToSqlCodeList(txt_From_dcCode.Text) + " AND " + ToSqlCodeList(txt_To_dcCode.Text);
             }
@@ -993,7 +992,7 @@ ORDER BY
             #region TafZill
 
             string strSearchTafZil = "";
-            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "")
+            if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "" && txt_To_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
                 // Unlike the other reports, a detail code here matches if it appears in any of the
                 // three detail columns. The OR chain is wrapped in parentheses in the following
