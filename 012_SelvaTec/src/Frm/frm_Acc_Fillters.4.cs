@@ -112,8 +112,8 @@ namespace SelvaTec.Frm
                 {
                     case Enu_Acc_FillterType.بستنـحسابها:
                         {
-                            // long.Parse throws when the detail code is empty. The empty catch
-                            // below then ends the action silently.
+                            // long.Parse throws when the detail code is empty. The catch
+                            // below then shows the error message.
                             objFillter.ExecuteClosing_EndingDoc(Cls_Acc_SyConstants.enuConstant.حسابداری_سند_بستن_حساب, long.Parse(txtCertainTargetCode.Text), long.Parse(txtTafsilTargetCode.Text), mskDateTargetType.SelectedDateTime, dcOrder);
                         }
                         break;
@@ -156,9 +156,9 @@ namespace SelvaTec.Frm
                         break;
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                ZARA.Message.ShowMessage(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -249,7 +249,7 @@ namespace SelvaTec.Frm
             string strCertainFillter = "";
             if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
             {
-                strCertainFillter = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlNumberList(txtCertain_From.Text) + " AND " + ToSqlNumberList(txtCertain_To.Text);
+                strCertainFillter = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlNumberList(txtCertain_From.Text) + " AND " + ToSqlNumberList(txtCertain_To.Text.Trim().Replace(" ", "") != "" ? txtCertain_To.Text : txtCertain_From.Text);
             }
             else if (txtCertainCollection.Text.Trim().Replace(" ", "") != "")
             {
@@ -259,20 +259,21 @@ namespace SelvaTec.Frm
             string strTafzillFillter = "";
             if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
-                strTafzillFillter = "\n or adb.dcCodeTafzil_1 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
-                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_2 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
-                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_3 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
+                strTafzillFillter = "\n or adb.dcCodeTafzil_1 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
+                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_2 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
+                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_3 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
                 // The three detail-level ranges are ORed and then wrapped in one AND group, so a
                 // row matches if any of its three levels falls within the range.
                 strTafzillFillter = "\n AND ( \n " + strTafzillFillter + "\n)";
             }
             else if (txt_Collection_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
-                // Unlike the range case, the collection case requires all three detail levels to
-                // be in the list.
-                strTafzillFillter = "\n AND adb.dcCodeTafzil_1 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
-                strTafzillFillter = strTafzillFillter+ "\n AND adb.dcCodeTafzil_2 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
-                strTafzillFillter = strTafzillFillter+ "\n AND adb.dcCodeTafzil_3 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                // As in the range case, a row matches if any of its three detail levels is in
+                // the list.
+                strTafzillFillter = "\n adb.dcCodeTafzil_1 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_2 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = strTafzillFillter+ "\n or adb.dcCodeTafzil_3 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = "\n AND ( \n " + strTafzillFillter + "\n)";
             }
 
             string strDateFillter = "";
@@ -431,7 +432,7 @@ WHERE  ISNULL(adh.bDel, 0) = 0
             string strCertainFillter = "";
             if (txtCertain_From.Text.Trim().Replace(" ", "") != "")
             {
-                strCertainFillter = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlNumberList(txtCertain_From.Text) + " AND " + ToSqlNumberList(txtCertain_To.Text);
+                strCertainFillter = "\n AND adb.dcCodeCertain BETWEEN " + ToSqlNumberList(txtCertain_From.Text) + " AND " + ToSqlNumberList(txtCertain_To.Text.Trim().Replace(" ", "") != "" ? txtCertain_To.Text : txtCertain_From.Text);
             }
             else if (txtCertainCollection.Text.Trim().Replace(" ", "") != "")
             {
@@ -441,16 +442,17 @@ WHERE  ISNULL(adh.bDel, 0) = 0
             string strTafzillFillter = "";
             if (txt_From_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
-                strTafzillFillter = "\n or adb.dcCodeTafzil_1 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
-                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_2 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
-                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_3 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text);
+                strTafzillFillter = "\n or adb.dcCodeTafzil_1 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
+                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_2 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
+                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_3 BETWEEN " + ToSqlNumberList(txt_From_Tafzill.Text) + " AND " + ToSqlNumberList(txt_To_Tafzill.Text.Trim().Replace(" ", "") != "" ? txt_To_Tafzill.Text : txt_From_Tafzill.Text);
                 strTafzillFillter = "\n AND ( \n " + strTafzillFillter + "\n)";
             }
             else if (txt_Collection_Tafzill.Text.Trim().Replace(" ", "") != "")
             {
-                strTafzillFillter = "\n AND adb.dcCodeTafzil_1 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
-                strTafzillFillter = strTafzillFillter + "\n AND adb.dcCodeTafzil_2 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
-                strTafzillFillter = strTafzillFillter + "\n AND adb.dcCodeTafzil_3 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = "\n adb.dcCodeTafzil_1 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_2 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = strTafzillFillter + "\n or adb.dcCodeTafzil_3 IN ( " + ToSqlNumberList(txt_Collection_Tafzill.Text) + ")";
+                strTafzillFillter = "\n AND ( \n " + strTafzillFillter + "\n)";
             }
 
             string strDateFillter = "";
@@ -464,7 +466,7 @@ WHERE  ISNULL(adh.bDel, 0) = 0
             string strCheckRefrenceDoc = "";
             if (intRefdcCode != 0)
             {
-                strCheckRefrenceDoc = "SET @dcid = ISNULL( (  SELECT  dcid FROM tbl_Acc_DocumentBody adb WHERE adb.dcCodeCertain=0 ),0)";
+                strCheckRefrenceDoc = "SET @dcid = ISNULL( (  SELECT  dcid FROM tbl_Acc_DocumentHeader adh WHERE adh.dcCodeReference=" + intRefdcCode + " ),0)";
             }
 
 
@@ -537,7 +539,7 @@ IF @dcid = 0
         VALUES
 (@dcCodeRefrence,										
  @dcCode,												
- GETDATE(),											
+ @dDate,											
  0,													
  'سند افتتاحيه انتقال اسناد سررسيد دار',					
  116, -- دومين سند افتتاحيه 	
@@ -635,7 +637,7 @@ SELECT @dcCodeRefrence";
             string strrdCertainFillter = "";
             if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
             {
-                strrdCertainFillter = "\n AND th.dcCodeReference BETWEEN " + ToSqlNumberList(txt_From_dcCode.Text) + " AND " + ToSqlNumberList(txt_To_dcCode.Text);
+                strrdCertainFillter = "\n AND th.dcCodeReference BETWEEN " + ToSqlNumberList(txt_From_dcCode.Text) + " AND " + ToSqlNumberList(txt_To_dcCode.Text.Trim().Replace(" ", "") != "" ? txt_To_dcCode.Text : txt_From_dcCode.Text);
             }
             else if (txt_Collection_dcCode.Text.Trim().Replace(" ", "") != "")
             {
@@ -645,7 +647,7 @@ SELECT @dcCodeRefrence";
             string strCertainFillter = "";
             if (txt_From_dcCode.Text.Trim().Replace(" ", "") != "")
             {
-                strCertainFillter = "\n AND th.dcCode BETWEEN " + ToSqlNumberList(txt_From_dcCode.Text) + " AND " + ToSqlNumberList(txt_To_dcCode.Text);
+                strCertainFillter = "\n AND th.dcCode BETWEEN " + ToSqlNumberList(txt_From_dcCode.Text) + " AND " + ToSqlNumberList(txt_To_dcCode.Text.Trim().Replace(" ", "") != "" ? txt_To_dcCode.Text : txt_From_dcCode.Text);
             }
             else if (txt_Collection_dcCode.Text.Trim().Replace(" ", "") != "")
             {
