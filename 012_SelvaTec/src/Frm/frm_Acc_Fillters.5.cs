@@ -133,10 +133,9 @@ namespace SelvaTec.Frm
 
                         strComand = Create_sqlComand_Transport_DeuDateDoc(old_year + "_" + index);
                         dt = objselect.selected_DataTable(strComand);
-                        // Rows.Count >= 0 is true for any table that is not null, so an empty
-                        // result reaches Rows[0] and throws. When the table has rows, the first
-                        // cell is shown as the reference number the documents were moved to.
-                        if (dt != null && dt.Rows.Count >= 0)
+                        // When the table has rows, the first cell is shown as the reference
+                        // number the documents were moved to.
+                        if (dt != null && dt.Rows.Count > 0)
                             Message.ShowMessage("اسناد سررسید دار با موفقیت به عطف " + dt.Rows[0][0].ToString() + " انتقال یافت");
                     }
                     break;
@@ -144,7 +143,7 @@ namespace SelvaTec.Frm
                     if (Message.ShowMessage("آیا از انتقال اسناد از سال مالی گذشته اطمینان دارید؟", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == System.Windows.Forms.DialogResult.OK)
                     {
                         // Any failure in the transfer, including a bad database name or a query
-                        // error, is swallowed by the empty catch, with no message.
+                        // error, is caught and its message shown to the user.
                         try
                         {
                             string last_year = CryptorEngine.Decrypt(ClsDbConfig.GetRegisterySoftWare(ClsConstants.DataBaseName), true, "ENCRYPTION_KEY_PLACEHOLDER");
@@ -164,7 +163,7 @@ namespace SelvaTec.Frm
 
                             strComand = Create_sqlComand_Transport_Doc(last_year + "_" + last_index);
                             dt = objselect.selected_DataTable(strComand);
-                            // As above, the success message appears whenever a table comes back,
+                            // The success message appears whenever a table comes back,
                             // even an empty one. The error message only appears when the result is
                             // null.
                             if (dt != null && dt.Rows.Count >= 0)
@@ -172,7 +171,10 @@ namespace SelvaTec.Frm
                             else
                                 Message.ShowMessage("مشکلی در انتقال اسناد وجود دارد از وجود نداشتن عطف های سال گذشته در سال جاری اطمینان حاصل کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            Message.ShowMessage(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                     }
                     break;
                 case Enu_Acc_FillterType.امضا_کنترل_کننده:
@@ -327,9 +329,9 @@ namespace SelvaTec.Frm
             // The custom number is cast to int from the control's Value, so any fractional part is
             // dropped. The code type is passed as a flag that is true only for index 1.
             System.Data.DataSet ds = objClsAcc_NoteBook.GetGhanooniReport(cboGhanooniTime.SelectedIndex, cboGhanooniCodeTyoe.SelectedIndex == 1, chkGhanooniSort.Checked, (int)txtGhanoniCustomNumber.Value);
-            // Time option 3 overwrites every row's date with the entered document date. This loop
-            // runs before the null check below, so a null DataSet throws here.
-            if (cboGhanooniTime.SelectedIndex == 3)
+            // Time option 3 overwrites every row's date with the entered document date. The loop
+            // only runs when a DataSet came back.
+            if (ds != null && cboGhanooniTime.SelectedIndex == 3)
                 foreach (DataRow dr in ds.Tables[0].Rows)
                     dr["dDate"] = txtGhanooniDocDate.Text;
 
