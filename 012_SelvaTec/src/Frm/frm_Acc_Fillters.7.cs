@@ -274,14 +274,14 @@ namespace SelvaTec.Frm
         }
 
         /// <summary>
-        /// This validates the From box against its label, like the From handler does, so typing in
-        /// To re-checks the From code and To is not checked here.
+        /// This validates the To box against its label, like the From handler does for the From
+        /// box.
         /// </summary>
         private void txtGeneral_To_TextChanged(object sender, EventArgs e)
         {
             if ((sender as TextBox).Text.Trim().Replace(" ", "") != "")
                 txtGeneralCollection.Text = "";
-            Cls_Acc_Fillter.bOkCode(txtGeneral_From_Exp, txtGeneral_From, Cls_Acc_SyConstants.enuConstant.حسابداری_کل.GetHashCode(), false);
+            Cls_Acc_Fillter.bOkCode(txtGeneral_To_Exp, txtGeneral_To, Cls_Acc_SyConstants.enuConstant.حسابداری_کل.GetHashCode(), false);
         }
 
         private void txtGeneralCollection_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
