@@ -508,9 +508,8 @@ namespace SelvaTec.Frm
         {
             if (e.KeyChar == '+')
             {
-                // '+' always opens the From picker, so it fills txtGeneral_From even when typed in
-                // the To box.
-                txtGeneral_From_Btn_Click(null, null);
+                // '+' opens the To picker, so it fills txtGeneral_To.
+                txtGeneral_To_Btn_Click(null, null);
                 e.Handled = true;
             }
             else if (Char.IsLetter(e.KeyChar) || Char.IsNumber(e.KeyChar))
