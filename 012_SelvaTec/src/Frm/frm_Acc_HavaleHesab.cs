@@ -76,6 +76,7 @@ namespace SelvaTec.Frm
             {
                 Init();
                 New();
+                this.dcidObjectSystemRefrence = _dcidObjectSystemRefrence;
                 if (dcidObject != 0)
                 {
                     // Suppliers and funds are held as negative ids throughout this form, while
@@ -524,7 +525,10 @@ SELECT ac.dcid,ac.vcExplain as vcName , ac.dcCode FROM dbo.tblConfigs AS c INNER
                         case cls_Acc_HavaleHesab.enuHaveleHesabObjectType.درآمد:
                             rdoIncomBes.Checked = true;
                             cboIncomCertainBes.dcid = Cls.dcidCertainBes;
-                            cboIncomTafsil.dcid = Cls.dcidObjectBes;
+                            if (bInProMode && cls_Acc_Configs.bConfigHavaleHesabTafsilType)
+                                CboCostCenterBes.SelectedValue = Cls.dcidObjectBes;
+                            else
+                                cboIncomTafsil.dcid = Cls.dcidObjectBes;
                             break;
                     }
 
@@ -552,7 +556,10 @@ SELECT ac.dcid,ac.vcExplain as vcName , ac.dcCode FROM dbo.tblConfigs AS c INNER
                         case cls_Acc_HavaleHesab.enuHaveleHesabObjectType.هزینه:
                             rdoCostBed.Checked = true;
                             cboCostCertainBed.dcid = Cls.dcidCertainBed;
-                            cboCostTafsil.dcid = Cls.dcidObjectBed;
+                            if (bInProMode && cls_Acc_Configs.bConfigHavaleHesabTafsilType)
+                                CboCostCenterBed.SelectedValue = Cls.dcidObjectBed;
+                            else
+                                cboCostTafsil.dcid = Cls.dcidObjectBed;
                             break;
                     }
                     bStopEvents = false;
@@ -865,7 +872,7 @@ SELECT ac.dcid,ac.vcExplain as vcName , ac.dcCode FROM dbo.tblConfigs AS c INNER
                         break;
                     case cls_Acc_HavaleHesab.enuHaveleHesabObjectType.صندوق:
                         rdoBankFundBed.Checked = true;
-                        cboBankFundBed.SelectedValue = -1 * dcidObject;
+                        cboBankFundBed.SelectedValue = dcidObject;
                         break;
 
                     default:
@@ -888,7 +895,7 @@ SELECT ac.dcid,ac.vcExplain as vcName , ac.dcCode FROM dbo.tblConfigs AS c INNER
                         break;
                     case cls_Acc_HavaleHesab.enuHaveleHesabObjectType.صندوق:
                         rdoBankFundBes.Checked = true;
-                        cboBankFundBes.SelectedValue = -1 * dcidObject;
+                        cboBankFundBes.SelectedValue = dcidObject;
                         break;
 
                     default:
