@@ -163,7 +163,7 @@ namespace SelvaTec.Frm
                     // The dDate filter repeats the date range on the client side. Merged rows are
                     // already limited by the query.
                     dtCopy.DefaultView.RowFilter = " bDel=0 AND dDate >= '" + dFromDate.SelectedDateTime.Date +
-                                                   "' AND dDate <=  '" + dToDate.SelectedDateTime.Date + "' \n";
+                                                   "' AND dDate <  '" + dToDate.SelectedDateTime.Date.AddDays(1) + "' \n";
                     try
                     {
                         // The index comes from the copy's row order, and the deleted-row and date
@@ -179,6 +179,7 @@ namespace SelvaTec.Frm
                     }
                     catch
                     {
+                        dtGrid.DefaultView.RowFilter = " bDel=0";
                     }
                 }
                 catch
