@@ -73,6 +73,24 @@ namespace SelvaTec.Frm
         //================================================
         private void btnRecheck_Click(object sender, EventArgs e)
         {
+            // The rows as edited in the grid become the source that is checked again.
+            DataTable dtGrid = Grid.DataSource as DataTable;
+            if (dtGrid != null)
+            {
+                Grid.EndEdit();
+                string sExplane = dtGrid.Columns.Contains("vcExplane") ? "vcExplane" : "ExplaneText";
+                DataTable dtEdited = new DataTable();
+                foreach (string sName in new string[] { "معین", "تفصیل 1", "تفصیل 2", "تفصیل 3", "شرح", "بدهکار", "بستانکار" })
+                    dtEdited.Columns.Add(sName, typeof(string));
+                foreach (DataRow drEach in dtGrid.Rows)
+                {
+                    if (drEach.RowState == DataRowState.Deleted)
+                        continue;
+                    dtEdited.Rows.Add(drEach["dcCodeCertain"], drEach["dcCodeTafzil_1"], drEach["dcCodeTafzil_2"],
+                        drEach["dcCodeTafzil_3"], drEach[sExplane], drEach["dcBedehKar"], drEach["dcBesTankar"]);
+                }
+                dt = dtEdited;
+            }
             RefreshGrid();
         }
 
