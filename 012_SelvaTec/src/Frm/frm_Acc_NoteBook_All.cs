@@ -31,6 +31,8 @@ namespace SelvaTec.Frm
         public Cls_Acc_NoteBook ObjCls = new Cls_Acc_NoteBook();
         string str;
         int selectionstart;
+        Dictionary<Control, string> dicLastValidCode = new Dictionary<Control, string>();
+        bool bSearchPending = false;
         
         /// <summary>
         /// جهت نمایش دفترها
@@ -289,6 +291,11 @@ namespace SelvaTec.Frm
             catch { }
             Grid.Enabled =
             btnViewDoc.Enabled = btnPrint.Enabled = true;
+            if (bSearchPending)
+            {
+                bSearchPending = false;
+                RunSelect();
+            }
         }
 
         private void txt_Enter(object sender, EventArgs e)
@@ -426,10 +433,11 @@ namespace SelvaTec.Frm
 
                 // Accepted forms are numbers or ranges separated by commas, such as "10-20,35".
                 // Trailing separators are ignored while the user is still typing. On a mismatch,
-                // the text falls back to the last accepted value kept in the shared field str.
+                // the text falls back to the last value this box accepted.
                 if (System.Text.RegularExpressions.Regex.IsMatch(code.Trim(new char[]{ ',', '-' }), @"^\d+(?:-\d+)?(?:,\d+(?:-\d+)?)*$"))
                 {
                     str = code;
+                    dicLastValidCode[sender as Control] = code;
                 if (txtCode.Text != code)
                 {
                     txtCode.Text = code;
@@ -437,7 +445,7 @@ namespace SelvaTec.Frm
                 }
                 
                 else
-                    (sender as TextBox).Text = str;
+                    (sender as TextBox).Text = dicLastValidCode.ContainsKey(sender as Control) ? dicLastValidCode[sender as Control] : "";
                 
               // Changing Text resets the caret, so it is put back where the user was typing.
               txtCode.SelectionStart = selectStart;
@@ -611,7 +619,7 @@ namespace SelvaTec.Frm
                     // The mask "    /  /" is what the date box shows when it is empty. In that
                     // case the default DateTime is passed instead of a date.
                     ObjCls.objFilter.dTimeStart = (dFromDate.Text == "    /  /") ? new DateTime() : dFromDate.SelectedDateTime;
-                    ObjCls.objFilter.dTimeEnd = (dFromDate.Text == "    /  /") ? new DateTime() : dToDate.SelectedDateTime;
+                    ObjCls.objFilter.dTimeEnd = (dToDate.Text == "    /  /") ? new DateTime() : dToDate.SelectedDateTime;
 
                     ObjCls.objFilter.dcCodeRefrenceStart = 0;
                     ObjCls.objFilter.dcCodeRefrenceEnd = 0;
@@ -1244,7 +1252,9 @@ namespace SelvaTec.Frm
                 {
                     if (backgroundWorker1.IsBusy)
                     {
+                        bSearchPending = true;
                         backgroundWorker1.CancelAsync();
+                        return;
                     }
                     btnViewDoc.Enabled = btnPrint.Enabled =
                     Grid.Enabled = false;
@@ -1270,7 +1280,9 @@ namespace SelvaTec.Frm
                 {
                     if (backgroundWorker1.IsBusy)
                     {
+                        bSearchPending = true;
                         backgroundWorker1.CancelAsync();
+                        return;
                     }
                     btnViewDoc.Enabled = btnPrint.Enabled = Grid.Enabled = false;
                     txtBedehkar.Text = txtBestankar.Text = txtTaraz.Text = "";
@@ -1363,7 +1375,7 @@ namespace SelvaTec.Frm
                 switch (strName)
                 {
                     case "pnlCertainGeneral":
-                        new frm_Acc_ObjectList_Related_Tafsillcs(long.Parse(txtCodeCertainGeneral.Text), rdoCertain.Checked ? cls_Acc_Taraz_Az.Enu_Taraz_Level.نگه_داری : cls_Acc_Taraz_Az.Enu_Taraz_Level.معین);
+                        new frm_Acc_ObjectList_Related_Tafsillcs(long.Parse(txtCodeCertainGeneral.Text), rdoCertain.Checked ? cls_Acc_Taraz_Az.Enu_Taraz_Level.نگه_داری : cls_Acc_Taraz_Az.Enu_Taraz_Level.معین).ShowDialog();
                         break;
                     case "pnlTaf_1":
                         new frm_Acc_ObjectList_Related_Tafsillcs(long.Parse(txtCodeTaf_1.Text), cls_Acc_Taraz_Az.Enu_Taraz_Level.تفصیل).ShowDialog();
@@ -1624,13 +1636,14 @@ namespace SelvaTec.Frm
             if (System.Text.RegularExpressions.Regex.IsMatch(strTextOfNumeric.Trim(new char[] { ',', '-' }), @"^\d+(?:-\d+)?(?:,\d+(?:-\d+)?)*$"))
             {
                 str = strTextOfNumeric;
+                dicLastValidCode[T] = strTextOfNumeric;
                 if (T.Text != strTextOfNumeric)
                 {
                     T.Text = strTextOfNumeric;
                 }
             }
             else
-                (sender as TextBox).Text = str;
+                T.Text = dicLastValidCode.ContainsKey(T) ? dicLastValidCode[T] : "";
             T.SelectionStart = selectStart;
         }
         /// <summary>
