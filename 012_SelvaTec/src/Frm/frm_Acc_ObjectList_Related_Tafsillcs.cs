@@ -235,9 +235,9 @@ union all  select -103 AS dcDomain,t.dcid,'بابت',t.vcName,NULL,NULL from tbl
 			switch (vcDomain)
 			{
 				case -999:
-					// For people rows the query sets dcidObject to NULL, so it stays 0 here and
-					// the person form opens with 0, not the row's dcid.
-					new frmClient(dcidObject, true, true).ShowDialog();
+					// For people rows the query sets dcidObject to NULL, so the person form
+					// opens with the row's dcid.
+					new frmClient(dcid, true, true).ShowDialog();
 					break;
 				case 3:
 					new FrmProvider(dcid).ShowDialog();
