@@ -177,6 +177,30 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
+    public void ReplaceCodeMovesNothingAfterTheDatesChange()
+    {
+        using (var frm = new frm_Acc_ReplaceCode())
+        {
+            frm.Show();
+            var oldCode = F<usrAccCodeSelector>(frm, "UsrCertainOld");
+            var newCode = F<usrAccCodeSelector>(frm, "UsrCertainNew");
+            oldCode.GetType().GetField("_dcCode", All).SetValue(oldCode, 1201L);
+            newCode.GetType().GetField("_dcCode", All).SetValue(newCode, 1202L);
+            // The list as a search over the first range gives it: one normal voucher.
+            var lines = new DataTable();
+            foreach (string c in new[] { "dcid", "dcidSaveType", "dcControlOpinionDomain", "dcConfirmOpinionDomain", "dcApproveOpinionDomain", "dcidUserControl", "dcidUserConfirm", "dcidUserApprove" })
+                lines.Columns.Add(c, typeof(int));
+            lines.Rows.Add(1, 117, 0, 0, 0, 0, 0, 0);
+            F<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "Grid").DataSource = lines;
+            var from = F<ZARA.Controls.DatePicker>(frm, "dFromDate");
+            from.SelectedDateTime = from.SelectedDateTime.AddDays(-1);
+            Click(frm, "BtnExecute_Click");
+            Assert.Contains(shown, s => s.Contains("هیچ سندی انتخاب نشده"));
+            Assert.DoesNotContain(db.Lines, l => l.Contains("@dcCodeCertainBefore=1201"));
+        }
+    }
+
+    [Fact]
     public void SupportPasswordRefusesAnyOtherText()
     {
         using (var frm = new frm_Acc_AskPassword())

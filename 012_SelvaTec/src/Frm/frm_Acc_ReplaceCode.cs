@@ -8,7 +8,8 @@ namespace SelvaTec.Frm
     {
         /// <summary>
         /// Only the old-code selectors are wired to TextChanged. Editing a new code never clears
-        /// the list or triggers a search.
+        /// the list or triggers a search. A changed date clears the list, so the move never runs
+        /// over a range that was not searched.
         /// </summary>
         public frm_Acc_ReplaceCode()
         {
@@ -18,6 +19,8 @@ namespace SelvaTec.Frm
             UsrTafsil_1_Old.txtCode.TextChanged += Usr_TextChanged;
             UsrTafsil_2_Old.txtCode.TextChanged += Usr_TextChanged;
             UsrTafsil_3_Old.txtCode.TextChanged += Usr_TextChanged;
+            dFromDate.SelectedDateTimeChanged += Date_Changed;
+            dToDate.SelectedDateTimeChanged += Date_Changed;
 
         }
 
@@ -480,6 +483,18 @@ namespace SelvaTec.Frm
                 Search(UsrCertainOld.dcCode, UsrTafsil_1_Old.dcCode, UsrTafsil_2_Old.dcCode, UsrTafsil_3_Old.dcCode);
             }
 
+        }
+
+        private void Date_Changed(object sender, EventArgs e)
+        {
+            try
+            {
+                ((System.Data.DataTable)Grid.DataSource).Rows.Clear();
+            }
+            catch
+            {
+                // ignored
+            }
         }
 
         private void BtnSearch_Click(object sender, EventArgs e)
