@@ -83,7 +83,7 @@ namespace SelvaTec.Frm
             this.btnExit.Location = new System.Drawing.Point(12, 456);
             this.btnExit.Name = "btnExit";
             this.btnExit.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnExit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlF);
+            this.btnExit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.AltF4);
             this.btnExit.Size = new System.Drawing.Size(75, 36);
             this.btnExit.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnExit.TabIndex = 72;

@@ -124,7 +124,7 @@ namespace SelvaTec.Frm
             this.BtnExit.Location = new System.Drawing.Point(12, 543);
             this.BtnExit.Name = "BtnExit";
             this.BtnExit.RightToLeft = RightToLeft.Yes;
-            this.BtnExit.Shortcuts.Add(eShortcut.F3);
+            this.BtnExit.Shortcuts.Add(eShortcut.AltF4);
             this.BtnExit.Size = new System.Drawing.Size(82, 34);
             this.BtnExit.Style = eDotNetBarStyle.Metro;
             this.BtnExit.TabIndex = 34;

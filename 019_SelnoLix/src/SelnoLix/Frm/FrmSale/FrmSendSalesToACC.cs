@@ -911,7 +911,7 @@ namespace SelnoLix.Frm.FrmSale
             this.btnClose.Location = new System.Drawing.Point(12, 8);
             this.btnClose.Name = "btnClose";
             this.btnClose.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnClose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlP);
+            this.btnClose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.AltF4);
             this.btnClose.Size = new System.Drawing.Size(75, 36);
             this.btnClose.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnClose.TabIndex = 40;
