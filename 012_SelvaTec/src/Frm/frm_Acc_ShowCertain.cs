@@ -140,7 +140,7 @@ WHERE  ISNULL(adh.bDel, 0) = 0
                 }
                 else
                 {
-                    // Detail mode: sums every body line where the code appears in any of the three
+                    // Detail mode: sums every non-deleted body line where the code appears in any of the three
                     // detail slots, grouped per ledger account. The totals are staged in a table
                     // variable declared as BIGINT, so amounts with fractions are truncated there.
                     // Only accounts that have a coding row of domain type 84 come back, through an
@@ -163,9 +163,10 @@ FROM   tbl_Acc_DocumentBody adb
             ON  adb.dcidHeader = adh.dcid 
             AND ISNULL(adh.bDel, 0) <> 1 
             AND adh.dcidDomainType <> 113 
-WHERE  adb.dcCodeTafzil_1 = @dcCodeTafzill 
+WHERE  ISNULL(adb.bDel, 0) = 0 
+       AND (adb.dcCodeTafzil_1 = @dcCodeTafzill 
        OR  adb.dcCodeTafzil_2 = @dcCodeTafzill 
-       OR  adb.dcCodeTafzil_3 = @dcCodeTafzill 
+       OR  adb.dcCodeTafzil_3 = @dcCodeTafzill) 
 GROUP BY 
        adb.dcCodeGroup, 
        adb.dcCodeGeneral, 
