@@ -296,6 +296,7 @@ namespace FenvaVia.Frm
 
                     #region Alermm
 
+                    var tran = db.Database.BeginTransaction();
                     // This must match the key derivation in LoadData, otherwise saved settings
                     // will not be found again on the next open.
                     int dcidDomainAlarm = domainType.GetHashCode();
@@ -511,19 +512,20 @@ namespace FenvaVia.Frm
                     }
                     #endregion
 
-                    // Only this final save is wrapped. A failure here leaves the form open and
-                    // shows no message, while the earlier SaveChanges calls have already been
-                    // committed.
+                    // Only this final save is wrapped. A failure here leaves the form open,
+                    // shows a message and rolls back the earlier SaveChanges calls as well.
                     try
                     {
                         db.SaveChanges();
+                        tran.Commit();
                         Popup.PopupManager.ShowPopup("اطلاعات ثبت شد", 5);
 
                         this.Close();
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-
+                        tran.Dispose();
+                        ZARA.Message.ShowMessage("خطا در ثبت اطلاعات: " + ex.Message);
                         return;
                     }
                 }
