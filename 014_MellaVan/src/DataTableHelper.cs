@@ -50,9 +50,14 @@ using System.Data;using System.Linq;namespace MellaVan.Utility
                                             .Select(dc => new DataColumn(dc.ColumnName, dc.DataType, dc.Expression, dc.ColumnMapping))
                                             .Where(dc => !dtblResult.Columns.Contains(dc.ColumnName));
 
-         // The inner and left joins concatenate the full left and right ItemArrays, so adding
-         // values assumes no right column was skipped apart from the renamed link column.
+         // The inner and left joins concatenate the full left ItemArray with the values of only
+         // those right columns that were kept.
          dtblResult.Columns.AddRange(nonDuplicateColumns.ToArray());
+
+         var keptRightOrdinals = dtblRight.Columns.OfType< DataColumn >()
+                                          .Where(dc => !dtblLeft.Columns.Contains(dc.ColumnName))
+                                          .Select(dc => dc.Ordinal)
+                                          .ToArray();
 
          //
          // If either of the tables don't join on the specified column then just make
@@ -84,7 +89,7 @@ using System.Data;using System.Linq;namespace MellaVan.Utility
                                    join rowRight in dtblRight.AsEnumerable()
                                       on rowLeft[colToJoinOn] equals rowRight[strTempColName]
                                    select rowLeft.ItemArray
-                                                          .Concat(rowRight.ItemArray)
+                                                          .Concat(keptRightOrdinals.Select(i => rowRight[i]))
                                                           .ToArray());
 
                   foreach (var values in joinQuery)
@@ -99,9 +104,10 @@ using System.Data;using System.Linq;namespace MellaVan.Utility
                                       on rowLeft[colToJoinOn] equals rowRight[strTempColName]
                                       into gj
                                    from subRight in gj.DefaultIfEmpty()
+                                   let rightValues = (subRight == null) ? dtblRight.NewRow()
+                                                                                   .ItemArray : subRight.ItemArray
                                    select rowLeft.ItemArray
-                                                 .Concat((subRight == null) ? dtblRight.NewRow()
-                                                                                       .ItemArray : subRight.ItemArray)
+                                                 .Concat(keptRightOrdinals.Select(i => rightValues[i]))
                                                  .ToArray());
 
                   foreach (var values in joinQuery)
