@@ -255,7 +255,8 @@ namespace MellaVan
 
         public void btnOpen_Click(object sender, EventArgs e)
         {
-            checkExist();
+            if (!checkExist())
+                return;
             DataSet ds = new DataSet();
             string strSql = "select dcid,binaryFile from [dbo].[tblFiles]  where dcid=" + dcidRow;
             ds = iobj.GettblFilesThroughQuery(strSql);
@@ -282,9 +283,9 @@ namespace MellaVan
                 else
                     PathFile = GetTempFilePath(tempFolder, "TempFile." + FileType);
 
-                // Every earlier temp copy is deleted before writing, so the folder holds only the
-                // file being opened.
-                Array.ForEach(Directory.GetFiles(tempFolder), File.Delete);
+                // Every earlier temp copy is deleted before writing, except copies still held open
+                // by another program, which are left in the folder.
+                Array.ForEach(Directory.GetFiles(tempFolder), TryDeleteFile);
                 FileStream fs =
                         new FileStream(PathFile, FileMode.Create, FileAccess.Write);
                 fs.Write(objData, 0, objData.Length);
@@ -300,13 +301,24 @@ namespace MellaVan
                 {
                     Directory.CreateDirectory(tempFolder);
                 }
-                Array.ForEach(Directory.GetFiles(tempFolder), File.Delete);
+                Array.ForEach(Directory.GetFiles(tempFolder), TryDeleteFile);
                 string PathFile = GetTempFilePath(tempFolder, FileName);
                 FileStream fs =
                         new FileStream(PathFile, FileMode.Create, FileAccess.Write);
                 fs.Write(objData, 0, objData.Length);
                 fs.Close();
                 Process.Start(PathFile);
+            }
+        }
+
+        private static void TryDeleteFile(string path)
+        {
+            try
+            {
+                File.Delete(path);
+            }
+            catch (IOException)
+            {
             }
         }
 
