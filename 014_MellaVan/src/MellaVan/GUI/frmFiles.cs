@@ -292,9 +292,9 @@ namespace MellaVan.GUI
                 }
                 else
                 {
-                    // Every file left in TempFile from an earlier view is deleted first, so the
-                    // folder holds at most the file about to be opened.
-                    Array.ForEach(Directory.GetFiles(filepath), File.Delete);
+                    // Files left in TempFile from an earlier view are deleted first; one that is
+                    // still open in a viewer is left in place.
+                    DeleteTempFiles(filepath);
                 }
                 string tempfile;
                 // A name without a dot gets the stored type appended, e.g. "report" with type
@@ -328,7 +328,7 @@ namespace MellaVan.GUI
                 }
                 else
                 {
-                    Array.ForEach(Directory.GetFiles(filepath), File.Delete);
+                    DeleteTempFiles(filepath);
                 }
                 FileStream objFilenew = new FileStream(filepath + @"\" + txtvcfileName.Text, FileMode.Create, FileAccess.Write);
                 objFilenew.Write(objData, 0, objData.Length);
@@ -345,6 +345,20 @@ namespace MellaVan.GUI
         private void btnSaveOut_Click(object sender, EventArgs e)
         {
             SaveAttachment(sfdMain);
+        }
+
+        private static void DeleteTempFiles(string filepath)
+        {
+            foreach (string f in Directory.GetFiles(filepath))
+            {
+                try
+                {
+                    File.Delete(f);
+                }
+                catch (IOException)
+                {
+                }
+            }
         }
         /// <summary>
         /// Returns true when no other row has this name, or when the user answers Yes to storing a
