@@ -162,9 +162,9 @@ namespace MellaVan.GUI
             if (Grid.SelectedRows.Count > 0)
             {
                 int intRowNo = Grid.SelectedRows[0].Index;
-                Form frmInput = new frmFiles(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[intRowNo], this,_dcidApp , _dcidUser);
+                Form frmInput = new frmFiles(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this,_dcidApp , _dcidUser);
                 frmInput.MdiParent = MdiParent;
-                frmInput.ShowDialog();
+                frmInput.Show();
             }
             else
             {
@@ -257,9 +257,9 @@ namespace MellaVan.GUI
                 }
                 else
                 {
-                    Form frmInput = new frmFiles(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[intRowNo], this, 1,1);
+                    Form frmInput = new frmFiles(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidApp, _dcidUser);
                     frmInput.MdiParent = MdiParent;
-                    frmInput.ShowDialog();
+                    frmInput.Show();
                 }
             }
             else
