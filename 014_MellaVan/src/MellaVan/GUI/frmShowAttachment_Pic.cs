@@ -199,16 +199,17 @@ namespace MellaVan.GUI
                 {
                     Message.ShowMessage("فایل انتخاب شده قابل خواندن نیست");
                 }
+                ImageConverter ic = new ImageConverter();
+                // Re-encodes the shown Bitmap to bytes. This may not match the stored bytes in
+                // format or length. A row with no decoded image throws here, before this row's
+                // ids are set.
+                byte[] bytes = (byte[])ic.ConvertTo((Bitmap)Grid.CurrentRow.Cells["Pic"].Value, typeof(byte[]));
+
                 // The ids come from the hidden columns, so a later save updates this row's file
                 // instead of adding a new one.
                 _objD_File.dcid = (int)Grid.CurrentRow.Cells["dcidFile"].Value;
                 _objD_FToO.dcid = (int)Grid.CurrentRow.Cells["dcid"].Value;
-
-                ImageConverter ic = new ImageConverter();
-                // Re-encodes the shown Bitmap to bytes. This may not match the stored bytes in
-                // format or length. A row with no decoded image throws here, and the outer catch
-                // leaves the ids from this row already set.
-                _objD_File.binaryFile = (byte[])ic.ConvertTo((Bitmap)Grid.CurrentRow.Cells["Pic"].Value, typeof(byte[]));
+                _objD_File.binaryFile = bytes;
             }
             catch
             {
@@ -227,13 +228,18 @@ namespace MellaVan.GUI
                 return;
             }
 
+            if (_objD_File.binaryFile == null)
+            {
+                Message.ShowMessage("ابتدا تصویر را انتخاب نمایید");
+                return;
+            }
+
             // On insert the name and type are replaced by the values given to the constructor and
             // a fixed "png". This holds whatever format was loaded.
             _objD_File.vcfileName = _vcNameEnglish;
             _objD_File.vcfileNamePersian = _vcNamePersian;
             _objD_File.vcfileType = "png";
-            // Stores the size in bytes, while Load stores KB. If no picture was loaded, binaryFile
-            // is null and this throws.
+            // Stores the size in bytes, while Load stores KB.
             _objD_File.dcfileSize = _objD_File.binaryFile.Length;
 
             // The new file id must exist before the link row that points to it is added.
@@ -292,15 +298,15 @@ namespace MellaVan.GUI
 
                 Create_Properties.select sel = new Create_Properties.select();
                 DataSet ds = sel.selected(sql);
-                // This dereferences ds before the null check below, so a null result throws here.
-                // The copy keeps _dtForPrint's own table free of this DataSet.
-                ds.Tables.Add(_dtForPrint.Copy());
 
                 if (ds == null || ds.Tables[0].Rows.Count == 0)
                 {
                     Message.ShowMessage("موردی جهت گزارش یافت نشد");
                     return;
                 }
+
+                // The copy keeps _dtForPrint's own table free of this DataSet.
+                ds.Tables.Add(_dtForPrint.Copy());
 
                 Print(_bInDesignPrint, ds, "Pic", 201);
             }
