@@ -94,7 +94,7 @@ namespace TelleRel.GUI.GUIBase
             this.btnclose.Location = new System.Drawing.Point(10, 453);
             this.btnclose.Name = "btnclose";
             this.btnclose.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnclose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlP);
+            this.btnclose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlW);
             this.btnclose.Size = new System.Drawing.Size(90, 42);
             this.btnclose.TabIndex = 70;
             this.btnclose.Text = "&خروج";
@@ -110,7 +110,7 @@ namespace TelleRel.GUI.GUIBase
             this.btndelete.Location = new System.Drawing.Point(295, 453);
             this.btndelete.Name = "btndelete";
             this.btndelete.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btndelete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlP);
+            this.btndelete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.ShiftDel);
             this.btndelete.Size = new System.Drawing.Size(90, 42);
             this.btndelete.TabIndex = 69;
             this.btndelete.Text = "&حذف";
@@ -142,7 +142,7 @@ namespace TelleRel.GUI.GUIBase
             this.btnedit.Location = new System.Drawing.Point(391, 453);
             this.btnedit.Name = "btnedit";
             this.btnedit.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnedit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlP);
+            this.btnedit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlE);
             this.btnedit.Size = new System.Drawing.Size(90, 42);
             this.btnedit.TabIndex = 76;
             this.btnedit.Text = "&اصلاح";
