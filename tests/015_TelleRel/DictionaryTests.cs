@@ -41,6 +41,33 @@ public class DictionaryTests
     }
 
     [Fact]
+    public void EditOpensTheRowSelectedInASortedList()
+    {
+        using (var grid = new frmDictionaryGrid(-152, "نوع تماس"))
+        {
+            grid.Show();
+            DataGridView gv = ((BraroRio.SelvivikGrid.SelvivikDataGridView)Find(grid, "Grid")).Gv;
+            ((DataTable)gv.DataSource).Rows.Add(1, "Alpha-015");
+            ((DataTable)gv.DataSource).Rows.Add(2, "Beta-015");
+            gv.Sort(gv.Columns["vcName"], System.ComponentModel.ListSortDirection.Descending);
+            gv.ClearSelection();
+            gv.Rows[0].Selected = true;
+            string opened = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is frmDictionary && f.Visible) { opened = Find(f, "txtvcName").Text; f.DialogResult = DialogResult.Cancel; break; }
+                };
+                timer.Start();
+                ((Button)Find(grid, "btnedit")).PerformClick();
+            }
+            Assert.Equal("Beta-015", opened);
+        }
+    }
+
+    [Fact]
     public void OkAddsTheTypedName()
     {
         using (var entry = new frmDictionary(-149, "نوع تماس", -1))

@@ -118,7 +118,7 @@ namespace TelleRel.GUI
                 int i = Grid.SelectedRows[0].Index;
                 // Here dcid is read by column name, while delete and double-click read Cells[0].
                 // Both give the same value only while dcid stays the first column in the SELECT.
-                frmDictionary Edit = new frmDictionary(int.Parse(Grid.SelectedRows[0].Cells["dcid"].Value.ToString()), true, ((System.Data.DataTable)Grid.DataSource).Rows[i], this, _dcidDoamin, _strHeaderText,-1);
+                frmDictionary Edit = new frmDictionary(int.Parse(Grid.SelectedRows[0].Cells["dcid"].Value.ToString()), true, ((System.Data.DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidDoamin, _strHeaderText,-1);
                 Edit.ShowDialog();
             }
             else
@@ -200,8 +200,8 @@ namespace TelleRel.GUI
             if (row != -1)
             {
 
-                Form frm = new frmDictionary(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((System.Data.DataTable)Grid.DataSource).Rows[row], this, _dcidDoamin, _strHeaderText,10);
-                frm.MdiParent = this.MdiParent;
+                Form frm = new frmDictionary(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((System.Data.DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidDoamin, _strHeaderText,10);
+                frm.Owner = this.MdiParent;
                 frm.ShowDialog();
             }
             else
