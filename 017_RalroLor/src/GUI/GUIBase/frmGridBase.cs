@@ -102,7 +102,7 @@ namespace RalroLor.GUI.GUIBase
             this.btnclose.Kind = BraroRio.Controls.ButtonA.TypeButton.BtncancelExit;
             this.btnclose.Text = "&خروج";
             this.btnclose.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnclose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
+            this.btnclose.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F12);
             this.btnclose.Size = new System.Drawing.Size(75, 36);
             // 
             // btndelete
@@ -114,7 +114,7 @@ namespace RalroLor.GUI.GUIBase
             this.btndelete.Kind = BraroRio.Controls.ButtonA.TypeButton.BtndelDelete;
             this.btndelete.Text = "&حذف";
             this.btndelete.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btndelete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
+            this.btndelete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F8);
             this.btndelete.Size = new System.Drawing.Size(75, 36);
             // 
             // btnnew
@@ -126,7 +126,7 @@ namespace RalroLor.GUI.GUIBase
             this.btnnew.Kind = BraroRio.Controls.ButtonA.TypeButton.BtnAddNew;
             this.btnnew.Text = "&جدید";
             this.btnnew.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnnew.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
+            this.btnnew.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.CtrlN);
             this.btnnew.Size = new System.Drawing.Size(75, 36);
             // 
             // btnedit
@@ -138,7 +138,7 @@ namespace RalroLor.GUI.GUIBase
             this.btnedit.Kind = BraroRio.Controls.ButtonA.TypeButton.BtnEdit;
             this.btnedit.Text = "&اصلاح";
             this.btnedit.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnedit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
+            this.btnedit.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F6);
             this.btnedit.Size = new System.Drawing.Size(75, 36);
             // 
             // frmGridBase
