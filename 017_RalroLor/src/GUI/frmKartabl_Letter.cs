@@ -382,8 +382,9 @@ namespace RalroLor.GUI
                 }
                 BLUtil.bOkForClose = true;
             }
-            catch
+            catch (Exception ex)
             {
+                ZARA.Message.ShowMessage(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
             }
         }
@@ -400,7 +401,7 @@ namespace RalroLor.GUI
                 objKartabl_Letter.vcSubject = this.txtvcSubject.Text;
                 objKartabl_Letter.vcText = this.txtvcText.Text;
                 objKartabl_Letter.vcDescription = this.txtvcDescription.Text;
-                objKartabl_Letter.vcPrivateText = this.txtvcPrivateText.Text;
+                objKartabl_Letter.vcPrivateText = this.txtvcPrivateTextErja.Text;
                 objKartabl_Letter.dcidErjaShodeBe = int.Parse(this.cbodcidErjaShodeBe.SelectedValue.ToString());
                 objKartabl_Letter.dDateTimeDedTime = this.mskdDateTimeDedTime.SelectedDateTime;
                 objKartabl_Letter.dcidDicUrgency = Convert.ToInt32(this.cbodcidDicUrgency.SelectedValue.ToString());
@@ -550,7 +551,7 @@ FROM   tblKartabl_Letter T1
             ON  T1.dcidInserter = A11.dcid 
        LEFT JOIN tbSyConstants A17 
             ON  T1.dcidDomainCondition = A17.dcid 
-       LEFT JOIN tblDictionary A18 
+       LEFT JOIN tblDictionary_2 A18 
             ON  T1.dcidDicUrgency = A18.dcid " + " where T1.dcid=" + dcid;
 
             // 64 is passed straight to ClsFastReport as it stands.
@@ -595,6 +596,8 @@ FROM   tblKartabl_Letter T1
             Erja_SenderRecord();
             this.txtdcField_1.Text = "0";
             Erja_ReciverRecord();
+            if (mID == -1)
+                return;
             if (m_GridForm != null)
             {
                 m_GridForm.GridBind();
@@ -620,6 +623,8 @@ FROM   tblKartabl_Letter T1
             }
             Erja_SenderRecord();
             Erja_ReciverRecord();
+            if (mID == -1)
+                return;
             if (m_GridForm != null)
             {
                 m_GridForm.GridBind();
