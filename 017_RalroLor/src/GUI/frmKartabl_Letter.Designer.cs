@@ -610,7 +610,6 @@ namespace RalroLor.GUI
             this.btnRelatedDoc.Location = new System.Drawing.Point(164, 575);
             this.btnRelatedDoc.Name = "btnRelatedDoc";
             this.btnRelatedDoc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnRelatedDoc.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnRelatedDoc.Size = new System.Drawing.Size(134, 42);
             this.btnRelatedDoc.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnRelatedDoc.TabIndex = 8;
@@ -636,7 +635,6 @@ namespace RalroLor.GUI
             this.btnErja.Location = new System.Drawing.Point(734, 576);
             this.btnErja.Name = "btnErja";
             this.btnErja.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnErja.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnErja.Size = new System.Drawing.Size(67, 41);
             this.btnErja.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnErja.TabIndex = 2;
@@ -709,7 +707,6 @@ namespace RalroLor.GUI
             this.btnEndProces.Location = new System.Drawing.Point(553, 576);
             this.btnEndProces.Name = "btnEndProces";
             this.btnEndProces.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnEndProces.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnEndProces.Size = new System.Drawing.Size(67, 41);
             this.btnEndProces.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnEndProces.TabIndex = 4;
@@ -727,7 +724,6 @@ namespace RalroLor.GUI
             this.btnDelete.Location = new System.Drawing.Point(480, 576);
             this.btnDelete.Name = "btnDelete";
             this.btnDelete.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnDelete.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnDelete.Size = new System.Drawing.Size(67, 41);
             this.btnDelete.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnDelete.TabIndex = 5;
@@ -789,7 +785,6 @@ namespace RalroLor.GUI
             this.btnPrint.Location = new System.Drawing.Point(396, 576);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnPrint.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnPrint.Size = new System.Drawing.Size(79, 41);
             this.btnPrint.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnPrint.TabIndex = 6;
@@ -835,7 +830,6 @@ namespace RalroLor.GUI
             this.btnAprov.Location = new System.Drawing.Point(625, 575);
             this.btnAprov.Name = "btnAprov";
             this.btnAprov.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnAprov.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnAprov.Size = new System.Drawing.Size(104, 42);
             this.btnAprov.Style = DevComponents.DotNetBar.eDotNetBarStyle.Metro;
             this.btnAprov.TabIndex = 3;

@@ -428,7 +428,6 @@ namespace RalroLor.GUI
             this.btnRelatedDoc.Location = new System.Drawing.Point(564, 614);
             this.btnRelatedDoc.Name = "btnRelatedDoc";
             this.btnRelatedDoc.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnRelatedDoc.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnRelatedDoc.Size = new System.Drawing.Size(139, 42);
             this.btnRelatedDoc.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnRelatedDoc.TabIndex = 4;
@@ -446,7 +445,6 @@ namespace RalroLor.GUI
             this.btnHistory.Location = new System.Drawing.Point(396, 615);
             this.btnHistory.Name = "btnHistory";
             this.btnHistory.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnHistory.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnHistory.Size = new System.Drawing.Size(78, 42);
             this.btnHistory.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnHistory.TabIndex = 7;
@@ -464,7 +462,6 @@ namespace RalroLor.GUI
             this.btnPrint.Location = new System.Drawing.Point(480, 615);
             this.btnPrint.Name = "btnPrint";
             this.btnPrint.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnPrint.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnPrint.Size = new System.Drawing.Size(78, 42);
             this.btnPrint.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnPrint.TabIndex = 9;
@@ -482,7 +479,6 @@ namespace RalroLor.GUI
             this.btnClose_1.Location = new System.Drawing.Point(12, 615);
             this.btnClose_1.Name = "btnClose_1";
             this.btnClose_1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.btnClose_1.Shortcuts.Add(DevComponents.DotNetBar.eShortcut.F5);
             this.btnClose_1.Size = new System.Drawing.Size(78, 42);
             this.btnClose_1.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             this.btnClose_1.TabIndex = 7;
@@ -782,11 +778,11 @@ namespace RalroLor.GUI
         }
         protected override void OnGridDoubleClick()
         {
-            int index = Grid.SelectedRows[0].Index;
+            int index = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
             if (index != -1)
             {
-                frmKartabl_Letter frmobj = new frmKartabl_Letter(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataTable)Grid.DataSource).Rows[index],this);
-                frmobj.MdiParent = this.MdiParent;
+                frmKartabl_Letter frmobj = new frmKartabl_Letter(Int32.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row,this);
+                frmobj.Owner = this.MdiParent;
                 frmobj.ShowDialog();
             }
             else
@@ -803,7 +799,7 @@ namespace RalroLor.GUI
                 if (mskDateSendStart.Text != "    /  /")
                 strWhere = strWhere + " AND T1.dDateTimeSend >='" + mskDateSendStart.SelectedDateTime.ToShortDateString() + "' \n";
             if (mskDateSendEnd.Text != "    /  /")
-                strWhere = strWhere + " AND T1.dDateTimeSend <='" + mskDateSendEnd.SelectedDateTime.ToShortDateString() + "' \n";
+                strWhere = strWhere + " AND T1.dDateTimeSend <'" + mskDateSendEnd.SelectedDateTime.Date.AddDays(1).ToShortDateString() + "' \n";
             if (mskDateDedTImeStart.Text != "    /  /")
                 strWhere = strWhere + " AND T1.dDateTimeDedTime >='" + mskDateDedTImeStart.SelectedDateTime.ToShortDateString() + "' \n";
             if (mskDateDedTimeEnd.Text != "    /  /")
