@@ -41,6 +41,7 @@ namespace EvlaTra.Cls
                 // Fill adds one DataTable per result set the procedure returns, in the order it
                 // returns them.
                 daSelect.Fill(ds);
+                cn.close();
                 return ds;
             }
             catch (Exception ex)
@@ -82,6 +83,7 @@ namespace EvlaTra.Cls
             try
             {
                 daSelect.Fill(ds);
+                cn.close();
                 return ds;
             }
             catch (Exception ex)
@@ -114,6 +116,7 @@ namespace EvlaTra.Cls
             try
             {
                 daSelect.Fill(ds);
+                cn.close();
                 return ds;
             }
             catch (Exception ex)
@@ -146,6 +149,7 @@ namespace EvlaTra.Cls
             try
             {
                 daSelect.Fill(ds);
+                cn.close();
                 return ds;
             }
             catch (Exception ex)
