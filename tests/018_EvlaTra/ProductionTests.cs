@@ -84,6 +84,27 @@ public class ProductionTests : IDisposable
         Assert.EndsWith("@2=501, @3=1.000, @4=1.000", db.WaitForLine("INSERT [prd].[tblFormulaBody_Product]"));
     }
 
+    [Fact]
+    public void AStoredProductsCostShareHeldAsAWholeNumberIsSaved()
+    {
+        Guid stored = Guid.NewGuid();
+        rows.Put("tblFormulaBody_Product", new tblFormulaBody_Product { uId = stored, dcidKalaProduct = 502, dcPercentRawMaterial = 1m, dcPercentCost = 0m });
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.تولید_فرمول_جدید)(null, EventArgs.Empty);
+            var f = Assert.IsType<FrmFormula>(Assert.Single(main.MdiChildren));
+            // The share typed as 2 in a column that the raw-material query gives as "null as dcPercentCost" (an int).
+            const string kala = "uId:g uIdHeader:g dcidKala:i vcKalaName:s dcidUnit:i vcUnit:s dcValue:d dcPercentCost:i";
+            f._dtProduct = Table(kala, new object[] { stored, Guid.Empty, 502, "bread", 6, "pc", 1m, 2 });
+            f._dtRawMaterial = Table(kala, new object[] { Guid.Empty, Guid.Empty, 601, "flour", 7, "kg", 2.5m, DBNull.Value });
+            f._dtCost = Table("uId:g uIdHeader:g dcidCertain:i dcCodeCertain:l vcExplainCertain:s dcidTafsil:i dcCodeTafsil:l vcExplainTafsil:s vcExplain:s dcPrice:l");
+            Call(f, "InitGridColumns");
+            Get<TextBox>(f, "txtName").Text = "formula-018-share";
+            Click(f, "BtnSave_Click");
+        }
+        Assert.Contains("@0=2.000", db.WaitForLine("UPDATE [prd].[tblFormulaBody_Product]"));
+    }
+
     /// <summary>A product card, three warehouses and the account of the run's cost.</summary>
     void RunRows()
     {

@@ -261,7 +261,7 @@ namespace EvlaTra.Forms
                     "لازم به ذکر است محصول با ضریب مواد صفر در فرمول ثبت نخواهد شد " +
                     "\n آیا ادامه می دهید؟", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
                 {
-                    dtProduct.DefaultView.RowFilter = "dcValue > 0";
+                    dtProduct.DefaultView.RowFilter = "";
                     return;
                 }
 
@@ -281,7 +281,7 @@ namespace EvlaTra.Forms
                     "لازم به ذکر است مواد اولیه با مقدار صفر در فرمول ثبت نخواهد شد " +
                     "\n آیا ادامه می دهید؟", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
                 {
-                    dtRawMaterial.DefaultView.RowFilter = "";
+                    dtProduct.DefaultView.RowFilter = dtRawMaterial.DefaultView.RowFilter = "";
                     return;
                 }
 
@@ -310,7 +310,7 @@ namespace EvlaTra.Forms
                         "لازم به ذکر است هزینه با مبلغ صفر در فرمول ثبت نخواهد شد " +
                         "\n آیا ادامه می دهید؟", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != DialogResult.OK)
                     {
-                        dtRawMaterial.DefaultView.RowFilter = dtCost.DefaultView.RowFilter = "";
+                        dtProduct.DefaultView.RowFilter = dtRawMaterial.DefaultView.RowFilter = dtCost.DefaultView.RowFilter = "";
                         return;
                     }
                 }
@@ -321,7 +321,7 @@ namespace EvlaTra.Forms
             if (dtRawMaterial.DefaultView.ToTable().Rows.Count == 0)
             {
                 Message.ShowMessage("هیچ ماده اولیه انتخاب نشده", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                dtRawMaterial.DefaultView.RowFilter = dtCost.DefaultView.RowFilter = "";
+                dtProduct.DefaultView.RowFilter = dtRawMaterial.DefaultView.RowFilter = dtCost.DefaultView.RowFilter = "";
                 return;
             }
             if (Message.ShowMessage("فرمول ثبت شود؟", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
@@ -424,7 +424,7 @@ namespace EvlaTra.Forms
                             // A DBNull cell is not null, so the cast throws in that case and the
                             // catch stores 0. A product row that came from the raw-material side
                             // has no value here.
-                            item_Product.dcPercentCost = dr["dcPercentCost"] != null ? (decimal)dr["dcPercentCost"] : 0;
+                            item_Product.dcPercentCost = dr["dcPercentCost"] != null ? Convert.ToDecimal(dr["dcPercentCost"]) : 0;
                         }
                         catch
                         {
@@ -432,7 +432,7 @@ namespace EvlaTra.Forms
                         }
                         // Only new rows get a header link and a fresh key. Existing rows keep
                         // theirs.
-                        if (uId == Guid.Empty)
+                        if (item_Product.uId == Guid.Empty)
                         {
                             item_Product.uIdFormulaHeader = _Header.uId;
                             item_Product.uId = Guid.NewGuid();
@@ -465,8 +465,8 @@ namespace EvlaTra.Forms
                         item_RawMaterial.dcidKala = (int)dr["dcidKala"];
                         item_RawMaterial.dcidUnit = (int)dr["dcidUnit"];
                         item_RawMaterial.dcValue = (decimal)dr["dcValue"];
-                        // Same rule as for products: Guid.Empty means a row added in this session.
-                        if (Guid.Parse(dr["uId"].ToString()) == Guid.Empty)
+                        // Same rule as for products: a row with no stored match is added as new.
+                        if (item_RawMaterial.uId == Guid.Empty)
                         {
                             item_RawMaterial.dcidDomain = dcidDomainRaw;
                             item_RawMaterial.uIdHeader = _Header.uId;
