@@ -67,7 +67,7 @@ namespace EvlaTra.Forms
                 var sumPrice = Convert.ToInt64(_dtCost.Compute("sum(dcPrice)", ""));
                 // The certain code from the per-identity template (Shablon_2) takes precedence;
                 // the general template supplies it only when the former is null.
-                var dcCodeCertain = Shablon_2.dcCodeCertain != null ? Shablon_2.dcCodeCertain : Shablon.dcCodeCertain;
+                var dcCodeCertain = Shablon_2?.dcCodeCertain != null ? Shablon_2.dcCodeCertain : Shablon.dcCodeCertain;
                 var dcCodeTafzill1 = (Int64?)0;
                 // Each detail level follows the general template's mode: fixed takes the
                 // template's own detail code, per-identity takes Shablon_2's detail code, and any
@@ -78,7 +78,7 @@ namespace EvlaTra.Forms
                         dcCodeTafzill1 = Shablon.dcCodeTafzill_1;
                         break;
                     case (int)enuConstant.طبق_شناسنامه:
-                        dcCodeTafzill1 = Shablon_2.dcCodeTafzill;
+                        dcCodeTafzill1 = Shablon_2?.dcCodeTafzill;
                         break;
                     default:
                         break;
@@ -90,7 +90,7 @@ namespace EvlaTra.Forms
                         dcCodeTafzill2 = Shablon.dcCodeTafzill_2;
                         break;
                     case (int)enuConstant.طبق_شناسنامه:
-                        dcCodeTafzill2 = Shablon_2.dcCodeTafzill;
+                        dcCodeTafzill2 = Shablon_2?.dcCodeTafzill;
                         break;
                     default:
                         break;
@@ -102,7 +102,7 @@ namespace EvlaTra.Forms
                         dcCodeTafzill3 = Shablon.dcCodeTafzill_3;
                         break;
                     case (int)enuConstant.طبق_شناسنامه:
-                        dcCodeTafzill3 = Shablon_2.dcCodeTafzill;
+                        dcCodeTafzill3 = Shablon_2?.dcCodeTafzill;
                         break;
                     default:
                         break;
@@ -204,10 +204,11 @@ namespace EvlaTra.Forms
                 }
 
                 _dtRawMaterial.DefaultView.RowFilter = "";
-                // DeleteKala only marks rows, so the row collection can still be enumerated while
-                // it runs.
-                foreach (DataRow r in _dtRawMaterial.Rows)
+                // A snapshot of the rows is enumerated, and rows already removed by DeleteKala
+                // are skipped.
+                foreach (DataRow r in _dtRawMaterial.Select())
                 {
+                    if (r.RowState == DataRowState.Deleted || r.RowState == DataRowState.Detached) continue;
                     var dcidproduct = int.Parse(r["dcidKalaProduct"].ToString());
                     dtGrid.DefaultView.RowFilter = "dcidKala=" + dcidproduct;
                     if (dtGrid.DefaultView.Count == 0)
