@@ -96,13 +96,13 @@ namespace EvlaTra.Forms
  WHERE ioh.dcid = @dcidInoutHeader
 ";
 
-                // Any failure in the batch is swallowed here, so the caller cannot tell whether
+                // Any failure in the batch is passed on to the caller, so it can tell whether
                 // the receipt was priced.
                 new Create_Properties.IDU().Doing(maghadir);
             }
             catch
             {
-
+                throw;
             }
         }
 
@@ -425,7 +425,7 @@ namespace EvlaTra.Forms
                     }
                     catch (Exception)
                     {
-
+                        return;
                     }
                 }
                 // The waste document gets the same manual pricing and check. It is checked after
@@ -446,14 +446,22 @@ namespace EvlaTra.Forms
                     }
                     catch (Exception)
                     {
-
+                        return;
                     }
                 }
                 // The product receipt is priced from the inputs priced above, so it has to come
                 // after them.
                 if (lbProduct_1.Visible)
                 {
-                    RialyResidAzTolid(header.uId);
+                    try
+                    {
+                        RialyResidAzTolid(header.uId);
+                    }
+                    catch (Exception ex)
+                    {
+                        ZARA.Message.ShowMessage(ex.Message);
+                        return;
+                    }
                 }
 
                 // The production header is marked priced only after all visible linked documents

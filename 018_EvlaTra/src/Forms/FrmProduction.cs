@@ -658,7 +658,19 @@ namespace EvlaTra.Forms
 
                         // The product receipt is priced only after the issue and waste documents
                         // have prices.
-                        RialyResidAzTolid(productionHeader.uId);
+                        try
+                        {
+                            RialyResidAzTolid(productionHeader.uId);
+                        }
+                        catch (Exception ex)
+                        {
+                            // As when pricing is blocked above: the run drops back to تجمیع and is saved there.
+                            productionHeader.dcidDomain = (int)SelnoLix.Cls.ClsSyConstants.enuSave.تجمیع;
+                            Message.ShowMessage(ex.Message, "عدم امکان ریالی کردن", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            g.SaveChanges();
+                            LoadData();
+                            return;
+                        }
                     }
 
                     #endregion چک ریالی بودن
