@@ -104,7 +104,7 @@ WHERE   ISNULL(tc.bDel, 0) = 0
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 vcNumber = dt.Rows[0]["vcNumber"].ToString();
                 vcLine = dt.Rows[0]["vcLine"].ToString();
                 bDel = Convert.ToBoolean(dt.Rows[0]["bDel"].ToString());

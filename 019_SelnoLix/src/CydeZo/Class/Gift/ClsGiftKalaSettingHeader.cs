@@ -132,7 +132,7 @@ FROM   dbo.tblGiftKalaSettingHeader";
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 vcName = dt.Rows[0]["vcName"].ToString();
                 dStartDate = dt.Rows[0]["dStartDate"].ToString() != "" ? Convert.ToDateTime(dt.Rows[0]["dStartDate"].ToString()) : _dStartDate;
                 dEndDate = dt.Rows[0]["dEndDate"].ToString() != "" ? Convert.ToDateTime(dt.Rows[0]["dEndDate"].ToString()) : _dEndDate;

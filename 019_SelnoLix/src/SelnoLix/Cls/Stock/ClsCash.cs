@@ -82,8 +82,7 @@ namespace SelnoLix.Cls.Stock
             return dt;
         }
         /// <summary>
-        /// Only the local parameter dcid is reassigned here. The dcid property keeps whatever value
-        /// it had before.
+        /// The dcid read from the row is stored in the property, not in the parameter.
         /// </summary>
         public void Fill(int dcid)
         {
@@ -100,7 +99,7 @@ namespace SelnoLix.Cls.Stock
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 vcName = dt.Rows[0]["vcName"].ToString();
                 dcidStation = int.Parse(dt.Rows[0]["dcidStation"].ToString());
                 bEnable = Convert.ToBoolean(dt.Rows[0]["bEnable"].ToString());
