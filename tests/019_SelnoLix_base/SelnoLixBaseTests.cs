@@ -145,6 +145,29 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
+    public void TierLadder_IsKeptWhenATierAmountIsLeftEmpty()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            Form frm = OpenFromCatalogue(main, ClsForm_MenuMaker.enuForms.تعریف_پلکان_باشگاه_مشتریان);
+            var groups = new DataTable();
+            groups.Columns.Add("dcid", typeof(int));
+            groups.Columns.Add("vcName");
+            groups.Rows.Add(7, "gold");
+            var group = Field<ComboBox>(frm, "cboGroup");
+            group.DataSource = groups;
+            group.ValueMember = "dcid";
+            Field<ZARA.Controls.TextBoxMoney>(frm, "txt53").Value = "";
+            int mark = sql.Lines.Length;
+
+            Click(frm, "btnSave_Click");
+
+            Assert.Equal("مبلغ پلکان شماره نا معتبر است.", shown.Last());
+            Assert.Null(sql.WaitForLine("DELETE FROM tblTashilat", 500, mark));
+        }
+    }
+
+    [Fact]
     public void Organ_IsStored()
     {
         Type organ = typeof(ClsSyConstants).Assembly.GetType("SelnoLix.Cls.BONS.ClsOrgan");

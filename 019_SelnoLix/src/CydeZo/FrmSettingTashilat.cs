@@ -151,6 +151,18 @@ namespace CydeZo
             }
             if (cboGroup.SelectedValue == null) { ZARA.Message.ShowMessage("ابتدا گروه ها را ثبت نمایید"); return; }
 
+            try
+            {
+                foreach (string v in new string[] { txt11.Value, txt12.Value, txt21.Value, txt22.Value, txt31.Value, txt32.Value, txt41.Value, txt42.Value, txt51.Value, txt52.Value }) Int64.Parse(v);
+                foreach (string v in new string[] { txt13.Value, txt23.Value, txt33.Value, txt43.Value, txt53.Value }) int.Parse(v);
+                foreach (string v in new string[] { num1.Text, num2.Text, num3.Text, num4.Text, num5.Text }) decimal.Parse(v);
+            }
+            catch (Exception)
+            {
+                ZARA.Message.ShowMessage("مبلغ پلکان شماره نا معتبر است.", "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                return;
+            }
+
             // Removes the group's existing tier rows for this domain type before the five rows are
             // written again. Each save therefore replaces the whole ladder rather than merging
             // with it.
