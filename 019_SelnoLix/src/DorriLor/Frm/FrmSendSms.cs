@@ -32,7 +32,7 @@ namespace DorriLor.Frm
         bool bStop;
         /// <summary>
         /// These text fields gather one number per line for the tooltips and the copy-to-clipboard
-        /// links. AnalizeNumber appends to them and never resets them.
+        /// links. AnalizeNumber clears them and fills them again on each run.
         /// </summary>
         string vcNumberFaild = "";
         string vcHamrahAvalNumber = "";
@@ -127,14 +127,16 @@ namespace DorriLor.Frm
         }
 
         /// <summary>
-        /// Runs on a worker thread but clears and refills lsPhones directly. This relies on the
-        /// cross-thread check being turned off.
+        /// Runs on a worker thread and hands the clear and refill of lsPhones to the UI thread.
         /// </summary>
         private void bgw_DoWork(object sender, DoWorkEventArgs e)
         {
-            lsPhones.Items.Clear();
             string[] newPhone = (string[])e.Argument;
-            lsPhones.Items.AddRange(newPhone);
+            Invoke((MethodInvoker)delegate
+            {
+                lsPhones.Items.Clear();
+                lsPhones.Items.AddRange(newPhone);
+            });
         }
 
         /// <summary>
@@ -226,6 +228,7 @@ namespace DorriLor.Frm
         {
             btnSendSms.Enabled = false;
             SendSMS(ClsSyConstants.enuSMS.پنل);
+            btnSendSms.Enabled = true;
         }
 
         /// <summary>
@@ -447,11 +450,18 @@ namespace DorriLor.Frm
             if (!NowSend)
             {
                 // The time text follows the "00:00" mask, so "10:30" gives hour 10 from characters
-                // 0–1 and minute 30 from characters 3–4. Text shorter than the mask makes
-                // Substring throw.
+                // 0–1 and minute 30 from characters 3–4. Text shorter than the mask is refused.
+                int nHour, nMinute;
+                if (vcTime.Length < 5 || !Int32.TryParse(vcTime.Substring(0, 2), out nHour) ||
+                    !Int32.TryParse(vcTime.Substring(3, 2), out nMinute))
+                {
+                    ZARA.Message.ShowMessage("لطفا ساعت ارسال را کامل وارد نمایید");
+                    mskTimeSend.Focus();
+                    return;
+                }
                 vcSendDate = new DateTime(mskDateSend.SelectedDateTime.Year,
                     mskDateSend.SelectedDateTime.Month, mskDateSend.SelectedDateTime.Day,
-                    Int32.Parse(vcTime.Substring(0, 2)), Int32.Parse(vcTime.Substring(3, 2)), 0);
+                    nHour, nMinute, 0);
             }
             else
             {
@@ -483,6 +493,7 @@ namespace DorriLor.Frm
         /// </summary>
         private string AnalizeNumber()
         {
+            vcNumberFaild = vcHamrahAvalNumber = vcIrancellNumber = vcRightelNumber = vcOtherNumber = "";
 
             int hamrahAval = 0, iranCell = 0, rightel = 0, otherNumber = 0, incorectNumber = 0;
             string deletedItemIndex = "";
@@ -677,12 +688,16 @@ namespace DorriLor.Frm
         {
             // The stored lists use "\n" between numbers. Converting to "\r\n" gives one number per
             // line when pasted in Windows.
+            if (vcNumberFaild == "")
+                return;
             Clipboard.SetText(vcNumberFaild.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های نادرست در کلیبورد سیستم کپی شد", 5);
         }
 
         private void lbl_Hamrah_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (vcHamrahAvalNumber == "")
+                return;
             Clipboard.SetText(vcHamrahAvalNumber.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های همراه اول در کلیبورد سیستم کپی شد", 5);
 
@@ -690,6 +705,8 @@ namespace DorriLor.Frm
 
         private void lblIranCell_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (vcIrancellNumber == "")
+                return;
             Clipboard.SetText(vcIrancellNumber.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های ایرانسل در کلیبورد سیستم کپی شد", 5);
 
@@ -697,12 +714,16 @@ namespace DorriLor.Frm
 
         private void lblRightel_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (vcRightelNumber == "")
+                return;
             Clipboard.SetText(vcRightelNumber.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های رایتل در کلیبورد سیستم کپی شد", 5);
         }
 
         private void lbl_otherNumber_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (vcOtherNumber == "")
+                return;
             Clipboard.SetText(vcOtherNumber.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("سایر شماره ها در کلیبورد سیستم کپی شد", 5);
         }
@@ -719,6 +740,8 @@ namespace DorriLor.Frm
             {
                 vcSent += lsSent.Items[i].ToString() + "\n";
             }
+            if (vcSent == "")
+                return;
             Clipboard.SetText(vcSent.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های ارسال شده در کلیبورد سیستم کپی شد", 5);
 
@@ -731,6 +754,8 @@ namespace DorriLor.Frm
             {
                 vcNotSend += lsNotSend.Items[i].ToString() + "\n";
             }
+            if (vcNotSend == "")
+                return;
             Clipboard.SetText(vcNotSend.Replace("\n", "\r\n"));
             Popup.PopupManager.ShowPopup("شماره های ارسال نشده در کلیبورد سیستم کپی شد", 5);
         }
