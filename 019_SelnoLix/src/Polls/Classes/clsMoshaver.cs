@@ -19,7 +19,7 @@ namespace Polls.Classes
         }
         public String vcName
         {
-            get { return _vcName.Replace("'", "''"); }
+            get { return _vcName; }
             set { _vcName = value; }
         }
         public bool bDel
@@ -29,7 +29,7 @@ namespace Polls.Classes
         }
         public String vcMobile
         {
-            get { return _vcMobile.Replace("'", "''"); }
+            get { return _vcMobile; }
             set { _vcMobile = value; }
         }
         
