@@ -73,7 +73,7 @@ namespace SelvaTec.Classes
                 "[vcExplain]='" + safeExplain + "'" +
                 ",[dcidDomain]='" + this._dcidDomain + "'" +
                 ",[bActive]='" + this._bActive + "'" +
-                ",[dLastDateModify]='" + this._dLastDateModify + "'" +
+                ",[dLastDateModify]='" + this._dLastDateModify?.ToString("s") + "'" +
                 ",[dcidUser]='" + this._dcidUser + "' " +
             "WHERE dcid=" + this._dcid;
 

@@ -51,16 +51,20 @@ namespace Polls.Classes
             // updates the row with that dcid.
             if (this.dcid == -1)
             {
-                // Values are concatenated into the SQL text, so dDate is written in the current
-                // culture's DateTime string format, and a null dDate becomes an empty string
-                // literal.
-                sqlstr = "Insert Into" + "[tblPolls]" + " ([dcidAnswer],[dDate],[dcidMoshaver])" + " Values('" + this._dcidAnswer + "','" + this._dDate + "','" + this._dcidMoshaver + "')";
+                // Values are concatenated into the SQL text, so dDate is written as an invariant
+                // ISO 8601 literal, and a null dDate becomes NULL.
+                sqlstr = "Insert Into" + "[tblPolls]" + " ([dcidAnswer],[dDate],[dcidMoshaver])" + " Values('" + this._dcidAnswer + "'," + SqlDate(this._dDate) + ",'" + this._dcidMoshaver + "')";
             }
             else
             {
-                sqlstr = "UPDATE [tblPolls]" + " SET " + "[dcidAnswer]='" + this._dcidAnswer + "'" + ",[dDate]='" + this._dDate + "'" + ",[dcidMoshaver]='" + this._dcidMoshaver + "'" + " WHERE dcid=" + this._dcid;
+                sqlstr = "UPDATE [tblPolls]" + " SET " + "[dcidAnswer]='" + this._dcidAnswer + "'" + ",[dDate]=" + SqlDate(this._dDate) + ",[dcidMoshaver]='" + this._dcidMoshaver + "'" + " WHERE dcid=" + this._dcid;
             }
             return this.obji.Doing(sqlstr, SelnoLix.Cls.ClsSyConstants.vcServerName_Database);
+        }
+
+        private static string SqlDate(DateTime? d)
+        {
+            return d.HasValue ? "'" + d.Value.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture) + "'" : "NULL";
         }
 
         public DataTable Select_All(string vcCondition = "")
