@@ -40,6 +40,7 @@ namespace SelnoLix.AllUserControls
         DataTable dt;
         private BraroRio.Controls.Buttton_SmallA btn_Add;
         private bool bShowAddButton;
+        private bool bSettingCheckFromCode;
         /// <summary>
         /// With this constructor cboCondition has no selection, so GetResult produces a LEFT JOIN.
         /// CellValueChanged is not hooked either, so Event_ChangeChecked fires only from
@@ -222,8 +223,8 @@ namespace SelnoLix.AllUserControls
         private void Gv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // Fires only for edits in the bCheck column while a row is selected.
-            if (Event_ChangeChecked != null && dgrMaster.SelectedRows != null && dgrMaster.SelectedRows.Count > 0 && dgrMaster.CurrentCell != null && dgrMaster.CurrentCell.OwningColumn.Name == "bCheck")
-                Event_ChangeChecked(dgrMaster.CurrentRow, new EventArgs());
+            if (Event_ChangeChecked != null && !bSettingCheckFromCode && dgrMaster.SelectedRows != null && dgrMaster.SelectedRows.Count > 0 && e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgrMaster.Gv.Columns[e.ColumnIndex].Name == "bCheck")
+                Event_ChangeChecked(dgrMaster.Gv.Rows[e.RowIndex], new EventArgs());
         }
 
         /// <summary>
@@ -236,7 +237,15 @@ namespace SelnoLix.AllUserControls
             {
                 if ((int)dgrMaster.Rows[i].Cells["dcid"].Value == dcidProp)
                 {
-                    dgrMaster.Rows[i].Cells["bCheck"].Value = Check;
+                    bSettingCheckFromCode = true;
+                    try
+                    {
+                        dgrMaster.Rows[i].Cells["bCheck"].Value = Check;
+                    }
+                    finally
+                    {
+                        bSettingCheckFromCode = false;
+                    }
                     if (Event_ChangeChecked != null)
                         Event_ChangeChecked(dgrMaster.Rows[i], new EventArgs());
                     return true;
