@@ -178,7 +178,7 @@ namespace SelnoLix.Cls.BONS
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 vcName = dt.Rows[0]["vcName"].ToString();
                 vcPhone = dt.Rows[0]["vcPhone"].ToString();
                 vcFax = dt.Rows[0]["vcFax"].ToString();
@@ -191,11 +191,9 @@ namespace SelnoLix.Cls.BONS
                 {
                     System.Drawing.Image img = null;
                     byte[] barrImg = (byte[])dt.Rows[0]["imImage"];
-                    using (System.IO.MemoryStream mStream = new System.IO.MemoryStream(barrImg, 0, barrImg.Length))
-                    {
-                        mStream.Write(barrImg, 0, barrImg.Length);
-                        img = System.Drawing.Image.FromStream(mStream, true);
-                    }
+                    System.IO.MemoryStream mStream = new System.IO.MemoryStream(barrImg, 0, barrImg.Length);
+                    mStream.Write(barrImg, 0, barrImg.Length);
+                    img = System.Drawing.Image.FromStream(mStream, true);
                     imImage = img;
                 }
                 catch
