@@ -124,7 +124,7 @@ WHERE  ISNULL(
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 dcidKala = int.Parse(dt.Rows[0]["dcidKala"].ToString());
                 vcBarcode = dt.Rows[0]["vcBarcode"].ToString();
                 dDate = dt.Rows[0]["dDate"].ToString() != "" ? Convert.ToDateTime(dt.Rows[0]["dDate"].ToString()) : _dDate;
