@@ -265,11 +265,9 @@ namespace SelnoLix.Cls.ClsSetting
                     {
                         Image imImage = null;
                         byte[] im = (byte[])dt.Rows[0]["imImage"];
-                        using (MemoryStream ms = new MemoryStream(im, 0, im.Length))
-                        {
-                            ms.Write(im, 0, im.Length);
-                            imImage = Image.FromStream(ms, true);
-                        }
+                        MemoryStream ms = new MemoryStream(im, 0, im.Length);
+                        ms.Write(im, 0, im.Length);
+                        imImage = Image.FromStream(ms, true);
 
                         this.imImage = imImage;
 
