@@ -1810,7 +1810,7 @@ namespace SelnoLix.Cls.ClsSetting
             {
                 dcidDomainForm = enuForms.کارتابل_اداری.GetHashCode(),
                 strName = "کارتابل اداری".Replace('_',' '),
-                strText = "حقوق_دستمزد_گزارش_کسور".Replace('_',' '),
+                strText = "کارتابل اداری".Replace('_',' '),
                 EventOpenForm = E.FillEvents(null, enuForms.کارتابل_اداری)
             });
 
