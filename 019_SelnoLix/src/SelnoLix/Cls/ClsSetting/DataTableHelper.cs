@@ -41,6 +41,9 @@ namespace SelnoLix.Cls.ClsSetting
 
             dtblResult.Columns.AddRange(cols.ToArray());
 
+            DataColumn[] rightCols = dtblRight.Columns.Cast<DataColumn>()
+                .Where(dc => !dtblLeft.Columns.Contains(dc.ColumnName)).ToArray();
+
             //if dtblLeft doesn't have col or dtblRight doesn't have either original or temp col then just add one col
             if (!dtblLeft.Columns.Contains(colToJoinOn) || !dtblRight.Columns.Contains(colToJoinOn) && !dtblRight.Columns.Contains(strTempColName))
             {
@@ -62,7 +65,7 @@ namespace SelnoLix.Cls.ClsSetting
                        join rowRight in dtblRight.AsEnumerable()
                        on rowLeft[colToJoinOn] equals rowRight[strTempColName]
                        select rowLeft.ItemArray
-                        .Concat(rowRight.ItemArray).ToArray();
+                        .Concat(rightCols.Select(c => rowRight[c])).ToArray();
 
                     foreach (object[] values in rows)
                     {
@@ -80,7 +83,7 @@ namespace SelnoLix.Cls.ClsSetting
                        into subRights
                        from subRight in subRights.DefaultIfEmpty()
                        select rowLeft.ItemArray
-                       .Concat((subRight == null) ? dtblRight.NewRow().ItemArray : subRight.ItemArray).ToArray();
+                       .Concat(rightCols.Select(c => ((subRight == null) ? dtblRight.NewRow() : subRight)[c])).ToArray();
 
                     foreach (object[] values in leftJoinRows)
                     {
