@@ -72,8 +72,7 @@ namespace SelnoLix.Cls.Stock
             return dt;
         }
         /// <summary>
-        /// Assigning to dcid changes the parameter, not the property, so the property's dcid is
-        /// never set here.
+        /// The dcid read from the row is stored in the property, not in the parameter.
         /// </summary>
         public void Fill(int dcid)
         {
@@ -90,7 +89,7 @@ namespace SelnoLix.Cls.Stock
             }
             if (dt != null && dt.Rows.Count != 0)
             {
-                dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
+                this.dcid = int.Parse(dt.Rows[0]["dcid"].ToString());
                 vcName = dt.Rows[0]["vcName"].ToString();
                 bDel = Convert.ToBoolean(dt.Rows[0]["bDel"].ToString());
 
