@@ -326,10 +326,10 @@ FROM   mkii.RequestScale            AS rs
         }
         public DataTable InVoiceList(DateTime dStartdate, DateTime dEndDate)
         {
-            // The dates are sent in the current culture's DateTime.ToString() format, so SQL
-            // Server must be able to parse that format. BETWEEN includes both ends.
-            string vcSql = @"DECLARE @dStartDate DATETIME = '"+ dStartdate.ToString() + @"' 
-DECLARE @dEndDate DATETIME = '"+ dEndDate.ToString() +@"' 
+            // The dates are sent in the ISO 8601 format with the invariant culture, which SQL
+            // Server parses the same under any language setting. BETWEEN includes both ends.
+            string vcSql = @"DECLARE @dStartDate DATETIME = '"+ dStartdate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture) + @"' 
+DECLARE @dEndDate DATETIME = '"+ dEndDate.ToString("yyyy-MM-dd'T'HH:mm:ss.fff", CultureInfo.InvariantCulture) +@"' 
 SELECT ih.Id, 
        ih.IP, 
        ih.UserName, 
