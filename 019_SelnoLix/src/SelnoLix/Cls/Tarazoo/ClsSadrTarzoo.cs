@@ -145,15 +145,15 @@ END";
         {
             Create_Properties.select _objs = new select();
             string vcSql = @"DECLARE @vcBarCode NVARCHAR(100) = '" + EscapeSql(vcBarCode) + @"' 
-SELECT Distinct si.IndexBarcode       AS dcidKala, 
+SELECT si.IndexBarcode       AS dcidKala, 
        CASE  
             WHEN [Weight] > 0 THEN [Weight] 
             ELSE [QTY] 
        END                   AS dcNum, 
        [Uprice]              AS dcPrice 
 FROM  [dbo].[SADR_Detail] t 
-       INNER JOIN SADR_Item  AS si 
-            ON  si.PluNo = t.PluNo 
+       CROSS APPLY (SELECT TOP 1 i.IndexBarcode FROM SADR_Item AS i 
+            WHERE  i.PluNo = t.PluNo) AS si 
 WHERE  TotalBarcode = @vcBarCode ";
             return _objs.selected_DataTable(vcSql, vcKeyDb);
         }
@@ -166,7 +166,7 @@ WHERE  TotalBarcode = @vcBarCode ";
             public static void Save_Loaded(int dcidSaleHeader ,string vcFactorNumBer)
         {
             string vcSql = @"DECLARE @dcid INT = "+ dcidSaleHeader.ToString() + @" 
-DECLARE @dcNumfactor NVARCHAR(50) = '"+ EscapeSql(vcFactorNumBer)+  @"'  
+DECLARE @dcNumfactor NVARCHAR(MAX) = '"+ EscapeSql(vcFactorNumBer)+  @"'  
 INSERT INTO tblSale_FactorTarazoo 
   ( 
     dcidFactor, 
@@ -182,10 +182,14 @@ dbo.fn_ConvertVarcharTOTable_IndexChar(@dcNumfactor,',') t WHERE t.[Value]<>'0'"
                 _objIU.Doing(vcSql);
                 if (ClsSyConstants.SelectedScale == ClsSyConstants.enuScale.Radin)
                 {
-                    vcSql = @"DECLARE @vcBarcode NVARCHAR(25)='"+ EscapeSql(vcFactorNumBer) +@"' 
+                    foreach (string vcPart in (vcFactorNumBer ?? "").Split(','))
+                    {
+                        if (vcPart.Trim() == "0" || vcPart.Trim() == "") continue;
+                        vcSql = @"DECLARE @vcBarcode NVARCHAR(MAX)='"+ EscapeSql(vcPart.Trim()) +@"' 
 UPDATE ih SET  ih.New=0  FROM mkii.InvoiceHeader AS ih  
 WHERE SUBSTRING(@vcBarcode,1,7)=ih.InvoiceSerialNo";
-                    _objIU.Doing(vcSql , ClsSyConstants.vcRadinConnection);
+                        _objIU.Doing(vcSql , ClsSyConstants.vcRadinConnection);
+                    }
                 }
                 
             }
