@@ -66,7 +66,8 @@ namespace SelnoLix.Frm.CRM.Report
             }
 
             // The customer column takes the width left over by the fixed-width columns.
-            dgrMaster.Gv.Columns["vcName"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            if (dt != null)
+                dgrMaster.Gv.Columns["vcName"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
         }
 
         private void dgrMaster_Print(object sender, EventArgs e)
