@@ -170,6 +170,21 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void TheAddButtonStoresTheBarcodeTypedAfterARefusedEnter()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.افزودن_لیست_کدهای__خارجی);
+        Get<TextBox>(f, "txt_kalaCode").Text = "x";
+        Get<TextBox>(f, "txt_Barcode").Text = "B-1";
+        Call(f, "txt_Barcode_KeyPress", null, new KeyPressEventArgs((char)13));
+        Assert.Equal("کاربر گرامی کد کالای وارد شده نامعتبر است", messages.Last());
+        Get<TextBox>(f, "txt_kalaCode").Text = "12";
+        Get<TextBox>(f, "txt_Barcode").Text = "B-2";
+        int from = db.Lines.Length;
+        Call(f, "btnAdd_Click", Field(f, "btnAdd"), EventArgs.Empty);
+        Assert.NotNull(db.WaitForLine("@dcOldKala=N'B-2', @dcNewkala=12", 5000, from));
+    }
+
+    [Fact]
     public void TheSettingsScreenListsTheExchangedTablesAndKeepsTheClubOptions()
     {
         Form f = Open(ClsForm_MenuMaker.enuForms.تنظیمات);

@@ -179,10 +179,10 @@ namespace SelnoLix.Frm
             {
                 int.TryParse(txt_kalaCode.Text, out dcidKalaSelected);
             }
-            // An empty vcBarcodeSelected means the barcode came from the Add button rather than
-            // the barcode Enter handler. In that case it is read and range-checked here the same
-            // way.
-            if (vcBarcodeSelected == "")
+            // A non-null sender or an empty vcBarcodeSelected means the barcode came from the Add
+            // button rather than the barcode Enter handler. In that case it is read and
+            // range-checked here the same way.
+            if (sender != null || vcBarcodeSelected == "")
             {
                 int dcbarcode = 0;
                 if (!txt_Barcode.Text.Replace("/", "").StartsWith("0") && txt_Barcode.Text.Replace("/", "").Length == 7)
