@@ -200,11 +200,14 @@ namespace SelnoLix.Frm
         {
             if (Grid.SelectedRows.Count > 0)
             {
-                // Runs on Enter too, since CellDoubleClickWithEnter is set. It copies the name,
-                // code and id into the owning properties control.
+                // Runs on Enter too, since CellDoubleClickWithEnter is set. It copies the name
+                // into the field, and the code and id into the owning properties control if any.
                 _Sender.Text = Grid.SelectedRows[0].Cells["vcName"].Value.ToString();
-                (_Sender.Parent as FentenorKalaProperties).vcCode = Grid.SelectedRows[0].Cells["vcCode"].Value.ToString();
-                (_Sender.Parent as FentenorKalaProperties).dcidSelectedId = (int)Grid.SelectedRows[0].Cells["dcid"].Value;
+                if (_Sender.Parent is FentenorKalaProperties)
+                {
+                    (_Sender.Parent as FentenorKalaProperties).vcCode = Grid.SelectedRows[0].Cells["vcCode"].Value.ToString();
+                    (_Sender.Parent as FentenorKalaProperties).dcidSelectedId = (int)Grid.SelectedRows[0].Cells["dcid"].Value;
+                }
                 DialogResult = DialogResult.OK;
                 Hide();
                 _Sender.Focus();
