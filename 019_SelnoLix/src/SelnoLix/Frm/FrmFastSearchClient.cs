@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 using SelnoLix.Cls;
 using BraroRio.SelvivikGrid;
@@ -115,10 +116,6 @@ namespace SelnoLix.Frm
                 _Sender.Focus();
                 // Enter is sent so the host field or cell continues as if the user confirmed it.
                 SendKeys.Send("{Enter}");
-                DialogResult = DialogResult.OK;
-                Hide();
-                _Sender.Focus();
-                SendKeys.Send("{Enter}");
             }
             else
             {
@@ -133,10 +130,10 @@ namespace SelnoLix.Frm
             Grid.txtSearch.Text = "";
             try
             {
-                // Before the first load `date` is still default (year 1), so everything changed
-                // since 1990 is fetched. Later calls use the time of the previous refresh, so only
-                // rows changed since then come back and are merged.
-                var beginDate = date.Year != 1 ? date.ToString() : "1990-01-01";
+                // Before the first load, or after the filter flags change, `date` is default (year 1),
+                // so everything changed since 1990 is fetched. Later calls use the time of the previous
+                // refresh, so only rows changed since then come back and are merged.
+                var beginDate = date.Year != 1 ? date.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture) : "1990-01-01";
                 string where = "";
                 string grouWhere = "";
                 string providerWhere = " AND  p.bActive = 1 ";
@@ -299,6 +296,9 @@ WHERE rcp.dcid IS NULL AND p.dlastDate > '" + beginDate + "'" + providerWhere;
         public void SelectCodeType(Control Sender, char eKeychar,bool _bShowOnlyVisitor=false, bool _bShowOnlyWIthTafsil=false,bool _bDeleted=false, bool _bShowClientAndProvider = false)
         {
             dcidSelected = -1;
+            if (bShowOnlyVisitor != _bShowOnlyVisitor || bShowOnlyWIthTafsil != _bShowOnlyWIthTafsil
+                || bDeleted != _bDeleted || bShowClientAndProvider != _bShowClientAndProvider)
+                date = default(DateTime);
             bShowOnlyVisitor = _bShowOnlyVisitor;
             bShowOnlyWIthTafsil = _bShowOnlyWIthTafsil;
             bDeleted = _bDeleted;
