@@ -271,6 +271,18 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void ShopTransfersArePricedInAGroupByTheSecondKind()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.ریالی_کردن_گروهی);
+        Get<ComboBox>(f, "cbo_Amaliat").DataSource = Table("dcid,vcName", (int)ClsSyConstants.enuIN_Out.نقل_انتقال_فروشگاهی, "نقل و انتقال فروشگاهی");
+        Get<ComboBox>(f, "cboKind").SelectedIndex = 1;
+        int from = db.Lines.Length;
+        Click(f, "btnOk_Click");
+        Assert.NotNull(db.WaitForLine("where dcDomainType=" + (int)ClsSyConstants.enuIN_Out.نقل_انتقال_فروشگاهی + " and cast(dDateFactor AS DATE) between", 5000, from));
+        Assert.DoesNotContain("امکان ثبت معکوس وجود ندارد", messages);
+    }
+
+    [Fact]
     public void TheChangedPricesOfAGoodsGroupAreSetInTheChosenList()
     {
         Form lists = Open(ClsForm_MenuMaker.enuForms.قیمت_گذاری_کالاها);

@@ -153,7 +153,7 @@ namespace SelnoLix.Frm
                     else
                     {
                         SelnoLix.Cls.ClsSyConstants.enuIN_Out enuAmaliat = (SelnoLix.Cls.ClsSyConstants.enuIN_Out)(int.Parse(cbo_Amaliat.SelectedValue.ToString()));
-                        if (dcidDomain != 1 && enuAmaliat == SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله_به_فروشگاه || enuAmaliat == SelnoLix.Cls.ClsSyConstants.enuIN_Out.نقل_انتقال_فروشگاهی)
+                        if (dcidDomain != 1 && (enuAmaliat == SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله_به_فروشگاه || enuAmaliat == SelnoLix.Cls.ClsSyConstants.enuIN_Out.نقل_انتقال_فروشگاهی))
                         {
                             ZARA.Message.ShowMessage("امکان ثبت معکوس وجود ندارد", "عدم امکان عملیات", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             return;
