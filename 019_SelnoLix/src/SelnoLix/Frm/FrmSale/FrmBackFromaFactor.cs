@@ -189,8 +189,8 @@ public class FrmBackFromaFactor : ZARAForm
 
     /// <summary>
     /// Selecting a master row sets the system id before the invoice number, because the number's
-    /// change handler reads dcidSys. When the same number is chosen again, ValueChanged does not
-    /// fire and the lines are not reloaded.
+    /// change handler reads dcidSys. When the same number is chosen again from the same system,
+    /// ValueChanged does not fire and the lines are not reloaded.
     /// </summary>
     private void dgrMaster_RowEnter(object sender, EventArgs e)
     {
@@ -198,8 +198,15 @@ public class FrmBackFromaFactor : ZARAForm
         {
             if (dgrMaster.SelectedRows != null && dgrMaster.SelectedRows.Count > 0)
             {
-                dcidSys = int.Parse(dgrMaster.SelectedRows[0].Cells["dcidSys"].Value.ToString());
+                int num = int.Parse(dgrMaster.SelectedRows[0].Cells["dcidSys"].Value.ToString());
+                bool flag = num != dcidSys;
+                dcidSys = num;
+                decimal value = txt_Factor.Value;
                 txt_Factor.Value = int.Parse(dgrMaster.SelectedRows[0].Cells["dcNumFactor"].Value.ToString());
+                if (flag && txt_Factor.Value == value)
+                {
+                    numFactorNumber_ValueChanged(txt_Factor, EventArgs.Empty);
+                }
             }
         }
         catch
@@ -278,7 +285,7 @@ public class FrmBackFromaFactor : ZARAForm
         // that cap is below the invoice quantity. Example: invoice 10, entry 6, cap 4 gives a
         // warning and the cell becomes 4, even though 6 was within the invoice.
         num = CheckCountForBack();
-        if (num < (decimal)dgrBodys.SelectedRows[0].Cells["dcNum"].Value)
+        if (num < (decimal)dgrBodys.SelectedRows[0].Cells["dcNum"].Value && (decimal)dgrBodys.SelectedRows[0].Cells["dcNumBack"].Value > num)
         {
             ZARA.Message.ShowMessage(" حداکثر تعداد برگشتی (" + num + ") میباشد.", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             if (num < 0m)
