@@ -57,6 +57,7 @@ namespace SelnoLix.Frm.FrmSale
         /// </summary>
         private void btnSave_Click(object sender, EventArgs e)
         {
+            int? otherDefault = null;
             if (this.chk_bDefault.Checked)
             {
                 // The current list is left out of the query, so saving a list that already holds
@@ -67,12 +68,9 @@ namespace SelnoLix.Frm.FrmSale
                 {
                     if (ZARA.Message.ShowMessage(((table.Rows[0]["vcName"].ToString() + " به عنوان قیمت گذاری پیش فرض در نظر گرفته شده است.") + "آیا می خواهید این مورد،به عنوان  قیمت گذاری پیش فرض ثبت شود؟"), "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        this.cls.Fill(int.Parse(table.Rows[0]["dcid"].ToString()));
-                        this.cls.bDefault = false;
-                        this.cls.dcid = int.Parse(table.Rows[0]["dcid"].ToString());
-                        // The other list's cleared flag is written at once, before this list is
-                        // saved.
-                        this.cls.Write();
+                        // The other list's cleared flag is written only after both prompts are
+                        // answered, just before this list is saved.
+                        otherDefault = int.Parse(table.Rows[0]["dcid"].ToString());
                     }
                     else
                     {
@@ -97,11 +95,18 @@ namespace SelnoLix.Frm.FrmSale
                     }
                     else
                     {
-                        // Answering No stops the save here. A default flag already cleared on
-                        // another list above stays cleared.
+                        // Answering No stops the save here. No default flag has been cleared on
+                        // another list yet.
                         return;
                     }
                 }
+            }
+            if (otherDefault.HasValue)
+            {
+                this.cls.Fill(otherDefault.Value);
+                this.cls.bDefault = false;
+                this.cls.dcid = otherDefault.Value;
+                this.cls.Write();
             }
             // Reset the id on every save, because the steps above may have filled this same object
             // with another list's record.
