@@ -219,13 +219,14 @@ namespace SelnoLix.Frm.FrmSale
                  {
                      DateTime dActiveDate = frm.dActiveDate;
                      string[] dcidSelectSource = frm.dcidSelectedSource.Split(',');
+                     bool[] bRowFailed = new bool[dtExcel.Rows.Count];
 
                      string dcidInCludeKalaFromExcel = "";
                      // First pass: normalise item codes in place and build the id list used by the
                      // date check and the bulk delete. A row whose code does not parse lands in
                      // the catch and counts as failed. AddedCount counts every parsed row here,
-                     // including codes of zero or less, so the final message reports parsed rows,
-                     // not rows written.
+                     // including codes of zero or less. A row whose write later fails is moved to
+                     // the failed count.
                      for (int i = 0; i < dtExcel.Rows.Count; i++)
                      {
                          try
@@ -245,6 +246,7 @@ namespace SelnoLix.Frm.FrmSale
                          }
                          catch 
                          {
+                             bRowFailed[i] = true;
                              vcUnSuccess++;
                          }
                      }
@@ -320,7 +322,15 @@ namespace SelnoLix.Frm.FrmSale
                                          Cls.Write("");
                                      }
                                  }
-                                 catch { }
+                                 catch
+                                 {
+                                     if (!bRowFailed[i])
+                                     {
+                                         bRowFailed[i] = true;
+                                         vcUnSuccess++;
+                                         AddedCount--;
+                                     }
+                                 }
                              }
                          }
                      }
@@ -352,6 +362,7 @@ namespace SelnoLix.Frm.FrmSale
                 DataTable dtExcel = Create_Properties.ClsReadFromExel.GetExcel(dlg.FileName, "Sheet1$");
                 if (dtExcel != null)
                 {
+                    bool[] bRowFailed = new bool[dtExcel.Rows.Count];
                     string dcidInCludeKalaFromExcel = "";
                     for (int i = 0; i < dtExcel.Rows.Count; i++)
                     {
@@ -376,6 +387,7 @@ namespace SelnoLix.Frm.FrmSale
                         }
                         catch 
                         {
+                            bRowFailed[i] = true;
                             vcUnSuccess++;
                         }
                     }
@@ -432,7 +444,15 @@ namespace SelnoLix.Frm.FrmSale
 
                                     }
                                 }
-                                catch { }
+                                catch
+                                {
+                                    if (!bRowFailed[i])
+                                    {
+                                        bRowFailed[i] = true;
+                                        vcUnSuccess++;
+                                        AddedCount--;
+                                    }
+                                }
                             }
                         }
                     }
