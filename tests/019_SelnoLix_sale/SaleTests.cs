@@ -202,6 +202,51 @@ namespace SelnoLixSaleTests
         }
 
         [Fact]
+        public void SaleWithAnEmptyClientTag_IsSaved()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+            {
+                AddRow(frm, 11, 1, 1000);
+                Priv.Get<TextBox>(frm, "txt_client").Tag = "";
+                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_pocket").Value = "1000";
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                Assert.NotNull(WaitLogged(mark, "INSERT INTO tblSaleHeader"));
+            }
+        }
+
+        [Fact]
+        public void EarlierCashRows_AreReplacedByOneCashRowOnSave()
+        {
+            using (var frm = new FrmSaveSaleNew(-1, ClsSyConstants.enuSaleOrBackSale.فروش))
+            {
+                AddRow(frm, 11, 1, 1000);
+                DataTable pay = Priv.Get<DataTable>(frm, "dtPayMent");
+                if (pay.Columns.Count == 0)
+                    Priv.Call(frm, "INITDTPAYMENT");
+                int cash = (int)ClsSyConstants.enuPayMonyKind.نقدی;
+                foreach (decimal dcPrice in new[] { 400m, 600m })
+                {
+                    DataRow r = pay.NewRow();
+                    r["dgr_dcid"] = -1;
+                    r["dgr_dcIdDomain"] = cash;
+                    r["dgr_vcNameDomain"] = "نقدی";
+                    r["dgr_dcPrice"] = dcPrice;
+                    pay.Rows.Add(r);
+                }
+                Priv.Get<ZARA.Controls.TextBoxMoney>(frm, "txt_pocket").Value = "1000";
+                int mark = sql.Lines.Length;
+
+                Priv.Click(frm, "btnSaveOnly_Click");
+
+                Assert.NotNull(WaitLogged(mark, "INSERT INTO tblSaleHeader"));
+                Assert.Equal(1000m, Convert.ToDecimal(Assert.Single(pay.Select("dgr_dcIdDomain=" + cash))["dgr_dcPrice"]));
+            }
+        }
+
+        [Fact]
         public void SaleByBuyPriceReport_AsksForThePeriod()
         {
             using (var frm = new FrmReportSaleByBuyPrice(FrmReportSaleByBuyPrice.frmkindReport.فروش_یه_قیمت_خرید))

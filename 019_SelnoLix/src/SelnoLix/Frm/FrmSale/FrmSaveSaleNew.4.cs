@@ -87,7 +87,8 @@ namespace SelnoLix.Frm.FrmSale
             {
 
                 this.lblNewClient_LinkClicked(null, new EventArgs());
-                clsh.dcidClient = int.Parse(txt_client.Tag.ToString());
+                if (txt_client.Tag.ToString() != "")
+                    clsh.dcidClient = int.Parse(txt_client.Tag.ToString());
                 if (clsh.dcidClient <= 0)
                 {
                     ZARA.Message.ShowMessage("کاربر گرامی با توجه به این موضوع که انتخاب مشتری در ثبت فاکتور اجباری می باشد،شما باید شخصی را برای ثبت فاکتور انتخاب نمایید", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -238,7 +239,7 @@ namespace SelnoLix.Frm.FrmSale
                 dtPayMent.DefaultView.RowFilter = "dgr_dcIdDomain=" + ((int)SelnoLix.Cls.ClsSyConstants.enuPayMonyKind.نقدی).GetHashCode().ToString();
                 if (dtPayMent.DefaultView.Count > 0)
                 {
-                    for (int i = 0; i <= dtPayMent.DefaultView.Count - 1; i++)
+                    for (int i = dtPayMent.DefaultView.Count - 1; i >= 0; i--)
                         dtPayMent.Rows.Remove(dtPayMent.DefaultView[i].Row);
                 }
                 // The filter is cleared so later loops see every payment row.
@@ -500,12 +501,12 @@ namespace SelnoLix.Frm.FrmSale
             // The remaining facility is passed only for new invoices or an existing one with shift
             // -1. Any other save passes zero.
             decimal Tashilat = decimal.Parse(txt_Tashilat.Value);
-            int dcidSaleNew = clsh.SaveNewVersion(int.Parse(txt_client.Tag.ToString()), txt_dDateFactor.SelectedDateTime.Date,
+            int dcidSaleNew = clsh.SaveNewVersion(txt_client.Tag.ToString() != "" ? int.Parse(txt_client.Tag.ToString()) : clsh.dcidClient, txt_dDateFactor.SelectedDateTime.Date,
                    txt_vcTime.Text, enuSale.GetHashCode(), decimal.Parse(txt_Discount.Value),
                    decimal.Parse(txt_dcTax.Value), decimal.Parse(txt_Overload.Value),
                    txt_RoundFactor.Text != "" ? float.Parse(txt_RoundFactor.Text) : 0f,
-                   Tashilat, dcid < 0 || (clsh.dcidShift == -1 && dcid > 0) ? dcRemaindTashilat : decimal.Zero, dtBodyChang, dtp, dcid,
-                   clsh.dcidShift == -1 && (dcid > 0) ? SelnoLix.Cls.ClsSyConstants.dcidAnbarForosh : clsh.dcidSys, (SelnoLix.Cls.ClsSyConstants.bLoadCashInSale && cbo_Cash.SelectedValue != null ? (int)cbo_Cash.SelectedValue : clsh.dcidCash),
+                   Tashilat, dcid < 0 || isexit ? dcRemaindTashilat : decimal.Zero, dtBodyChang, dtp, dcid,
+                   isexit ? SelnoLix.Cls.ClsSyConstants.dcidAnbarForosh : clsh.dcidSys, (SelnoLix.Cls.ClsSyConstants.bLoadCashInSale && cbo_Cash.SelectedValue != null ? (int)cbo_Cash.SelectedValue : clsh.dcidCash),
                    dcidVisitorHeader, txt_vcExplain.Text, txt_client.Text, clsh.dcidShift,
                    chk_SendToCRM.Checked, dtConsoleVisitor, dcidSaleHeaderSelected_ForBackOperation);
 
@@ -530,7 +531,7 @@ namespace SelnoLix.Frm.FrmSale
                     {
                         // A contract is saved only when the combo is bound and holds a non-empty
                         // Guid.
-                        if (cbo_Contract.DataSource != null && cbo_Contract.SelectedValue.ToString() != "" && (Guid)cbo_Contract.SelectedValue != Guid.Empty)
+                        if (cbo_Contract.DataSource != null && cbo_Contract.SelectedValue != null && cbo_Contract.SelectedValue.ToString() != "" && (Guid)cbo_Contract.SelectedValue != Guid.Empty)
                         {
                             SelnoLix.Cls.ClsSale.ClsSaleHeader.SaveContractInSale(dcidSaleNew, (Guid)cbo_Contract.SelectedValue);
                         }
