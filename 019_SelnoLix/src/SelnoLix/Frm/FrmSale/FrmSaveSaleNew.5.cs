@@ -441,7 +441,7 @@ namespace SelnoLix.Frm.FrmSale
                     if (e.KeyChar == '.')
                     {
                         lbConvertText.Comma = true;
-                        this.dgrMaster.EditingControl.Text = s + "000";
+                        this.dgrMaster.EditingControl.Text = s = s + "000";
                         lbConvertText.Text = double.Parse(s.Replace(",", ""), System.Globalization.NumberStyles.Float).ToString();
                         if (lbConvertText.Text != s)
                         {
