@@ -153,7 +153,7 @@ namespace SelnoLix.Frm.FrmSale
                     {
                         // Without quantity mode, the whole text is the item id; non-numeric text
                         // leaves it at 0.
-                        long.TryParse(txt_kalaCode.Text, out dcidKala);
+                        long.TryParse(txt_kalaCode.Text.Replace("/", ""), out dcidKala);
                     }
                     catch
                     {
@@ -238,9 +238,8 @@ namespace SelnoLix.Frm.FrmSale
                             {
                                 row["vcName"] = vcNameKala;
                             }
-                            // The raw digits (without the decimal-places digit) are stored as the
-                            // quantity here, not the scaled value computed above.
-                            row["dcMuch"] = vcBarcodMuch_rest != "" ? vcBarcodMuch_rest : "0";
+                            // The scaled value computed above is stored as the quantity here.
+                            row["dcMuch"] = dcMuch.ToString();
                             dtGetNewCod.Rows.Add(row);
                            
                         }
@@ -401,6 +400,11 @@ namespace SelnoLix.Frm.FrmSale
                                                 bCheckOtherBarcode_inKeyPress = true;
                                             }
                                             bIsNoalarmMod = false;
+                                            if (vcResultAfterNoAlarm != "")
+                                            {
+                                                ZARA.Message.ShowMessage("مشکلاتی در درج برخی کالاها پیش آماده است.لطفا بررسی نمایید.شرح مشکلات " + vcResultAfterNoAlarm, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                                vcResultAfterNoAlarm = "";
+                                            }
                                             return;
                                         }
                                         else
@@ -674,7 +678,8 @@ namespace SelnoLix.Frm.FrmSale
                             }
                         }
                         // These kinds (and the per-price setting) have a price row, so the name
-                        // comes from it; a zero price blocks retail sale, return and pro-forma.
+                        // comes from it; a zero price blocks retail sale, return and pro-forma
+                        // outside the service-sale panel.
                         if (ClsSyConstants.bLoadPrice_Sale_69 || enuSale == ClsSyConstants.enuSaleOrBackSale.فروش || enuSale == ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش || enuSale == ClsSyConstants.enuSaleOrBackSale.پیش_فاکتور_فروش)
                         {
                             vcname = dt2.Rows[0]["vcName"].ToString();
@@ -682,7 +687,7 @@ namespace SelnoLix.Frm.FrmSale
                         }
                         if (enuSale == ClsSyConstants.enuSaleOrBackSale.فروش || enuSale == ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش || enuSale == ClsSyConstants.enuSaleOrBackSale.پیش_فاکتور_فروش)
                         {
-                            if (decimal.Parse(dt2.Rows[0]["dcPrice"].ToString()) == decimal.Zero)
+                            if (decimal.Parse(dt2.Rows[0]["dcPrice"].ToString()) == decimal.Zero && ClsSyConstants.Default_enuKindOFSaleFactor != ClsSyConstants.enuKindOFSaleFactor.پنل_فروش_خدماتی)
                             {
                                 ZARA.Message.ShowMessage("قیمت کالای وارد شده صفر می باشد و امکان ثبت این کد وجود ندارد.لطفا به بخش قیمت گذاری مراجعه کرده و کالا را قیمت گذاری نمایید", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 return;
@@ -892,10 +897,10 @@ namespace SelnoLix.Frm.FrmSale
                 }
             }
             // For wholesale and pro-forma kinds, focus moves to the quantity cell of the selected
-            // row; this runs on every key, not only Enter.
+            // row; this runs only after Enter or '/', not on other keys.
             if (enuSale == ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش_عمده || enuSale == ClsSyConstants.enuSaleOrBackSale.فروش_عمده || enuSale == ClsSyConstants.enuSaleOrBackSale.فروش_عمده_تحویل_نشده || enuSale == ClsSyConstants.enuSaleOrBackSale.پیش_فاکتور_فروش)
             {
-                if (ClsSyConstants.bIs_SelnoLix &&dgrMaster.SelectedRows!=null&&dgrMaster.SelectedRows.Count>0)
+                if ((e.KeyChar == '\r' || e.KeyChar == '/') && ClsSyConstants.bIs_SelnoLix &&dgrMaster.SelectedRows!=null&&dgrMaster.SelectedRows.Count>0)
                 {
                     dgrMaster.Focus();
                     dgrMaster.SelectedRows[0].Cells["dcNum"].Selected = true;
