@@ -326,10 +326,10 @@ namespace SelnoLix.Frm.FrmSale
                     btnEtebari_Click(null, null);
                     return;
                 }
-                else
+                else if (dtPayMent.Select("dgr_dcIdDomain=" + ClsSyConstants.enuPayMonyKind.اعتباری.GetHashCode()).Length > 0)
                 {
-                    // A credit row with an amount already exists, so only the remaining difference
-                    // is recalculated.
+                    // When a credit row with an amount already exists, only the remaining
+                    // difference is recalculated; otherwise a credit row is added below.
                     txt_etebari.Enabled = false;
                     GetDifferencPayMent((decimal)ClsSyConstants.enuPayMonyKind.اعتباری);
                     return;
@@ -384,7 +384,10 @@ namespace SelnoLix.Frm.FrmSale
                             return;
                         }
                     }
-                    INITDTPAYMENT();
+                    // The table is set up only when it has no columns yet, so the cash or card
+                    // rows already entered stay beside the new credit row.
+                    if (dtPayMent.Columns.Count == 0)
+                        INITDTPAYMENT();
                     toolTip1.SetToolTip(btnEtebari, vcCode);
 
 
