@@ -257,6 +257,7 @@ namespace SelnoLix.Frm.FrmSale
             // invalid-barcode message.
             if (e.KeyChar == 13 && txtBarcodePackage.Text != string.Empty || e.KeyChar == '/')
             {
+                e.Handled = true;
                 // A lone "0" just clears the box.
                 if (txtBarcodePackage.Text == "0")
                 {
@@ -264,8 +265,8 @@ namespace SelnoLix.Frm.FrmSale
                     return;
                 }
 
-                // These are filled by the out parameters of the stock query for new rows. The row
-                // fields at the end of the loop take whatever they hold at that point.
+                // These are filled by the out parameters of the stock query for new rows. The new
+                // row's fields take whatever they hold after that query.
                 int dcType = 249;
                 bool bHaveTax = true;
                 bool bPreSaleNotDone = false;
@@ -321,6 +322,9 @@ namespace SelnoLix.Frm.FrmSale
                                 }
 
                                 dgrMaster.Rows[row].Cells["dcOldNum"].Value = 0;//چون کالا جدید است, تعداد قدیمی =0
+                                dgrMaster.Rows[row].Cells["dgr_dcOrderPoint"].Value = dcOrderPoint;
+                                dgrMaster.Rows[row].Cells["dgr_dcType"].Value = dcType;
+                                dgrMaster.Rows[row].Cells["bHaveTax"].Value = bHaveTax;
                             }
                             else
                             {
@@ -333,9 +337,6 @@ namespace SelnoLix.Frm.FrmSale
                             // Package rows are marked changed, unlike spreadsheet rows, which are
                             // added unmarked.
                             dgrMaster.Rows[row].Cells["bChang_RowGrid"].Value = true;
-                            dgrMaster.Rows[row].Cells["dgr_dcOrderPoint"].Value = dcOrderPoint;
-                            dgrMaster.Rows[row].Cells["dgr_dcType"].Value = dcType;
-                            dgrMaster.Rows[row].Cells["bHaveTax"].Value = bHaveTax;
                         }
                     }
                     else
