@@ -247,6 +247,27 @@ namespace SelnoLixSaleTests
         }
 
         [Fact]
+        public void ItemChoice_WithAFractionalQuantity_ReturnsTheQuantity()
+        {
+            var goods = new DataTable();
+            goods.Columns.Add("dcidKala", typeof(int));
+            goods.Columns.Add("vcName", typeof(string));
+            goods.Columns.Add("dcMuch", typeof(decimal));
+            goods.Rows.Add(11, "کالا 11", 1.25m);
+            using (var frm = new FrmSelectMultyKala(goods, false))
+            {
+                frm.Show();
+                var grid = Priv.Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(frm, "dgrMaster");
+                grid.Rows[0].Selected = true;
+
+                Priv.Click(frm, "btnOk_Click");
+
+                Assert.Equal(11, frm.dcidSelectedKala);
+                Assert.Equal(1.25f, frm.dcMuch);
+            }
+        }
+
+        [Fact]
         public void SaleByBuyPriceReport_AsksForThePeriod()
         {
             using (var frm = new FrmReportSaleByBuyPrice(FrmReportSaleByBuyPrice.frmkindReport.فروش_یه_قیمت_خرید))

@@ -166,9 +166,9 @@ namespace SelnoLix.Frm.FrmSale
                 dcidSelectedKala = int.Parse(dgrMaster.SelectedRows[0].Cells["dcidKala"].Value.ToString());
                 if (dtIN.Columns.Contains("dcMuch"))
                 {
-                    // The quantity is parsed as an int and stored in a float, so a fractional
-                    // value in the cell throws FormatException.
-                    dcMuch = int.Parse(dgrMaster.SelectedRows[0].Cells["dcMuch"].Value.ToString());
+                    // The quantity is parsed as a float and stored in a float, so a fractional
+                    // value in the cell is kept.
+                    dcMuch = float.Parse(dgrMaster.SelectedRows[0].Cells["dcMuch"].Value.ToString());
                 }
                 if (dtIN.Columns.Contains("dcPrice"))
                 {
