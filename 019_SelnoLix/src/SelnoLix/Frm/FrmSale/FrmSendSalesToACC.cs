@@ -26,12 +26,14 @@ namespace SelnoLix.Frm.FrmSale
         public FrmSendSalesToACC(enuTypeForm _enu = enuTypeForm.ارسال_فروش_به_مالی)
         {
             InitializeComponent();
-            // When the books are closed, the user is told and Close is called. The statements
-            // after this block still run in the constructor.
+            // When the books are closed, the user is told, the form closes as soon as it is
+            // shown (closing it in Load breaks an MDI child under Mono), and the rest of the
+            // constructor is skipped.
             if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
             {
                 Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                this.Close();
+                this.Shown += (s, ev) => this.Close();
+                return;
             }
             // enu and enuDomainSysRefrence must be set before FillCombo, because FillCombo
             // branches on enu and loads references for enuDomainSysRefrence.
@@ -284,7 +286,7 @@ namespace SelnoLix.Frm.FrmSale
                         Message.ShowMessage(ex.ToString());
                     }
                     R.close();
-                    if (DSS != null && DSS.Tables[0].Rows.Count > 0)
+                    if (DSS != null && DSS.Tables.Count > 0 && DSS.Tables[0].Rows.Count > 0)
                     {
                         // Status codes: 1 posted, -1 no invoices, -2 some invoices already posted,
                         // -3 missing detail account, -4 unbalanced, -5 missing ledger account.
@@ -407,7 +409,7 @@ namespace SelnoLix.Frm.FrmSale
                         Message.ShowMessage(ex.ToString());
                     }
                     R1.close();
-                    if (DS1 != null && DS1.Tables[0].Rows.Count > 0)
+                    if (DS1 != null && DS1.Tables.Count > 0 && DS1.Tables[0].Rows.Count > 0)
                     {
                         // In this procedure the success row names its columns dcCodeRefrence and
                         // dcidObject. These names differ from the sales result.
@@ -505,7 +507,7 @@ namespace SelnoLix.Frm.FrmSale
                         Message.ShowMessage(ex.ToString());
                     }
                     CN.close();
-                    if (DataSS != null && DataSS.Tables[0].Rows.Count > 0)
+                    if (DataSS != null && DataSS.Tables.Count > 0 && DataSS.Tables[0].Rows.Count > 0)
                     {
                         // Status codes: -7, -6 and 0 end silently. -5 means the voucher has no
                         // rows, and -8 means a purchasing agent must be set. The other codes match
