@@ -687,7 +687,7 @@ namespace SelnoLix.Frm.FrmSale.SaleReport
                 {
                     dgrMaster.dcCode = (int)Print_Name.گزارش_دوره_ای_انبار;
                     this.btnGardesh.Visible = true;
-                    _tabl.Columns.Add("SaleNormalize", typeof(decimal), "dcSumPrice*dcPriod");
+                    if (_tabl != null) _tabl.Columns.Add("SaleNormalize", typeof(decimal), "dcSumPrice*dcPriod");
                     dgrMaster.DataSource = _tabl;
                     if (_tabl != null)
                     {
