@@ -111,6 +111,24 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void TickingAGoodsBoxSavesTheClickedGoodsNotTheSelectedOne()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.فعال_غیرفعال_کردن_کالاها);
+        var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "dgrMaster");
+        var goods = Table("dcid,vcName", 12, "شیر", 15, "نان");
+        goods.Columns.Add("bEnable", typeof(bool)).DefaultValue = true;
+        foreach (DataRow r in goods.Rows)
+            r["bEnable"] = true;
+        grid.DataSource = goods;
+        grid.Gv.ClearSelection();
+        grid.Rows[0].Selected = true;
+        int from = db.Lines.Length;
+        Call(f, "dgrMaster_CellEndEdit", null, new DataGridViewCellEventArgs(grid.Columns["bEnable"].Index, 1));
+        Assert.Contains("@bEnable=0, @vcIds=N'15'", db.WaitForLine("@vcIds=", 5000, from));
+        f.Dispose();
+    }
+
+    [Fact]
     public void TheStationSettingsAreKeptForTheStationAndStoredInTheirConfigs()
     {
         bool oneStep = ClsSyConstants.bStock_oneStep;

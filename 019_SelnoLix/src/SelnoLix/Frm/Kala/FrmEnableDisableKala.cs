@@ -199,15 +199,15 @@ namespace SelnoLix.Frm.Kala
         /// <summary>
         /// Wired to the grid's CellContentClick in the designer, so it runs on the click itself,
         /// before the checkbox value is committed. That is why the value read here is negated: the
-        /// cell still holds the state from before the click.
+        /// cell still holds the state from before the click. A header click (row -1) saves nothing.
         /// </summary>
         private void dgrMaster_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (bSaveAll &&
+            if (bSaveAll && e.RowIndex >= 0 &&
                 dgrMaster.Gv.Columns[e.ColumnIndex].Name == "bEnable")
             {
-                ClsKalaHeader.DisableEnable(dgrMaster.SelectedRows[0].Cells["dcid"].Value.ToString(),
-                    !(bool)dgrMaster.SelectedRows[0].Cells["bEnable"].Value);
+                ClsKalaHeader.DisableEnable(dgrMaster.Gv.Rows[e.RowIndex].Cells["dcid"].Value.ToString(),
+                    !(bool)dgrMaster.Gv.Rows[e.RowIndex].Cells["bEnable"].Value);
             }
         }
 
