@@ -163,6 +163,27 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void TheDeleteButtonRemovesTheRowSelectedInTheSortedDepartmentGrid()
+    {
+        using (var f = Build<SelnoLix.Frm.Kala.FrmKalaDepartments>(-1))
+        {
+            var rows = (DataTable)Field(f, "dtm2");
+            Call(f, "createColumns", rows);
+            rows.Rows.Add("گروه", "دسته", "ماست", 3, 4, 5);
+            rows.Rows.Add("گروه", "دسته", "شیر", 3, 4, 6);
+            var grid = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "dgrM2");
+            grid.DataSource = rows;
+            Call(f, "initGrid", grid);
+            f.Show();
+            grid.Gv.Sort(grid.Columns["dcidSubSet"], System.ComponentModel.ListSortDirection.Descending);
+            grid.Gv.ClearSelection();
+            grid.Rows[0].Selected = true;
+            Click(f, "btnDeleteRow_Click");
+            Assert.Equal(new object[] { 5 }, rows.Rows.Cast<DataRow>().Select(r => r["dcidSubSet"]).ToArray());
+        }
+    }
+
+    [Fact]
     public void TheFormsOfOneOperationAreRenumberedOrTheUserIsToldThereAreNone()
     {
         Form f = Open(ClsForm_MenuMaker.enuForms.ردیف_کردن_فرم_ها);

@@ -215,7 +215,7 @@ namespace SelnoLix.Frm.Kala
             int dcidParent;
             // The empty check and TryParse skip the reload while the combo is being rebound and
             // SelectedValue is not yet a plain id.
-            if (cboSubGroup.SelectedValue.ToString() != "" && int.TryParse(cboSubGroup.SelectedValue.ToString(), out dcidParent))
+            if (cboSubGroup.SelectedValue != null && cboSubGroup.SelectedValue.ToString() != "" && int.TryParse(cboSubGroup.SelectedValue.ToString(), out dcidParent))
             {
                 DataTable dt = clsd.Select_AllSipmleMode(" where dcidParent=" + dcidParent.ToString() + "   and bEnable=1 order by dcRank", "");
                 if (dt != null)
@@ -233,9 +233,19 @@ namespace SelnoLix.Frm.Kala
             {
                 return;
             }
-            // Only the first selected row is removed, and its grid index is used as the row index
-            // in dtm2; this matches only while the grid shows every row of dtm2 in the same order.
-            dtm2.Rows.RemoveAt(dgrM2.SelectedRows[0].Index);
+            // Only the first selected row is removed; its row in dtm2 is found by the three id
+            // columns, so the grid's order or filter does not change which row is removed.
+            var selRow = dgrM2.SelectedRows[0];
+            for (int i = 0; i < dtm2.Rows.Count; i++)
+            {
+                if (object.Equals(dtm2.Rows[i]["dcidGroup"], selRow.Cells["dcidGroup"].Value) &&
+                    object.Equals(dtm2.Rows[i]["dcidSet"], selRow.Cells["dcidSet"].Value) &&
+                    object.Equals(dtm2.Rows[i]["dcidSubSet"], selRow.Cells["dcidSubSet"].Value))
+                {
+                    dtm2.Rows.RemoveAt(i);
+                    break;
+                }
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)
