@@ -97,7 +97,13 @@ namespace SelnoLix.Frm.Kala
             }
 
             // The operation type's value is placed directly into the where clause; with nothing
-            // selected in cbo_Amaliat, SelectedValue is null and this line throws.
+            // selected in cbo_Amaliat, nothing is searched and the user is told.
+            if (cbo_Amaliat.SelectedValue == null)
+            {
+                ZARA.Message.ShowMessage("موردی یافت نشد");
+                return;
+            }
+
             DataTable dtDocs = objIn_OutHeader.Select_All(" where dcDomainType=" +
                                                           cbo_Amaliat.SelectedValue.ToString() + " " + vcSource, true);
             if (dtDocs != null && dtDocs.Rows.Count > 0)
