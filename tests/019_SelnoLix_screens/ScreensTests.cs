@@ -294,6 +294,25 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void WholesaleInvoicesOfBothKindsAreClosedWhenNeitherKindIsTicked()
+    {
+        Form f = Open(ClsForm_MenuMaker.enuForms.بستن_فاکتورها);
+        Get<RadioButton>(f, "rbnAll").Checked = true;
+        Get<CheckBox>(f, "chk_Sale").Checked = false;
+        Get<CheckBox>(f, "chk_backSale").Checked = false;
+        Get<ZARA.Controls.TextBoxMoney>(f, "txt_From").Value = "1";
+        Get<ZARA.Controls.TextBoxMoney>(f, "txt_To").Value = "9";
+        var store = Get<ComboBox>(f, "cboStock");
+        store.DataSource = Stores();
+        store.ValueMember = "dcid";
+        store.SelectedValue = "2";
+        int from = db.Lines.Length;
+        Click(f, "btnCloseFactor_Click");
+        Assert.Contains("dcidDomain IN (69,70)", db.WaitForLine("where dcNumFactor between 1 and 9", 5000, from));
+        f.Dispose();
+    }
+
+    [Fact]
     public void ShopTransfersCannotBeSteppedBackFromPermanentOthersAreLookedUpAtThatStage()
     {
         Form f = Open(ClsForm_MenuMaker.enuForms.ثبت_معکوس);

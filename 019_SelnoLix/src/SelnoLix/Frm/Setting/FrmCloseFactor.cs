@@ -40,7 +40,7 @@ namespace SelnoLix.Frm.Setting
         {
             String vcidDomain = "36,37";
             // rbnJoz selects 36/37 and the other option selects 69/70. If neither checkbox is
-            // ticked, the list set just above stays as it is.
+            // ticked, both types of the chosen option are used.
             if (rbnJoz.Checked)
             {
                 if (chk_Sale.Checked && chk_backSale.Checked)
@@ -58,6 +58,7 @@ namespace SelnoLix.Frm.Setting
             }
             else
             {
+                vcidDomain = "69,70";
                 if (chk_Sale.Checked && chk_backSale.Checked)
                 {
                     vcidDomain = "69,70";
@@ -184,8 +185,9 @@ namespace SelnoLix.Frm.Setting
                         Popup.PopupManager.ShowPopup("فاکتورها با موفقیت در کارتابل ذخیره شدند");
                         if (ClsSyConstants.bSaleFactorSort)
                         {
-                            Sale_FramWork2.Form.FrmGetText frmGetText = new Sale_FramWork2.Form.FrmGetText("");
-                            if (frmGetText.DialogResult == DialogResult.OK)
+                            using (Sale_FramWork2.Form.FrmGetText frmGetText = new Sale_FramWork2.Form.FrmGetText(""))
+                            {
+                            if (frmGetText.ShowDialog(this) == DialogResult.OK)
                             {
                                 if (frmGetText.vcResult == "<SORT_CODE>")
                                 {
@@ -197,7 +199,12 @@ namespace SelnoLix.Frm.Setting
                                     Popup.PopupManager.ShowPopup("مرتب سازی فاکتورهای فروش انجام نگرفت");
                                 }
                             }
+                            }
                         }
+                    }
+                    else
+                    {
+                        ZARA.Message.ShowMessage("فاکتورها بسته شدند اما ثبت آنها در کارتابل انجام نشد", "کارتابل", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
 
                 }
