@@ -292,6 +292,8 @@ namespace SelnoLix.Frm.Setting
 
             if(chkShowPosPprop.Checked)
             {
+                while (flpMain.Controls.Count > 0)
+                    flpMain.Controls[0].Dispose();
                 ClsDictionary cls = new ClsDictionary();
                 var dt = cls.Select_All_Active(ClsSyConstants.enuConstant.گروه, "");
 
