@@ -95,6 +95,27 @@ public class ScreensTests : IDisposable
     }
 
     [Fact]
+    public void AStockCountMadeForOneStoreIsNotSavedUnderAnotherChosenAfterIt()
+    {
+        Form count = Open(ClsForm_MenuMaker.enuForms.انبار_عملیات_انبارگردانی);
+        var store = Get<ComboBox>(count, "cbo_Stock");
+        store.DataSource = Stores();
+        store.DisplayMember = "vcName";
+        store.ValueMember = "dcid";
+        store.SelectedValue = "2";
+        DataTable counted = Table("dcid,vcName,Difrence,dcidDomain", 12, "شیر", -4, 41, 15, "نان", 6, 40);
+        count.GetType().GetField("dtGeneral", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(count, counted);
+        int before = Application.OpenForms.OfType<SelnoLix.Frm.FrmIn_Out_Header>().Count();
+        store.SelectedValue = "1";
+        Click(count, "btnSave_Click");
+        var docs = Application.OpenForms.OfType<SelnoLix.Frm.FrmIn_Out_Header>().Skip(before).ToArray();
+        foreach (Form f in docs)
+            f.Dispose();
+        Assert.Empty(docs);
+        count.Dispose();
+    }
+
+    [Fact]
     public void GoodsAreSwitchedOffAndOnInBulkOrOneByOne()
     {
         Form f = Open(ClsForm_MenuMaker.enuForms.فعال_غیرفعال_کردن_کالاها);

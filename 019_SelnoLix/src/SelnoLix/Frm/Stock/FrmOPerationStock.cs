@@ -92,6 +92,7 @@ namespace SelnoLix.Frm.Stock
                         this.dgrMaster.DataSource = dtGeneral;
                         dgrMaster.InitColumn("dcidKala", 70, "کد");
                         dgrMaster.InitColumn("dcRemaind", 70, "مقدار");
+                        dtGeneral = null;
                         return;
                     }
                    this.dgrMaster.DataSource = dtGeneral;
@@ -213,6 +214,7 @@ namespace SelnoLix.Frm.Stock
             // Clears the grid when the warehouse changes, so a comparison made for another
             // warehouse is no longer shown.
             dgrMaster.DataSource = null;
+            dtGeneral = null;
         }
     }
 }
