@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Tarazoo
@@ -46,7 +47,7 @@ namespace Tarazoo
                     // The last digit read is the most significant, so the strings join in reverse
                     // read order. For example "0", "1", "2.", "5", "0" gives "012.50", which
                     // parses to 12.50.
-                    if (decimal.TryParse($"{i5}{a4}{b3}{c2}{m1}", out result))
+                    if (decimal.TryParse($"{i5}{a4}{b3}{c2}{m1}", NumberStyles.Number, CultureInfo.InvariantCulture, out result))
                         textBox1.Text = result.ToString();
                     else
                         textBox1.Text = "ERROR";
