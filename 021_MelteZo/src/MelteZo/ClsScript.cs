@@ -390,7 +390,7 @@ BEGIN
         '', 
         'تنظيمات اصلي', 
         3, 
-        1, 
+        @dcidNodeSetting, 
         GETDATE(), 
         GETDATE(), 
         1, 
