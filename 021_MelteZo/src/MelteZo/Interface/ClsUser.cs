@@ -327,9 +327,7 @@ SET
 	vcPassWord ='" + ZARA.CryptorEngine.Encrypt(NewPassWord, true) + "' WHERE dcid=" + dcidUser.ToString() +"\n";
 
                 IDU obj = new IDU();
-                obj.Doing(strSql, vcServerName);
-
-                return obj.Doing(strSql);
+                return string.IsNullOrEmpty(vcServerName) ? obj.Doing(strSql) : obj.Doing(strSql, vcServerName);
             }
             catch (Exception vEx)
             {
