@@ -129,7 +129,7 @@ namespace MelteZo.Interface
         }
         public string vcName
         {
-            get { return _vcName.Replace("'", "''"); }
+            get { return _vcName; }
             set { _vcName = value; }
         }
         public DateTime? dDate
@@ -169,7 +169,7 @@ namespace MelteZo.Interface
         public void Fill(int dcid)
         {
             if (dcid == -1)
-                return;
+            { this.dcid = -1; return; }
             DataTable data = null;
             string qry = " Select * from [tblRole] where dcid=" + dcid.ToString();
             DataSet ds = objs.selected(qry);
