@@ -160,11 +160,11 @@ namespace MelteZo.Interface
             if (dcid == -1)
             {
                 qry = "Insert Into[tblUserToRole] ([dcidUser],[dcidRole],[dDate],[dLastDateTime]) " +
-                      "Values('" + _dcidUser + "','" + _dcidRole + "'," + (_dDate.HasValue ? "'" + _dDate.Value.ToString("s") + "'" : "null") + ",'" + _dLastDateTime + "')";
+                      "Values('" + _dcidUser + "','" + _dcidRole + "'," + (_dDate.HasValue ? "'" + _dDate.Value.ToString("s") + "'" : "null") + "," + (_dLastDateTime.HasValue ? "'" + _dLastDateTime.Value.ToString("s") + "'" : "null") + ")";
             }
             else
             {
-                qry = "UPDATE [tblUserToRole] SET [dcidUser]='" + _dcidUser + "',[dcidRole]='" + _dcidRole + "',[dDate]=" + (_dDate.HasValue ? "'" + _dDate.Value.ToString("s") + "'" : "null") + ",[dLastDateTime]='" + _dLastDateTime + "'" +
+                qry = "UPDATE [tblUserToRole] SET [dcidUser]='" + _dcidUser + "',[dcidRole]='" + _dcidRole + "',[dDate]=" + (_dDate.HasValue ? "'" + _dDate.Value.ToString("s") + "'" : "null") + ",[dLastDateTime]=" + (_dLastDateTime.HasValue ? "'" + _dLastDateTime.Value.ToString("s") + "'" : "null") +
                        " WHERE dcid=" + _dcid.ToString();
             }
             return obji.Doing(qry);
