@@ -221,11 +221,11 @@ namespace MelteZo
                                 (btn as DevComponents.DotNetBar.ButtonX).Text = "جدول";
                             }
 
-                            // The break stops the whole foreach over this collection, so later
-                            // siblings at this level are not visited.
+                            // Controls without a preview are skipped, and later siblings at this
+                            // level are still visited.
                             if (btn == null)
                             {
-                                break;
+                                continue;
                             }
                             // Strips any Click handlers from the preview control so clicking it
                             // here does nothing.
@@ -327,9 +327,9 @@ namespace MelteZo
             if (dtb.Rows.Count != 0)
             {
                 dcidRelationControltoRole = int.Parse(dtb.Rows[0]["dcid"].ToString());
-                // An empty column value is treated as "1", so a null flag reads as true.
-                visible = Convert.ToBoolean(dtb.Rows[0]["bvisible"].ToString() != "" ? dtb.Rows[0]["bvisible"].ToString() : "1");
-                Enable = Convert.ToBoolean(dtb.Rows[0]["bActive"].ToString() != "" ? dtb.Rows[0]["bActive"].ToString() : "1");
+                // An empty column value is treated as "True", so a null flag reads as true.
+                visible = Convert.ToBoolean(dtb.Rows[0]["bvisible"].ToString() != "" ? dtb.Rows[0]["bvisible"].ToString() : "True");
+                Enable = Convert.ToBoolean(dtb.Rows[0]["bActive"].ToString() != "" ? dtb.Rows[0]["bActive"].ToString() : "True");
             }
             else
             {
