@@ -76,8 +76,9 @@ public class StartTests
             var events = new ClsEvents(null, main, null);
             events.FillEvents(null, ClsForm_MenuMaker.enuForms.تعیین_سطوح_دسترسی)(null, EventArgs.Empty);
             Assert.Empty(main.MdiChildren);
+            // The menu enters a screen its leaf opened, as Item_Click does (the licence check refuses the leaf here).
+            typeof(MelteZo.Menu).GetField("bAddedByMenu", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main.menu, true);
             events.FillEvents(null, ClsForm_MenuMaker.enuForms.لیست_گروههای_کاربری)(null, EventArgs.Empty);
-            // The menu enters a screen its leaf opened (the licence check refuses the leaf here).
             main.menu.lstOpenFormProperty.Add(main.menu.FormList.First(p => p.dcidDomainForm == 88));
             events.FillEvents(null, ClsForm_MenuMaker.enuForms.تعیین_سطوح_دسترسی)(null, EventArgs.Empty);
             var permissions = Assert.IsType<ManagePermissions>(main.MdiChildren.Last());
@@ -90,6 +91,20 @@ public class StartTests
             Func<string[]> saved = () => db.Lines.Skip(from).Where(l => l.StartsWith("RPC: addtblControlToRole")).ToArray();
             System.Threading.SpinWait.SpinUntil(() => saved().Length == 4, 5000);
             Assert.Equal(new[] { 1, 0, 1, 1 }.Select(a => "RPC: addtblControlToRole @dcidRole=5, @dcidControl=-1, @bvisible=1, @bActive=" + a), saved());
+        }
+    }
+
+    [Fact]
+    public void AScreenOpenedByCodeGetsItsOwnWindowEntry()
+    {
+        ClsSetUserAccess._dcidRole = 1;
+        using (var main = new Main())
+        {
+            main.Show();
+            Application.DoEvents(); // the menu follows the window's screens from its first paint
+            new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.لیست_گروههای_کاربری)(null, EventArgs.Empty);
+            Form roles = Assert.Single(main.MdiChildren);
+            Assert.Equal(roles.GetHashCode().ToString(), main.menu.EntryOf(roles).strName);
         }
     }
 

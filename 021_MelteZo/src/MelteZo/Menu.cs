@@ -443,7 +443,7 @@ namespace MelteZo
             }
         }
         bool firstLineAdded = false;
-        bool bAddedByMenu = true;
+        bool bAddedByMenu = false;
         /// <summary>
         /// One-time setup on the first paint, once the bar is on a form. Hooking the handlers here
         /// means FindForm is not null.
