@@ -227,6 +227,7 @@ BEGIN
            AND tmm.dcField_1 = @dcFeild_1 
      
     IF @Count = 1 
+    BEGIN 
         -- فقط يک نمونه مانده است 
         -- تمام ريليشن هاي کنترل هاي فرم و خود فرم حذف مي شود 
         DELETE tblControlToRole 
@@ -241,6 +242,16 @@ BEGIN
     DELETE tblMenuMaker 
     WHERE  dcField_1 = @dcFeild_1 
            AND dcidDomain = 3 
+    END 
+    ELSE 
+    BEGIN 
+        DELETE  
+        FROM   tblControlToRole 
+        WHERE  dcidControl = @dcidControl 
+        DELETE  
+        FROM   tblMenuMaker 
+        WHERE  dcid = @dcidControl 
+    END 
 END 
 ELSE 
 BEGIN 
@@ -255,9 +266,9 @@ BEGIN
      
 END 
 ";
-            // Deleting a form (dcidDomain 3) removes every row sharing its dcField_1 in domains 3
-            // and 4. Role links are dropped only when a single form row with that dcField_1 is
-            // left. Any other entry is removed by dcid together with its tblControlToRole rows.
+            // Deleting the last form (dcidDomain 3) with a given dcField_1 removes every row sharing
+            // it in domains 3 and 4, with their role links. If other instances remain, only this
+            // one is removed. Any other entry is removed by dcid together with its tblControlToRole rows.
             // Role links go first, before the rows they point to.
             return (bool)obji.Doing(strQ);
         }
