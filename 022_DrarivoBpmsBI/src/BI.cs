@@ -1043,6 +1043,8 @@ namespace Drarivo.Bpms.BI
                     {
                         c = c + 1;
                         oXL.Cells[r + 1, c] = dc.ColumnName;
+                        lastColumnCoordinates = (GetExcelColumn(c));
+                        lastRow = (r + 1);
                         // شمارنده تعدادستون های نوشته شده
                         cellBottum += 1;
                     }
@@ -1115,6 +1117,8 @@ namespace Drarivo.Bpms.BI
                 catch (Exception ex)
                 {
                     flag = false;
+                    MessageBox.Show(ex.Message, "خطا");
+                    return;
                 }
                 if (File.Exists(path))
                 {
