@@ -63,8 +63,8 @@ namespace Drarivo.Bpms.BI
             if (!_Name.Contains(".qvw"))
                 _Name = _Name + ".qvw";
 
-            // The duplicate check uses the name with the extension added, while the insert below
-            // and the path use the raw text box value.
+            // The duplicate check and the path use the name with the extension added, while the
+            // insert below uses the raw text box value.
             if (cls.getdashboardNameVersion(_Name).Rows.Count > 0)
             {
                 MessageBox.Show("نام لاتین نمی تواند تکراری باشد", "پیغام");
@@ -84,13 +84,11 @@ namespace Drarivo.Bpms.BI
 
             if (!(_FilePath.Trim().Length > 0))
             {
-                _FilePath = cls.CreateDirectoryBI() + TxtNAME.Text;
-                // The existence test is on the path before ".qvw" is appended. If that bare path
-                // exists it is opened as is; otherwise the template bytes are written to path plus
-                // ".qvw".
+                _FilePath = cls.CreateDirectoryBI() + _Name;
+                // The existence test is on the path with the ".qvw" name. If that path
+                // exists it is opened as is; otherwise the template bytes are written to it.
                 if (!File.Exists(_FilePath))
                 {
-                    _FilePath = _FilePath + ".qvw";
                     var OCXFile = Drarivo.Bpms.BI.My.Resources.Resources.Temp;
                     File.WriteAllBytes(_FilePath, OCXFile);
                 }
