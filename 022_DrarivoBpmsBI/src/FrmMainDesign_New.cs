@@ -2223,7 +2223,7 @@ namespace Drarivo.Bpms.BI
                 return;
             }
 
-            if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(null, typeof(MessageBox), "Show", new object[] { Operators.AddObject("آیا گروه یا زیر گروه انتخابی خذف گردد نام گروه/زیرگروه : ", NewLateBinding.LateIndexGet(trw2.SelectedNode.Tag, new object[] { "TITLE" }, null)), "سوال" }, null, null, null), DialogResult.No, false))
+            if (Operators.ConditionalCompareObjectEqual(NewLateBinding.LateGet(null, typeof(MessageBox), "Show", new object[] { Operators.AddObject("آیا گروه یا زیر گروه انتخابی خذف گردد نام گروه/زیرگروه : ", NewLateBinding.LateIndexGet(trw2.SelectedNode.Tag, new object[] { "TITLE" }, null)), "سوال", MessageBoxButtons.YesNo }, null, null, null), DialogResult.No, false))
                 return;
             dbLayer = new ClsDashboard();
             // GetNodeCount(true) on the TreeView counts every node in the whole tree, not just the

@@ -176,6 +176,34 @@ namespace DrarivoBpmsBITests
         }
 
         [Fact]
+        public void DeletingAGroupCanBeCancelledAtThePrompt()
+        {
+            using (var main = Main())
+            {
+                var frm = (FrmMainDesign_New)Open(main, ClsForm_MenuMaker.enuForms.طراحی_داشبورد_هوش_تجاری);
+                Select(frm, "2");
+                int mark = sql.Lines.Length;
+                // The user presses the prompt's No button; a prompt without one offers only OK.
+                var seen = new HashSet<Form>();
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                            if (f.Modal && f.Visible && f.GetType().Name == "MessageBoxForm" && seen.Add(f))
+                            {
+                                var buttons = f.Controls.OfType<Button>().ToArray();
+                                (buttons.FirstOrDefault(b => b.Text == "No") ?? buttons.First()).PerformClick();
+                            }
+                    };
+                    timer.Start();
+                    Priv.Call(frm, "TSMDelete_Click", null, EventArgs.Empty);
+                }
+                Assert.Null(sql.WaitForLine("DELETE FROM pfw.OBJECTS", 1000, mark));
+            }
+        }
+
+        [Fact]
         public void DesignerCreatesADashboardOpensItInATabAndShowsTheDashboards()
         {
             using (var main = Main())
