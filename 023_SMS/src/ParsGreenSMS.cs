@@ -185,7 +185,7 @@ namespace SMS
             var res = v.GetGroups(Signature, out dsGrp);
             var ret = v.RegContactSimple(Signature, vcFirstName, vcLastName, "", vcMobile, vcPhone, "", "", dcGender,
                 ""
-                , "", "", "", new string[] { dsGrp?.Tables?[0].Rows[0][0].ToString() ?? "" }
+                , "", "", "", new string[] { dsGrp != null && dsGrp.Tables.Count > 0 && dsGrp.Tables[0].Rows.Count > 0 ? dsGrp.Tables[0].Rows[0][0].ToString() : "" }
                 , out refParsGreen);
             return ret;
         }
@@ -201,7 +201,7 @@ namespace SMS
         {
             _signature = _signature == "" ? Signature : _signature;
             MsgService v = new MsgService();
-            var res = v.GetMessage(_signature, location, false);
+            var res = v.GetMessage(_signature, location, isRead);
             if (res != null && res.Tables.Count > 0)
             {
                 return res.Tables[0];
