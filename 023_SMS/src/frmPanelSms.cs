@@ -35,8 +35,9 @@ namespace SMS
         private Label label7;
         string vcKeyData = "YOUR_ENCRYPTION_KEY";
         /// <summary>
-        /// Always overwritten by the constructor argument. 0 selects the local registry; any other
-        /// value selects that branch's row in tblConfigs.
+        /// Always overwritten by the constructor argument. 0 selects the local registry (or, when
+        /// its tblConfigs row selects the second gateway, that row); any other value selects that
+        /// branch's row in tblConfigs.
         /// </summary>
         int domain = 58;
 
@@ -51,10 +52,11 @@ namespace SMS
         {
             try
             {
-                // Branch settings live in tblConfigs. Only domain 0 uses the registry.
-                if (domain != 0)
+                // Branch settings live in tblConfigs. Domain 0 uses the registry unless its row
+                // selects the second gateway.
+                DataTable dt = new select().selected_DataTable("Select * from [tblConfigs] where dcidDomain=" + domain, "");
+                if (domain != 0 || (dt != null && dt.Rows.Count == 1 && dt.Rows[0]["dcF2"] != DBNull.Value && (Int32)dt.Rows[0]["dcF2"] != 0))
                 {
-                    DataTable dt = new select().selected_DataTable("Select * from [tblConfigs] where dcidDomain=" + domain, "");
                     // The form is filled only when exactly one row exists. Zero or several rows
                     // leave the designer defaults.
                     if (dt != null && dt.Rows.Count == 1)
@@ -158,6 +160,8 @@ namespace SMS
                     obj.Write("pnlSmsUserName", CryptorEngine.Encrypt(txtvcUserName.Text, true, vcKeyData));
                     obj.Write("pnlSmsPass", CryptorEngine.Encrypt(txtPass1.Text, true, vcKeyData));
                     obj.Write("pnlSmsNumber", CryptorEngine.Encrypt(txtNumber.Value.ToString(), true, vcKeyData));
+                    // A domain-0 row saved for the second gateway would otherwise still select it.
+                    new IDU().Doing("UPDATE [dbo].[tblConfigs] SET dcF2=0 WHERE [dcidDomain] = 0");
                 }
             }
             else if(rbnParsGreen.Checked)
