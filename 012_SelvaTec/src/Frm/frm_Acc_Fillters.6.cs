@@ -118,7 +118,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -139,7 +139,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -158,7 +158,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -177,7 +177,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -196,7 +196,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -215,7 +215,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -229,7 +229,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     pnlDate.Visible = true;
                     pnl_Certain.Visible = false;
@@ -244,7 +244,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     this.btnSave.Kind = BraroRio.Controls.ButtonA.TypeButton.Check;
                     this.btnSave.Text = "تایید";
@@ -276,7 +276,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     pnlDate.Visible =
                     pnltxtdcCodeFirst.Visible = true;
@@ -286,7 +286,7 @@ namespace SelvaTec.Frm
                     if (SelvaTec.Classes.cls_Acc_Configs.bConfig_CloseingAllDoc)
                     {
                         Message.ShowMessage("دفاتر بسته شده اند و قابل تغییر نمی باشند ");
-                        this.Close();
+                        this.Shown += (s, ev) => this.Close();
                     }
                     pnlDate.Visible =
                     pnltxtdcCodeFirst.Visible = true;
