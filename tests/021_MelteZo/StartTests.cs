@@ -109,6 +109,24 @@ public class StartTests
     }
 
     [Fact]
+    public void RoleListAsksForARowWhenEditIsPressedWithNoneSelected()
+    {
+        using (var grid = new frmRoleGrid())
+        {
+            grid.Show();
+            string shown = null;
+            ZARA.Message.Answer = (text, caption, buttons, icon) => { shown = text; return DialogResult.OK; };
+            try
+            {
+                ((Button)grid.Controls.Find("btnedit", true)[0]).PerformClick();
+                ((Button)grid.Controls.Find("btndelete", true)[0]).PerformClick();
+            }
+            finally { ZARA.Message.Answer = Unattended.Answer; }
+            Assert.Contains("هیچ موردی برای اصلاح انتخاب نشده است", shown);
+        }
+    }
+
+    [Fact]
     public void SignInRefusesAnEmptyFieldAndAnUnknownUser()
     {
         using (var login = new FrmLogin())

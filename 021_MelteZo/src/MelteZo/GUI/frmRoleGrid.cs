@@ -24,7 +24,7 @@ namespace MelteZo.GUI
 
         protected override void OnEdit()
         {
-            int rowindex = Grid.SelectedRows[0].Index;
+            int rowindex = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
             if (rowindex != -1)
             {
                 frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
@@ -38,7 +38,7 @@ namespace MelteZo.GUI
 
         protected override void OnDelete()
         {
-            if (Grid.SelectedRows[0].Index != -1)
+            if (Grid.SelectedRows.Count > 0 && Grid.SelectedRows[0].Index != -1)
             {
                 dobj.dcid = int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString());
                 if (ZARA.Message.ShowMessage("اطلاعات حذف گردد؟", "هشدار", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -90,7 +90,7 @@ namespace MelteZo.GUI
         }
         protected override void OnGridDoubleClick()
         {
-            int rowindex = Grid.SelectedRows[0].Index;
+            int rowindex = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
             if (rowindex != -1)
             {
                 frmRole frm = new frmRole(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this);
