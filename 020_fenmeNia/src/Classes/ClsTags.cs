@@ -92,7 +92,7 @@ namespace fenmeNia.Classes
                 "[tblTags] " +
                 "([vcName],[dcColor],[dcidUser],[dLastDateModify],[bActive],[vcExplain],dcidGroup)" +
                 " Values(" +
-                "'" + vcNameSafe + "','" + _dcColor + "','" + _dcidUser + "','" + _dLastDateModify?.ToString("s") + "','" + _bActive + "','" + vcExplainSafe + "'," + _dcidGroup + ")";
+                "'" + vcNameSafe + "','" + _dcColor + "','" + _dcidUser + "'," + (_dLastDateModify.HasValue ? "'" + _dLastDateModify.Value.ToString("s") + "'" : "NULL") + ",'" + _bActive + "','" + vcExplainSafe + "'," + _dcidGroup + ")";
             }
             else
             {
@@ -100,7 +100,7 @@ namespace fenmeNia.Classes
                 "UPDATE " +
                 "[tblTags] " +
                 "SET " +
-                "[vcName]='" + vcNameSafe + "',[dcColor]='" + _dcColor + "',[dcidUser]='" + _dcidUser + "',[dLastDateModify]='" + _dLastDateModify?.ToString("s") + "',[bActive]='" + _bActive + "',[vcExplain]='" + vcExplainSafe + "',dcidGroup="+_dcidGroup +
+                "[vcName]='" + vcNameSafe + "',[dcColor]='" + _dcColor + "',[dcidUser]='" + _dcidUser + "',[dLastDateModify]=" + (_dLastDateModify.HasValue ? "'" + _dLastDateModify.Value.ToString("s") + "'" : "NULL") + ",[bActive]='" + _bActive + "',[vcExplain]='" + vcExplainSafe + "',dcidGroup="+_dcidGroup +
                 " WHERE dcid=" + _dcid;
             }
             return obji.Doing(vcQuery);
