@@ -73,7 +73,7 @@ namespace SelvaTec.Classes
                 "[vcExplain]='" + safeExplain + "'" +
                 ",[dcidDomain]='" + this._dcidDomain + "'" +
                 ",[bActive]='" + this._bActive + "'" +
-                ",[dLastDateModify]='" + this._dLastDateModify?.ToString("s") + "'" +
+                ",[dLastDateModify]=" + (this._dLastDateModify.HasValue ? "'" + this._dLastDateModify.Value.ToString("s") + "'" : "NULL") +
                 ",[dcidUser]='" + this._dcidUser + "' " +
             "WHERE dcid=" + this._dcid;
 
