@@ -11,8 +11,8 @@ using ZARA;
 namespace ElvoZa.Frm
 {
     /// <summary>
-    /// The members the other pieces call and no piece holds: the lists' refresh, the entry
-    /// handlers the designer wires, the debtor/creditor rows and the save.
+    /// The lists' refresh, the entry handlers the designer wires, the debtor/creditor rows and
+    /// the save.
     /// </summary>
     public partial class Frm_Trs_NewPayment : ZARAForm
     {
