@@ -196,7 +196,7 @@ WHERE   [ttpb].[dcid] = @dcidPaymentBody";
         /// </summary>
         internal static bool IsChequeUsed(long chkno, int ChequeSetID, long CurrentAccount, out int dcCode)
         {
-            using (connectin csh_cn = new connectin())
+            using (connectin cn = new connectin())
             {
                 // ttcs is a LEFT JOIN, so a cheque with no set can still match through
                 // dcCurrentAccount. The IS NOT NULL test keeps such rows out of the set
@@ -214,37 +214,37 @@ WHERE   [ttpb].[bDel] = 0
                     AND [ttcs].[dcid] = @ChequeSetID)
                 OR  [ttc].[dcCurrentAccount] = @CurrentAccount)";
 
-                using (SqlCommand csh_cmd = new SqlCommand(CommandText, csh_cn.returned()))
+                using (SqlCommand Command = new SqlCommand(CommandText, cn.returned()))
                 {
-                    using (SqlDataAdapter csh_da = new SqlDataAdapter(csh_cmd))
+                    using (SqlDataAdapter da = new SqlDataAdapter(Command))
                     {
-                        csh_da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumber", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumber", SqlDbType.BigInt)
                         {
                             Value = chkno
                         });
 
-                        csh_da.SelectCommand.Parameters.Add(new SqlParameter("ChequeSetID", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("ChequeSetID", SqlDbType.Int)
                         {
                             Value = ChequeSetID
                         });
 
-                        csh_da.SelectCommand.Parameters.Add(new SqlParameter("CurrentAccount", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("CurrentAccount", SqlDbType.BigInt)
                         {
                             Value = CurrentAccount
                         });
 
-                        DataTable csh_dt = new DataTable();
-                        csh_cn.open();
-                        csh_da.Fill(csh_dt);
-                        csh_cn.close();
+                        DataTable dt = new DataTable();
+                        cn.open();
+                        da.Fill(dt);
+                        cn.close();
 
                         // When several lines match, the first row returned decides dcCode. The
                         // query has no ORDER BY, so which one comes first is not fixed.
-                        if (csh_dt != null && csh_dt.Rows.Count > 0)
+                        if (dt != null && dt.Rows.Count > 0)
                         {
                             // The (int) cast needs dcCode to arrive as a SQL int. Any other column
                             // type throws InvalidCastException here.
-                            dcCode = (int)csh_dt.Rows[0]["dcCode"];
+                            dcCode = (int)dt.Rows[0]["dcCode"];
                             return true;
                         }
                         else
@@ -270,133 +270,133 @@ WHERE   [ttpb].[bDel] = 0
         internal static async Task<DataTable> GetAllChequesForOprations(long CertainFrom, long CertainTo, long Taf, long dcChequeNumberFrom, long dcChequeNumberTo, DateTime FromDate, DateTime ToDate,
              DateTime FromdDate, DateTime TodDate, int BankAccount, int Fund, long AmountFrom, long AmountTo, int ChequeSet, int Project, int Days, DataTable Statuses, int DomainType, bool SearchInHistory)
         {
-            using (connectin gstg_cn = new connectin())
+            using (connectin cn = new connectin())
             {
                 string CommandText = @"Proc_Trs_SelectCheques";
 
-                using (SqlCommand gstg_cmd = new SqlCommand(CommandText, gstg_cn.returned()))
+                using (SqlCommand Command = new SqlCommand(CommandText, cn.returned()))
                 {
-                    gstg_cmd.CommandType = CommandType.StoredProcedure;
+                    Command.CommandType = CommandType.StoredProcedure;
 
-                    using (SqlDataAdapter gstg_da = new SqlDataAdapter(gstg_cmd))
+                    using (SqlDataAdapter da = new SqlDataAdapter(Command))
                     {
                         /// کد مبنی
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("CertainFrom", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("CertainFrom", SqlDbType.BigInt)
                         {
                             Value = CertainFrom
                         });
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("CertainTo", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("CertainTo", SqlDbType.BigInt)
                         {
                             Value = CertainTo
                         });
 
                         /// کد تفصیل
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("Taf", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("Taf", SqlDbType.BigInt)
                         {
                             Value = Taf
                         });
 
                         /// جستجو در تاریخچه
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("SearchInHistory", SqlDbType.Bit)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("SearchInHistory", SqlDbType.Bit)
                         {
                             Value = SearchInHistory
                         });
 
                         /// شماره چک
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumberFrom", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumberFrom", SqlDbType.BigInt)
                         {
                             Value = dcChequeNumberFrom
                         });
                         /// شماره چک
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumberTo", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcChequeNumberTo", SqlDbType.BigInt)
                         {
                             Value = dcChequeNumberTo
                         });
 
                         /// تاریخ چک
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("FromDate", SqlDbType.Date)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("FromDate", SqlDbType.Date)
                         {
                             Value = FromDate
                         });
                         /// تاریخ چک
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("ToDate", SqlDbType.Date)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("ToDate", SqlDbType.Date)
                         {
                             Value = ToDate
                         });
 
                         /// تاریخ گزارش
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("FromdDate", SqlDbType.Date)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("FromdDate", SqlDbType.Date)
                         {
                             Value = FromdDate
                         });
                         /// تاریخ گزارش
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("TodDate", SqlDbType.Date)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("TodDate", SqlDbType.Date)
                         {
                             Value = TodDate
                         });
                         /// شماره حساب بانکی
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("BankAccount", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("BankAccount", SqlDbType.Int)
                         {
                             Value = BankAccount
                         });
 
                         /// صندوق
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("Fund", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("Fund", SqlDbType.Int)
                         {
                             Value = Fund
                         });
 
                         /// مبلغ
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("AmountFrom", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("AmountFrom", SqlDbType.BigInt)
                         {
                             Value = AmountFrom
                         });
                         /// مبلغ
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("AmountTo", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("AmountTo", SqlDbType.BigInt)
                         {
                             Value = AmountTo
                         });
 
                         /// دسته چکی
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("ChequeSet", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("ChequeSet", SqlDbType.Int)
                         {
                             Value = ChequeSet
                         });
 
                         /// طرح
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("Project", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("Project", SqlDbType.Int)
                         {
                             Value = Project
                         });
 
                         /// تعداد روز
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("Days", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("Days", SqlDbType.Int)
                         {
                             Value = Days
                         });
 
                         /// وضعیت ها
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("Statuses", SqlDbType.Structured)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("Statuses", SqlDbType.Structured)
                         {
                             TypeName = "[dbo].[type_Trs_IntList]",
                             Value = Statuses
                         });
 
                         /// نوع سند
-                        gstg_da.SelectCommand.Parameters.Add(new SqlParameter("DomainType", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("DomainType", SqlDbType.Int)
                         {
                             Value = DomainType
                         });
 
                         DataTable dt = new DataTable();
-                        await gstg_cn.returned().OpenAsync();
-                        gstg_da.Fill(dt);
+                        await cn.returned().OpenAsync();
+                        da.Fill(dt);
                         // Selected is inserted as the third column after Fill, so its values start
                         // as DBNull, not false. Code reading it must allow for that. Moving
                         // SetOrdinal shifts every later column index.
                         dt.Columns.Add("Selected", typeof(bool)).SetOrdinal(2);
 
-                        gstg_cn.close();
+                        cn.close();
                         return dt;
                     }
                 }
@@ -407,25 +407,25 @@ WHERE   [ttpb].[bDel] = 0
         #region GetAllChequeHistory
         internal static async Task<DataTable> GetAllChequeHistory(int ChequeID)
         {
-            using (connectin gach_cn = new connectin())
+            using (connectin cn = new connectin())
             {
                 string CommandText = @"Proc_Trs_GetAllChequeHistory";
 
-                using (SqlCommand gach_cmd = new SqlCommand(CommandText, gach_cn.returned()))
+                using (SqlCommand Command = new SqlCommand(CommandText, cn.returned()))
                 {
-                    gach_cmd.CommandType = CommandType.StoredProcedure;
+                    Command.CommandType = CommandType.StoredProcedure;
 
-                    using (SqlDataAdapter gach_da = new SqlDataAdapter(gach_cmd))
+                    using (SqlDataAdapter da = new SqlDataAdapter(Command))
                     {
-                        gach_da.SelectCommand.Parameters.Add(new SqlParameter("dcidCheque", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcidCheque", SqlDbType.Int)
                         {
                             Value = ChequeID
                         });
 
                         DataTable dt = new DataTable();
-                        await gach_cn.returned().OpenAsync();
-                        gach_da.Fill(dt);
-                        gach_cn.close();
+                        await cn.returned().OpenAsync();
+                        da.Fill(dt);
+                        cn.close();
                         return dt;
                     }
                 }
@@ -583,24 +583,24 @@ WHERE   [ttpb].[bDel] = 0
         /// </summary>
         internal static async Task<DataTable> GetTafsillChequeSummary(OprationTypes oprationTypes, long dcCodeTafsil)
         {
-            using (connectin GetTafsillConCestCeqSum_cn = new connectin())
+            using (connectin cn = new connectin())
             {
                 string CommandText = @"Proc_Trs_Get_TafsilChequeSummary";
 
-                using (SqlCommand GetTafsillConCestCeqSum_cmd = new SqlCommand(CommandText, GetTafsillConCestCeqSum_cn.returned()))
+                using (SqlCommand Command = new SqlCommand(CommandText, cn.returned()))
                 {
-                    GetTafsillConCestCeqSum_cmd.CommandType = CommandType.StoredProcedure;
+                    Command.CommandType = CommandType.StoredProcedure;
 
-                    using (SqlDataAdapter GetTafsillConCestCeqSum_da = new SqlDataAdapter(GetTafsillConCestCeqSum_cmd))
+                    using (SqlDataAdapter da = new SqlDataAdapter(Command))
                     {
                         // The enum's GetHashCode result is what goes to the procedure as
                         // dcidDomainOprationType.
-                        GetTafsillConCestCeqSum_da.SelectCommand.Parameters.Add(new SqlParameter("dcidDomainOprationType", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcidDomainOprationType", SqlDbType.Int)
                         {
                             Value = oprationTypes.GetHashCode()
                         });
 
-                        GetTafsillConCestCeqSum_da.SelectCommand.Parameters.Add(new SqlParameter("dcCodeTafsil", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcCodeTafsil", SqlDbType.BigInt)
                         {
                             Value = dcCodeTafsil
                         });
@@ -609,11 +609,11 @@ WHERE   [ttpb].[bDel] = 0
                         // dispose the command and connection on that path.
                         try
                         {
-                            DataTable GetTafsillConCestCeqSum_dt = new DataTable();
-                            await GetTafsillConCestCeqSum_cn.returned().OpenAsync();
-                            GetTafsillConCestCeqSum_da.Fill(GetTafsillConCestCeqSum_dt);
-                            GetTafsillConCestCeqSum_cn.close();
-                            return GetTafsillConCestCeqSum_dt;
+                            DataTable dt = new DataTable();
+                            await cn.returned().OpenAsync();
+                            da.Fill(dt);
+                            cn.close();
+                            return dt;
                         }
                         catch (Exception)
                         {
@@ -630,35 +630,35 @@ WHERE   [ttpb].[bDel] = 0
         /// </summary>
         public static DataTable GetTafsillChequeSummary_WithoutAsync(OprationTypes oprationTypes, long dcCodeTafsil)
         {
-            using (connectin GetTafsillConCestCeqSum_cn = new connectin())
+            using (connectin cn = new connectin())
             {
                 string CommandText = @"Proc_Trs_Get_TafsilChequeSummary";
 
-                using (SqlCommand GetTafsillConCestCeqSum_cmd = new SqlCommand(CommandText, GetTafsillConCestCeqSum_cn.returned()))
+                using (SqlCommand Command = new SqlCommand(CommandText, cn.returned()))
                 {
-                    GetTafsillConCestCeqSum_cmd.CommandType = CommandType.StoredProcedure;
+                    Command.CommandType = CommandType.StoredProcedure;
 
-                    using (SqlDataAdapter GetTafsillConCestCeqSum_da = new SqlDataAdapter(GetTafsillConCestCeqSum_cmd))
+                    using (SqlDataAdapter da = new SqlDataAdapter(Command))
                     {
-                        GetTafsillConCestCeqSum_da.SelectCommand.Parameters.Add(new SqlParameter("dcidDomainOprationType", SqlDbType.Int)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcidDomainOprationType", SqlDbType.Int)
                         {
                             Value = oprationTypes.GetHashCode()
                         });
 
-                        GetTafsillConCestCeqSum_da.SelectCommand.Parameters.Add(new SqlParameter("dcCodeTafsil", SqlDbType.BigInt)
+                        da.SelectCommand.Parameters.Add(new SqlParameter("dcCodeTafsil", SqlDbType.BigInt)
                         {
                             Value = dcCodeTafsil
                         });
 
                         try
                         {
-                            DataTable GetTafsillConCestCeqSum_dt = new DataTable();
+                            DataTable dt = new DataTable();
                             // Opens the underlying connection directly, not through cn.open(),
                             // matching the async version's use of returned().
-                            GetTafsillConCestCeqSum_cn.returned().Open();
-                            GetTafsillConCestCeqSum_da.Fill(GetTafsillConCestCeqSum_dt);
-                            GetTafsillConCestCeqSum_cn.close();
-                            return GetTafsillConCestCeqSum_dt;
+                            cn.returned().Open();
+                            da.Fill(dt);
+                            cn.close();
+                            return dt;
                         }
                         catch (Exception)
                         {
