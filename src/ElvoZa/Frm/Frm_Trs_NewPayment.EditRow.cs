@@ -27,7 +27,7 @@ namespace ElvoZa.Frm
                 BtnPrintBody.Enabled = false;
                 //در چند حالت اجازه اصلاح وجود ندارد
                 //1- اگر شماره سند چک دارای عملیات باشد
-                #region inline_0
+                #region Entry rows and edit checks
                 var li_pb = new List<tbl_Trs_PaymentBody>();
                 using (MatEntities entities = new MatEntities())
                 {

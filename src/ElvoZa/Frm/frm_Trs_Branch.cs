@@ -174,7 +174,7 @@ namespace ElvoZa.Frm
                 // Result codes: 1 means success and resets the form. 2 is set locally when the
                 // user declines the edit, so no message shows. Any other value is reported as a
                 // duplicate branch for this bank and city.
-                int num3 = 0;
+                int result = 0;
                 if (this.EditID == 0)
                 {
                     if (ZARA.Message.ShowMessage("اطلاعات ثبت گردد؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
@@ -182,14 +182,14 @@ namespace ElvoZa.Frm
                         // Declining an insert leaves every field as typed.
                         return;
                     }
-                    num3 = await Cls.clsBranches.InsertBranch(dcidDicBank, dcidDicCity, this.txtBranch.Text);
+                    result = await Cls.clsBranches.InsertBranch(dcidDicBank, dcidDicCity, this.txtBranch.Text);
                 }
                 else if (ZARA.Message.ShowMessage("اطلاعات اصلاح شود؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    num3 = await Cls.clsBranches.UpdateBranch(this.EditID, dcidDicBank, dcidDicCity, this.txtBranch.Text);
+                    result = await Cls.clsBranches.UpdateBranch(this.EditID, dcidDicBank, dcidDicCity, this.txtBranch.Text);
                     // Edit mode ends only when the update succeeds, so a retry after a failed
                     // update updates the same row again.
-                    if (num3 == 1)
+                    if (result == 1)
                     {
                         this.BtnSave.Kind = ButtonA.TypeButton.Save;
                         this.EditID = 0;
@@ -197,13 +197,13 @@ namespace ElvoZa.Frm
                 }
                 else
                 {
-                    num3 = 2;
+                    result = 2;
                 }
-                if (num3 == 1)
+                if (result == 1)
                 {
                     await this.ResetForm();
                 }
-                else if (num3 != 2)
+                else if (result != 2)
                 {
                     ZARA.Message.ShowMessage("این شعبه بانک قبلاً در این شهر تعریف شده است", "", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
