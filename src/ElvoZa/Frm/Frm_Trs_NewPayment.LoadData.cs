@@ -207,7 +207,7 @@ namespace ElvoZa.Frm
                             // Example: 1,000,000 due in 10 days and 3,000,000 due in 30 days gives
                             // q = 100,000,000 and p = 4,000,000, so the average is 25 days from
                             // now.
-                            Int64 u = (((System.TimeSpan)((DateTime)dDateDueDate).Subtract(DateTime.Now.Date)).Days) * v;
+                            Int64 u = ((((DateTime)dDateDueDate).Subtract(DateTime.Now.Date)).Days) * v;
                             p = p + v;
                             q = q + u;
                         }
@@ -505,7 +505,7 @@ namespace ElvoZa.Frm
                     SetEnablePrintbtn();
                 }
             }
-            ((Control)BtnPrintBody).Enabled = GrdAllPayment.Gv.Rows.Count > 0;
+            BtnPrintBody.Enabled = GrdAllPayment.Gv.Rows.Count > 0;
             // Cleared last, so handlers that check IsFirstLoad treat everything above as the
             // initial fill.
             IsFirstLoad = false;

@@ -898,7 +898,7 @@ namespace EvlaTra.Forms
 
                 if (columns == null)
                 {
-                    columns = ((Type)Record.GetType()).GetProperties();
+                    columns = Record.GetType().GetProperties();
                     foreach (PropertyInfo GetProperty in columns)
                     {
                         Type colType = GetProperty.PropertyType;

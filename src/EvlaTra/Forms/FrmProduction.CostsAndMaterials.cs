@@ -61,7 +61,7 @@ namespace EvlaTra.Forms
 
                 }
                 var Shablon = en.tbl_Acc_Shablon.FirstOrDefault(q => q.dcidDomainTypeShablon == (int)enuConstant.هزینه_تولید && q.dcidDomainType == (int)enuConstant.شناسنامه);
-                var Shablon_2 = en.tbl_Acc_Shablon.FirstOrDefault(q => q.dcidDomainTypeShablon == (int)enuConstant.هزینه_تولی_برای_کارخا && q.dcidDomainType == (int)enuConstant.کد_متمرکز && q.dcidObject == (int)productionHeader.dcidShenasname);
+                var Shablon_2 = en.tbl_Acc_Shablon.FirstOrDefault(q => q.dcidDomainTypeShablon == (int)enuConstant.هزینه_تولی_برای_کارخا && q.dcidDomainType == (int)enuConstant.کد_متمرکز && q.dcidObject == productionHeader.dcidShenasname);
                 // The debit total is taken from the whole cost table, so it equals the sum of all
                 // credit lines added above and the voucher lines balance.
                 var sumPrice = Convert.ToInt64(_dtCost.Compute("sum(dcPrice)", ""));

@@ -412,7 +412,7 @@ namespace EvlaTra.Forms
                         // entry. If it is still below the priced stage after the dialog closes,
                         // the user did not finish, and the whole step ends before the production
                         // header changes.
-                        new SelnoLix.Frm.FrmIn_Out_Header(header.dcidSendToRawMaterial.GetValueOrDefault(), (SelnoLix.Cls.ClsSyConstants.enuIN_Out)header.tblIn_OutHeader.dcDomainType.Value, (SelnoLix.Cls.ClsSyConstants.enuSave)SelnoLix.Cls.ClsSyConstants.enuSave.سند_ثبت_ریالی, false).ShowDialog();
+                        new SelnoLix.Frm.FrmIn_Out_Header(header.dcidSendToRawMaterial.GetValueOrDefault(), (SelnoLix.Cls.ClsSyConstants.enuIN_Out)header.tblIn_OutHeader.dcDomainType.Value, SelnoLix.Cls.ClsSyConstants.enuSave.سند_ثبت_ریالی, false).ShowDialog();
                         // A separate context is used so the stage flag is read fresh from the
                         // database and not from the cached entity.
                         using (dbProductionEntities dbCheck = new dbProductionEntities())
@@ -434,7 +434,7 @@ namespace EvlaTra.Forms
                 {
                     try
                     {
-                        new SelnoLix.Frm.FrmIn_Out_Header(header.dcidSendToWaste.GetValueOrDefault(), (SelnoLix.Cls.ClsSyConstants.enuIN_Out)header.tblIn_OutHeader1.dcDomainType.Value, (SelnoLix.Cls.ClsSyConstants.enuSave)SelnoLix.Cls.ClsSyConstants.enuSave.سند_ثبت_ریالی, false).ShowDialog();
+                        new SelnoLix.Frm.FrmIn_Out_Header(header.dcidSendToWaste.GetValueOrDefault(), (SelnoLix.Cls.ClsSyConstants.enuIN_Out)header.tblIn_OutHeader1.dcDomainType.Value, SelnoLix.Cls.ClsSyConstants.enuSave.سند_ثبت_ریالی, false).ShowDialog();
 
                         using (dbProductionEntities dbCheck = new dbProductionEntities())
                         {
@@ -653,7 +653,7 @@ namespace EvlaTra.Forms
                                 if (productionHeader.dcNumber != 0)
                                 {
 
-                                    txtdcNumber.Value = (decimal)productionHeader.dcNumber;
+                                    txtdcNumber.Value = productionHeader.dcNumber;
                                 }
                             }
                         }

@@ -282,7 +282,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله;
                             //صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             //همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => (int?)q.dcNo) ?? 0;
+                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
 
                             productionHeader.tblIn_OutHeader.dcNo = dcMax + 1;
                             productionHeader.tblIn_OutHeader.dcAtf = dcMax + 1;
@@ -393,7 +393,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_تولید;
                             ////صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             ////همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => (int?)q.dcNo) ?? 0;
+                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
 
 
                             productionHeader.tblIn_OutHeader1.dcDomainType = dcidDomainType;
@@ -477,7 +477,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_تولید;
                             ////صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             ////همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidShenasname).Max(q => (int?)q.dcNo) ?? 0;
+                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidShenasname).Max(q => q.dcNo) ?? 0;
 
 
 
