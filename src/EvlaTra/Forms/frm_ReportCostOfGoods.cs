@@ -73,8 +73,7 @@ WHERE CAST(ioh.dDate as Date)
       AND ioh.dcDomainType = 71 
       AND ioh.dcDomainFlag > 9 
 ";
-            DataTable dt = new select().selected_DataTable(strSQL);
-            return dt;
+            return new select().selected_DataTable(strSQL);
         }
 
         /// <summary>
