@@ -279,7 +279,7 @@ namespace ElvoZa.Frm
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceTypeCode"].Value = dcBesType;
                             // Type 1 is shown as bank. Every other non-null type is shown as cash
                             // box.
-                            if (dcBesType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceType"].Value = dcBesType == 1 ? "بانک" : "صندوق";
+                            if (dcBesType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceType"].Value = dcBesType == (int)clsSyConstants.Types.بانک ? "بانک" : "صندوق";
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceSourceCode"].Value = dcidBank_Cash_Code;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceSource"].Value = BesbankCashTitle;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterCertain"].Value = dcCodeCertainBes;
@@ -327,7 +327,7 @@ namespace ElvoZa.Frm
                             }
 
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCTypeCode"].Value = dcBedType;
-                            if (dcBedType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCType"].Value = dcBedType == 1 ? "بانک" : "صندوق";
+                            if (dcBedType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCType"].Value = dcBedType == (int)clsSyConstants.Types.بانک ? "بانک" : "صندوق";
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCSourceCode"].Value = dcidBank_Cash;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCSource"].Value = BedbankCashTitle;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCCertain"].Value = dcCodeCertainBed;
@@ -381,7 +381,7 @@ namespace ElvoZa.Frm
                         else
                         {
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceTypeCode"].Value = dcBedType;
-                            if (dcBedType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceType"].Value = dcBedType == 1 ? "بانک" : "صندوق";
+                            if (dcBedType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceType"].Value = dcBedType == (int)clsSyConstants.Types.بانک ? "بانک" : "صندوق";
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceSourceCode"].Value = dcidBank_Cash;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterSourceSource"].Value = BedbankCashTitle;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterCertain"].Value = dcCodeCertainBed;
@@ -426,7 +426,7 @@ namespace ElvoZa.Frm
                             }
 
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCTypeCode"].Value = dcBesType;
-                            if (dcBesType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCType"].Value = dcBesType == 1 ? "بانک" : "صندوق";
+                            if (dcBesType != null) GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCType"].Value = dcBesType == (int)clsSyConstants.Types.بانک ? "بانک" : "صندوق";
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCSourceCode"].Value = dcidBank_Cash_Code;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCSource"].Value = BesbankCashTitle;
                             GrdAllPayment.Gv.Rows[RowIndex].Cells["GrdMasterDCCertain"].Value = dcCodeCertainBes;

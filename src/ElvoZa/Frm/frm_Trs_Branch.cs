@@ -77,7 +77,7 @@ namespace ElvoZa.Frm
 
         private async Task RefreshcboCities()
         {
-            this.cboCity.DataSource = await Cls.clsDictionary.GetItems(409, true);
+            this.cboCity.DataSource = await Cls.clsDictionary.GetItems(Cls.clsSyConstants.StaticDictionary.شهر_shobe, true);
             this.cboCity.DisplayMember = "vcName";
             this.cboCity.ValueMember = "dcid";
         }

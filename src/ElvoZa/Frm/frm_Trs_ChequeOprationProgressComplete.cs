@@ -862,9 +862,9 @@ namespace ElvoZa.Frm
                     frm.Domain = ElvoZa.Cls.clsSyConstants.OprationTypes.عملیات_دریافت;
                     break;
                 case ElvoZa.Cls.clsPaymentHeaders.Status.استرداد:
-                    // The domain is cast from a raw number that depends on whether this is a
-                    // receipt operation.
-                    frm.Domain = (ElvoZa.Cls.clsSyConstants.OprationTypes)(oprationType == ElvoZa.Cls.clsSyConstants.OprationTypes.عملیات_دریافت ? 403 : 402);
+                    // The domain is the opposite operation: payment for a receipt, receipt for
+                    // any other operation.
+                    frm.Domain = oprationType == ElvoZa.Cls.clsSyConstants.OprationTypes.عملیات_دریافت ? ElvoZa.Cls.clsSyConstants.OprationTypes.عملیات_پرداخت : ElvoZa.Cls.clsSyConstants.OprationTypes.عملیات_دریافت;
                     break;
                 case ElvoZa.Cls.clsPaymentHeaders.Status.استفاده:
                     frm.Domain = oprationType;

@@ -365,7 +365,7 @@ namespace ElvoZa.Frm
                         tbl_Trs_PaymentHeaders = new tbl_Trs_PaymentHeaders()
                         {
                             bDel = false,
-                            dcCode = (db.tbl_Trs_PaymentHeaders.Where(q => q.dcidDomainType == 403).Select(q => q.dcCode).DefaultIfEmpty(0).Max()) + 1,
+                            dcCode = (db.tbl_Trs_PaymentHeaders.Where(q => q.dcidDomainType == (int)clsSyConstants.OprationTypes.عملیات_پرداخت).Select(q => q.dcCode).DefaultIfEmpty(0).Max()) + 1,
                             dcidAccDocHeader = null,
                             dcidDomainType = kind,
                             dcidLastUserModify = null,
