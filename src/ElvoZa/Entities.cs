@@ -1,7 +1,7 @@
 namespace ElvoZa
 {
     using SelvaTec;
-    // The settings table is 010's entity class: Entity Framework maps classes by name, so one class serves both models.
+    // The settings table is IxviRa's entity class: Entity Framework maps classes by name, so one class serves both models.
     using tblConfig = IxviRa.tblConfig;
     using System;
     using System.Collections.Generic;

@@ -10,7 +10,7 @@ using ElvoZa.Frm;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 011: the treasury against the SQL Server stand-in. The stand-in returns no rows: the rows the
+// ElvoZa: the treasury against the SQL Server stand-in. The stand-in returns no rows: the rows the
 // database would hold are put where the code reads them (the lists' DataSources).
 [Collection("SqlStandIn")]
 public class TreasuryTests : IDisposable
@@ -70,7 +70,7 @@ public class TreasuryTests : IDisposable
         var form = (Frm_Trs_NewPayment)main.MdiChildren.Last();
         Pump();
         // The day's accounting references come from a procedure that the stand-in answers with no result
-        // table, which 012's GetCodeRefrenceTable reports; only what the test then does is counted.
+        // table, which SelvaTec's GetCodeRefrenceTable reports; only what the test then does is counted.
         messages.Clear();
         Choose(form, "DpBabat", 0, 0, "انتخاب کنید");
         Choose(form, "DpProject", 1, 1, "پروژه یک");

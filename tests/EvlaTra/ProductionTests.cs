@@ -12,7 +12,7 @@ using EvlaTra.Forms;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 018: formulas, production runs and the cost-of-goods report against the SQL Server stand-in, through
+// EvlaTra: formulas, production runs and the cost-of-goods report against the SQL Server stand-in, through
 // dbProductionEntities (Entity Framework) and the part's raw SQL. The stand-in returns no rows: the rows the
 // database would hold are put where the code reads them (ProductionRows for Entity Framework's queries, the
 // grids' typed tables for the raw SQL).

@@ -13,7 +13,7 @@ using PresentationControls;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 013: alert settings (Entity Framework, dbAlarmEntities) and the alert list against the SQL Server stand-in.
+// FenvaVia: alert settings (Entity Framework, dbAlarmEntities) and the alert list against the SQL Server stand-in.
 // The stand-in returns no rows: the rows the database would hold are put where the code reads them
 // (AlarmRows for Entity Framework's queries, the combos' and the grid's tables for the raw SQL).
 [Collection("SqlStandIn")]

@@ -6,8 +6,8 @@ using IxviRa.cls;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 010's screens that wait for other parts: the benefit dialog (012's usrAccCodeSelector) and the payroll
-// reports (019's ClsPrint).
+// IxviRa's screens that wait for other parts: the benefit dialog (SelvaTec's usrAccCodeSelector) and the payroll
+// reports (SelnoLix's ClsPrint).
 public partial class PayrollTests
 {
     [Fact]

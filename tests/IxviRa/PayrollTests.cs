@@ -13,7 +13,7 @@ using IxviRa.frm;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 010: the payroll screens against the SQL Server stand-in, through db_SalaryEntities (Entity Framework)
+// IxviRa: the payroll screens against the SQL Server stand-in, through db_SalaryEntities (Entity Framework)
 // and the part's raw SQL. The stand-in returns no rows: the rows the database would hold are put where
 // the code reads them (PayrollRows for Entity Framework's queries, the grids' tables for the rest).
 [Collection("SqlStandIn")]

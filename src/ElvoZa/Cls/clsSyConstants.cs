@@ -24,11 +24,11 @@ namespace ElvoZa.Cls
 			/// </summary>
 			عملیات_پرداخت,
 			عملیات_نقل_و_انتقال = 410,
-			// Names 012 uses: its opening-cheque screens open this form as a payment or a receipt.
+			// Names SelvaTec uses: its opening-cheque screens open this form as a payment or a receipt.
 			پرداخت_چک = عملیات_پرداخت,
 			دریافت_چک = عملیات_دریافت,
 			/// <summary>
-			/// Neither receipt nor payment: 012 asks Proc_Trs_Get_TafsilChequeSummary for a
+			/// Neither receipt nor payment: SelvaTec asks Proc_Trs_Get_TafsilChequeSummary for a
 			/// detail account's cheques with this code.
 			/// </summary>
 			انتخاب_از_میان_بدهکاران = 0

@@ -9,7 +9,7 @@ namespace EvlaTra.Forms
 {
     /// <summary>
     /// What remains on the production line up to a date: the active product cards are listed, the
-    /// ticked ones go to Proc_GetProductionReport_Remain. Opened from 012's
+    /// ticked ones go to Proc_GetProductionReport_Remain. Opened from SelvaTec's
     /// settings screen and the menu.
     /// </summary>
     public partial class frm_Report_RemainInProduction : ZARA.ZARAForm

@@ -22,7 +22,7 @@ namespace FenvaVia.Frm
             هشدار_قسط_دریافتنی = 426,
             پیش_هشدار_قسط_دریافتنی = 427,
             هشدار_موجودی_اطمینان = 428,
-            // Names 012's settings screen (frm_Acc_Configs) opens this form with.
+            // Names SelvaTec's settings screen (frm_Acc_Configs) opens this form with.
             چک_های_پرداختی = هشدار_چک_پرداختنی,
             چک_های_دریافتی_و_برگشتی = هشدار_چک_دریافتنی,
             کالا_موجودی_اطمینان = هشدار_موجودی_اطمینان,
