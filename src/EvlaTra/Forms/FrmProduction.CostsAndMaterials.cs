@@ -298,8 +298,8 @@ namespace EvlaTra.Forms
                         // Accounting lines are found by the production document domain and the
                         // document number, so every line posted for this number is removed,
                         // whatever voucher it belongs to.
-                        var ff = en.tbl_Acc_DocumentBody.Where(z => z.dcidDomainAttach == domain && z.dcidAttachment == productionHeader.dcNumber).ToArray();
-                        en.tbl_Acc_DocumentBody.RemoveRange(ff);
+                        var accLines = en.tbl_Acc_DocumentBody.Where(z => z.dcidDomainAttach == domain && z.dcidAttachment == productionHeader.dcNumber).ToArray();
+                        en.tbl_Acc_DocumentBody.RemoveRange(accLines);
                         // GetHashCode on an enum returns its underlying value, so this stores the
                         // target state's numeric code.
                         tblHeader.dcidDomain = enuSave.GetHashCode();
@@ -350,34 +350,34 @@ namespace EvlaTra.Forms
         /// </summary>
         private void FillCombo()
         {
-            using (var forms = new dbProductionEntities())
+            using (var db = new dbProductionEntities())
             {
                 if (cboStkProduct.DataSource == null)
                 {
-                    cboStkProduct.DataSource = forms.tblStkProducts.Where(q => q.bActive == true).ToList();
+                    cboStkProduct.DataSource = db.tblStkProducts.Where(q => q.bActive == true).ToList();
                     cboStkProduct.DisplayMember = "vcTolid";
                     cboStkProduct.ValueMember = "dcid";
 
-                    cboStockProduct.DataSource = forms.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
+                    cboStockProduct.DataSource = db.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
                     cboStockProduct.DisplayMember = "vcName";
                     cboStockProduct.ValueMember = "dcid";
 
 
-                    cboStockRawMaterial.DataSource = forms.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
+                    cboStockRawMaterial.DataSource = db.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
                     cboStockRawMaterial.DisplayMember = "vcName";
                     cboStockRawMaterial.ValueMember = "dcid";
 
-                    cboStockWasteMaterial.DataSource = forms.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
+                    cboStockWasteMaterial.DataSource = db.tblStocks.Where(q => q.dcidStation == dcidStaion && q.bEnable == true).ToList();
                     cboStockWasteMaterial.DisplayMember = "vcName";
                     cboStockWasteMaterial.ValueMember = "dcid";
                 }
                 // Preselects the identity and warehouses of the most recently dated production
                 // header; when none exists, a blank header supplies default values.
-                var maxDate = forms.tblProductionHeaders.Where(j => j.dDate != null).OrderByDescending(a => a.dDate).Select(p => p).FirstOrDefault() ?? new tblProductionHeader();
-                cboStkProduct.SelectedValue = maxDate.dcidShenasname;
-                cboStockProduct.SelectedValue = maxDate.dcidStockProduct;
-                cboStockRawMaterial.SelectedValue = maxDate.dcidStockRawMaterial;
-                cboStockWasteMaterial.SelectedValue = maxDate.dcidStockWasteMaterial;
+                var lastHeader = db.tblProductionHeaders.Where(j => j.dDate != null).OrderByDescending(a => a.dDate).Select(p => p).FirstOrDefault() ?? new tblProductionHeader();
+                cboStkProduct.SelectedValue = lastHeader.dcidShenasname;
+                cboStockProduct.SelectedValue = lastHeader.dcidStockProduct;
+                cboStockRawMaterial.SelectedValue = lastHeader.dcidStockRawMaterial;
+                cboStockWasteMaterial.SelectedValue = lastHeader.dcidStockWasteMaterial;
 
             }
 

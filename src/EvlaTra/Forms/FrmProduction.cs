@@ -78,15 +78,15 @@ namespace EvlaTra.Forms
             #region محاسبات دستوری قبل از ست 
             // The context is created after RefreshDbs, so the reads below see the refreshed state.
             RefreshDbs();
-            using (var g = new dbProductionEntities())
+            using (var db = new dbProductionEntities())
             {
                 // A new header object is used when _uIdHeader has no saved row, including
                 // Guid.Empty. Whether it is added or updated is decided below.
-                productionHeader = g.tblProductionHeaders.Where(q => q.uId == _uIdHeader).FirstOrDefault() ?? new tblProductionHeader();
+                productionHeader = db.tblProductionHeaders.Where(q => q.uId == _uIdHeader).FirstOrDefault() ?? new tblProductionHeader();
 
                 // Database server time, not client time, stamps every date in this save so that
                 // all documents carry the same moment.
-                DateTime dtNow = g.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
+                DateTime dtNow = db.Database.SqlQuery<DateTime>("select GetDate()").FirstOrDefault();
 
                 productionHeader.vcName = this.txtName.Text;
                 productionHeader.vcCode = this.txtCode.Text;
@@ -121,8 +121,8 @@ namespace EvlaTra.Forms
                     // The next number is the highest among rows that are not deleted, plus one.
                     // The first run gets 1. Two saves running at the same time can read the same
                     // maximum.
-                    productionHeader.dcNumber = (g.tblProductionHeaders.Where(w => w.bDel == false).Max(q => (int?)q.dcNumber) ?? 0) + 1;
-                    g.tblProductionHeaders.Add(productionHeader);
+                    productionHeader.dcNumber = (db.tblProductionHeaders.Where(w => w.bDel == false).Max(q => (int?)q.dcNumber) ?? 0) + 1;
+                    db.tblProductionHeaders.Add(productionHeader);
                 }
                 else
                 {
@@ -130,8 +130,8 @@ namespace EvlaTra.Forms
                     productionHeader.dLastDate = dtNow;
 
                     //پاک کردن مواد اولیه موجود
-                    g.tblProductionMaterials.RemoveRange(g.tblProductionMaterials.Where(q => q.uIdHeader == this._uIdHeader).ToArray());
-                    g.tblProductionCosts.RemoveRange(g.tblProductionCosts.Where(q => q.uIdHeader == this._uIdHeader).ToArray());
+                    db.tblProductionMaterials.RemoveRange(db.tblProductionMaterials.Where(q => q.uIdHeader == this._uIdHeader).ToArray());
+                    db.tblProductionCosts.RemoveRange(db.tblProductionCosts.Where(q => q.uIdHeader == this._uIdHeader).ToArray());
                 }
 
                 // AcceptChanges marks grid edits as committed before reading. Deleted rows are
@@ -282,7 +282,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله;
                             //صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             //همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
+                            int dcMax = db.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
 
                             productionHeader.tblIn_OutHeader.dcNo = dcMax + 1;
                             productionHeader.tblIn_OutHeader.dcAtf = dcMax + 1;
@@ -335,7 +335,7 @@ namespace EvlaTra.Forms
 
                         // Old body lines are removed before the new ones are added, so an edit
                         // replaces the lines rather than adding to them.
-                        g.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader.tblIn_OutBody);
+                        db.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader.tblIn_OutBody);
                         foreach (DataRow d in dtRaw.Rows)
                         {
                             productionHeader.tblIn_OutHeader.tblIn_OutBody.Add(new tblIn_OutBody()
@@ -393,7 +393,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_تولید;
                             ////صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             ////همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
+                            int dcMax = db.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidStockRawMaterial).Max(q => q.dcNo) ?? 0;
 
 
                             productionHeader.tblIn_OutHeader1.dcDomainType = dcidDomainType;
@@ -446,7 +446,7 @@ namespace EvlaTra.Forms
                         }).CopyToDataTable();
 
 
-                        g.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader1.tblIn_OutBody);
+                        db.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader1.tblIn_OutBody);
                         foreach (DataRow d in dtRaw.Rows)
                         {
                             productionHeader.tblIn_OutHeader1.tblIn_OutBody.Add(new tblIn_OutBody()
@@ -477,7 +477,7 @@ namespace EvlaTra.Forms
                             int dcidDomainType = (int)SelnoLix.Cls.ClsSyConstants.enuIN_Out.رسید_تولید;
                             ////صورت تو در تویی برای قاطی نشدن با بقیه جایی حواله ها که دارای 
                             ////همان دامین و همان انبار هستند
-                            int dcMax = g.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidShenasname).Max(q => q.dcNo) ?? 0;
+                            int dcMax = db.tblIn_OutHeader.Where(q => q.dcDomainType == dcidDomainType && q.dcidSender == productionHeader.dcidShenasname).Max(q => q.dcNo) ?? 0;
 
 
 
@@ -518,7 +518,7 @@ namespace EvlaTra.Forms
                         productionHeader.tblIn_OutHeader2.dcidUser_4 = productionHeader.tblIn_OutHeader.dcidUser_4; ;
                         productionHeader.tblIn_OutHeader2.dLastDate_4 = productionHeader.tblIn_OutHeader.dLastDate_4;
                         productionHeader.tblIn_OutHeader2.dcLevel = (productionHeader.tblIn_OutHeader2.dcLevel ?? 0) + (dcidDomainFlag != (int)SelnoLix.Cls.ClsSyConstants.enuSave.موقت ? 1 : 0);
-                        g.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader2.tblIn_OutBody);
+                        db.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader2.tblIn_OutBody);
                         // Every grid row becomes a line. Rows that fail to parse are skipped by
                         // the empty catch.
                         foreach (DataRow d in dt.Rows)
@@ -548,7 +548,7 @@ namespace EvlaTra.Forms
 
                     // Saving here assigns database ids (dcid) to new headers. The pricing calls
                     // below look documents up by those ids.
-                    g.SaveChanges();
+                    db.SaveChanges();
 
                 }
                 #endregion ثبت حواله و رسید
@@ -578,7 +578,7 @@ namespace EvlaTra.Forms
                         {
                             productionHeader.dcidDomain = (int)SelnoLix.Cls.ClsSyConstants.enuSave.تجمیع;
                             Message.ShowMessage(vcState, "عدم امکان ریالی کردن", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            g.SaveChanges();
+                            db.SaveChanges();
                             LoadData();
                             return;
                         }
@@ -612,7 +612,7 @@ namespace EvlaTra.Forms
                             new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
                             if (productionHeader.tblIn_OutHeader.dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                             {
-                                g.SaveChanges();
+                                db.SaveChanges();
                                 LoadData();
                                 return;
                             }
@@ -647,7 +647,7 @@ namespace EvlaTra.Forms
                                 new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader1.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله_تولید, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
                                 if (productionHeader.tblIn_OutHeader1.dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                                 {
-                                    g.SaveChanges();
+                                    db.SaveChanges();
                                     LoadData();
                                     return;
                                 }
@@ -667,14 +667,14 @@ namespace EvlaTra.Forms
                             // As when pricing is blocked above: the run drops back to تجمیع and is saved there.
                             productionHeader.dcidDomain = (int)SelnoLix.Cls.ClsSyConstants.enuSave.تجمیع;
                             Message.ShowMessage(ex.Message, "عدم امکان ریالی کردن", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                            g.SaveChanges();
+                            db.SaveChanges();
                             LoadData();
                             return;
                         }
                     }
 
                     #endregion چک ریالی بودن
-                    g.SaveChanges();
+                    db.SaveChanges();
                 }
 
                 #endregion  ریالی حواله و رسید تولید
@@ -782,7 +782,7 @@ namespace EvlaTra.Forms
                                 if (dcidSelectedTmp <= 0) return;
 
                                 // Costs are posted on the voucher that carries the receipts.
-                                SaveCost(dcidSelectedTmp, g); //ثبت هزینه                            
+                                SaveCost(dcidSelectedTmp, db); //ثبت هزینه                            
 
                                 productionHeader.dcidAcc_1 = dcidSelectedTmp;
                             }
@@ -846,7 +846,7 @@ namespace EvlaTra.Forms
 
                                 if (dcidSelectedTmp <= 0) return;
 
-                                SaveCost(dcidSelectedTmp, g); //ثبت هزینه                            
+                                SaveCost(dcidSelectedTmp, db); //ثبت هزینه                            
 
                                 productionHeader.dcidAcc_2 = dcidSelectedTmp;
 
@@ -862,7 +862,7 @@ namespace EvlaTra.Forms
                 {
                     // This commits the voucher links and any header changes. If it fails, the
                     // method returns quietly and the form stays open.
-                    g.SaveChanges();
+                    db.SaveChanges();
                     // Yes tells the caller that a save happened.
                     this.DialogResult = System.Windows.Forms.DialogResult.Yes;
                     if (bNeedClose == true)
