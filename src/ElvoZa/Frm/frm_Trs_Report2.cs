@@ -53,8 +53,8 @@ namespace ElvoZa.Frm
                     // The cast needs the preset account id to exist in the list. If it is missing,
                     // SelectedValue stays null, the cast throws, and the catch skips the rest of
                     // the preselection.
-                    var args = await clsChequeSets.GetAllChequeSetsForCombo((int)cboBank.SelectedValue, false, 0, false);
-                    clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, args, "vcName", false);
+                    var chequeSets = await clsChequeSets.GetAllChequeSetsForCombo((int)cboBank.SelectedValue, false, 0, false);
+                    clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, chequeSets, "vcName", false);
 
                     if (_dcidCheckSet != null)
                     {
@@ -103,15 +103,15 @@ namespace ElvoZa.Frm
         /// </summary>
         private async System.Threading.Tasks.Task RefreshcboChequeSets()
         {
-            if (cboBank.SelectedValue != null && cboBank.SelectedValue is int select)
+            if (cboBank.SelectedValue != null && cboBank.SelectedValue is int dcidBankAccount)
             {
-                var args = await clsChequeSets.GetAllChequeSetsForCombo(select, false, 0, false);
-                clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, args, "vcName", false);
+                var chequeSets = await clsChequeSets.GetAllChequeSetsForCombo(dcidBankAccount, false, 0, false);
+                clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, chequeSets, "vcName", false);
             }
             else
             {
-                var args2 = await clsChequeSets.GetAllChequeSetsForCombo(0, false, 0, false);
-                clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, args2, "vcName", false);
+                var chequeSets = await clsChequeSets.GetAllChequeSetsForCombo(0, false, 0, false);
+                clsComboCheckBox.FillCheckBoxComboBox(cboChequeSets, chequeSets, "vcName", false);
             }
         }
 
