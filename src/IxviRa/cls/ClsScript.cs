@@ -23,7 +23,7 @@ namespace IxviRa.cls
             // capitals, would cut a script apart. With StringSplitOptions.None, a separator at the
             // start or end of the script yields an empty piece, and that piece is still passed on.
             string[] split = strSql.Split(new string[] { "GO" }, StringSplitOptions.None);
-            IDU drgn = new IDU();
+            IDU idu = new IDU();
 
             for (int i = 0; i < split.Length; i++)
             {
@@ -32,7 +32,7 @@ namespace IxviRa.cls
                 {
                     // A piece that throws is skipped and the remaining pieces still run. Earlier
                     // pieces stay applied, and one failure never stops the later ones.
-                    drgn.Doing(sql);
+                    idu.Doing(sql);
                 }
                 catch (Exception ex)
                 {
