@@ -2,7 +2,7 @@ namespace SelnoLix.Frm.FrmSale
 {
     public partial class FrmSaveSaleNew
     {
-        // The controls that InitializeComponent (FrmSaveSaleNew.9.cs) creates; Dispose is in FrmSaveSaleNew.8.cs.
+        // The controls that InitializeComponent (FrmSaveSaleNew.Layout.cs) creates; Dispose is in FrmSaveSaleNew.ExcelAndPackages.cs.
         private System.ComponentModel.IContainer components = null;
         private ZARA.Controls.DatePicker txt_dDateFactor;
         private System.Windows.Forms.MaskedTextBox txt_vcTime;
