@@ -1,4 +1,4 @@
-// 019 without its Frm screens: the customer-club, SMS, poll, goods-control and sale/stock classes as the
+// SelnoLix without its Frm screens: the customer-club, SMS, poll, goods-control and sale/stock classes as the
 // program joins them (the menu catalogue's handlers), against the SQL Server and SMS gateway stand-ins.
 using System;
 using System.Collections.Generic;

@@ -1,5 +1,5 @@
-// 019_SelnoLix sale screens (Frm/FrmSale and the screens they open), against the SQL Server stand-in.
-// The stand-in answers every statement with no rows: where a job needs rows the database would hold
+// SelnoLix sale screens (Frm/FrmSale and the screens they open), against the SQL Server stand-in.
+// The stand-in answers every statement with no rows: where a screen needs rows the database would hold
 // (the invoice lines a barcode lookup returns, the goods of a group), the test puts them where the
 // code would have read them, and asserts on the statements the code sent.
 using System;

@@ -8,7 +8,7 @@ using SelnoLix.Cls;
 using SelnoLix.Cls.ClsSetting;
 using Xunit;
 
-// 019's stock, goods and settings screens against the SQL Server stand-in (no rows: a screen's lists
+// SelnoLix's stock, goods and settings screens against the SQL Server stand-in (no rows: a screen's lists
 // are filled in the test where a database would fill them). Screens open as the menu opens them,
 // through the catalogue's handlers (ClsEvents.FillEvents) under a main window.
 [Collection("SqlStandIn")]
