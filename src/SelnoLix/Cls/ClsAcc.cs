@@ -15,10 +15,10 @@ namespace SelnoLix.Cls
             تفصیل = 1,
             بانک = 341,
             صندوق = 340,
-            // Names 012's frm_Acc_Fillters uses for the treasury bank and cash turnovers.
+            // Names SelvaTec's frm_Acc_Fillters uses for the treasury bank and cash turnovers.
             گردش_تک_بانک_کسان = بانک,
             گردش_تک_صندوق_کسان = صندوق,
-            // Names 011's Frm_Trs_NewPayment uses: a person's or any detail account is تفصیل, a
+            // Names ElvoZa's Frm_Trs_NewPayment uses: a person's or any detail account is تفصیل, a
             // bank branch's is بانک, and Undifned (0) resolves to no template kind.
             Undifned = 0,
             TafsilAcc = تفصیل,

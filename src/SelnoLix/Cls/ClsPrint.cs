@@ -6,7 +6,7 @@ using Create_Properties;
 namespace SelnoLix.Cls
 {
     /// <summary>
-    /// Prints through the report engine (002's ClsFastReport: templates by id in tblFastReport):
+    /// Prints through the report engine (Create_Properties's ClsFastReport: templates by id in tblFastReport):
     /// the data is registered with the template and shown, designed, or sent to the printer.
     /// </summary>
     public class ClsPrint
@@ -16,7 +16,7 @@ namespace SelnoLix.Cls
 
         /// <summary>
         /// Template ids (tblFastReport.dcid) of the product's prints; clear of the ids other parts
-        /// print with (012's 56-69, 011's 412-414, 010's payroll 600-605).
+        /// print with (SelvaTec's 56-69, ElvoZa's 412-414, IxviRa's payroll 600-605).
         /// </summary>
         public enum Print_Name
         {

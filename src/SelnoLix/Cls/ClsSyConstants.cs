@@ -41,7 +41,7 @@ namespace SelnoLix.Cls
 
         /// <summary>
         /// Stock document types (tblIn_OutHeader.dcDomainType): the tbSyConstants rows under 13
-        /// that the database setup seeds (14-21) and 012's stock templates number (71 receipt
+        /// that the database setup seeds (14-21) and SelvaTec's stock templates number (71 receipt
         /// from production; 40/41, the stock count's adjustments, have no name here).
         /// </summary>
         public enum enuIN_Out
@@ -80,9 +80,9 @@ namespace SelnoLix.Cls
         /// <summary>
         /// Parent rows of tbSyConstants and tblConfigs keys. The numbers the code shows: the
         /// seeded rows (-1 stores, -2 shops, 3 groups, 5 sub-categories, 6 units), the sale
-        /// payment kinds' parent (43, as 012 numbers it) and the treasury's bank and city lists
+        /// payment kinds' parent (43, as SelvaTec numbers it) and the treasury's bank and city lists
         /// (405, 409), which the cheque and branch screens reload after editing these kinds.
-        /// The rows no file numbers (from 1109 on) stay clear of the numbers 012 and the other parts
+        /// The rows no file numbers (from 1109 on) stay clear of the numbers SelvaTec and the other parts
         /// give their tbSyConstants rows and tblConfigs keys (up to 961; e.g. 109 treasury, 120 theme).
         /// </summary>
         public enum enuConstant
@@ -129,7 +129,7 @@ namespace SelnoLix.Cls
 
         /// <summary>
         /// A sale payment's kind (tblSaleMony.dcidDomain): cash 49 (the sale screen loads its row
-        /// into the cash box) and card 44, the tbSyConstants rows 012's templates name.
+        /// into the cash box) and card 44, the tbSyConstants rows SelvaTec's templates name.
         /// </summary>
         public enum enuPayMonyKind
         {
@@ -251,7 +251,7 @@ namespace SelnoLix.Cls
         public static bool bActive_timeLottry = false;
         public static bool bPlayMusic_TimeLottry_InServer = false;
 
-        /// <summary>The row the SMS panel settings screen (023) writes: SMS.SendVariables.domain in tblConfigs.</summary>
+        /// <summary>The row the SMS panel settings screen (SMS) writes: SMS.SendVariables.domain in tblConfigs.</summary>
         private static DataRow SmsPanelRow()
         {
             try

@@ -6,7 +6,7 @@ namespace SelnoLix.FrmMain
     public class FrmMainProject
     {
         /// <summary>
-        /// The version the database was last brought to: 012's upgrade scripts run their steps for
+        /// The version the database was last brought to: SelvaTec's upgrade scripts run their steps for
         /// databases before version 21 only while it is below 21. No file of the program sets it,
         /// so it stays 0.
         /// </summary>

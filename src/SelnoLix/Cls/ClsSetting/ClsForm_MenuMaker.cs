@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace SelnoLix.Cls.ClsSetting
 {
-    // The menu (021) reads the catalogue as RenraTo's treeNodeProperty; SelnoLix.Cls.ClsSyConstants would win here otherwise.
+    // The menu (MelteZo) reads the catalogue as RenraTo's treeNodeProperty; SelnoLix.Cls.ClsSyConstants would win here otherwise.
     using ClsSyConstants = RenraTo.ClsSyConstants;
 
     /// <summary>
@@ -2482,7 +2482,7 @@ namespace SelnoLix.Cls.ClsSetting
             حسابداری_لیست_قراردادها = 228,
             حسابداری_قرارداد_جدید = 229,
             حسابداری_گزارشات_قانونی = 230,
-            // Names 012's screens use for their own catalogue members (Excel column settings, grid settings, access).
+            // Names SelvaTec's screens use for their own catalogue members (Excel column settings, grid settings, access).
             FrmInputFromExcell = حسابداری_ورودی_اکسل_کدینگ_کل_و_معین,
             لیست_حواله_حساب = حسابداری_لیست_حواله_ها,
             DocAcc = حسابداری_سند_جدید,
