@@ -93,7 +93,7 @@ namespace SelnoLix.AllUserControls
 
             if (f.ShowDialog() == DialogResult.OK)
             {
-                if (((SelnoLix.Frm.FrmSearchKala)f).vcResultIdKala != string.Empty)
+                if (f.vcResultIdKala != string.Empty)
                 {
                     vcIdSelectedKala = f.vcResultIdKala;
                     btnFilter.ForeColor = Color.OrangeRed;

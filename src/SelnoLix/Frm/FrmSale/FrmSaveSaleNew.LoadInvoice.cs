@@ -171,7 +171,7 @@ namespace SelnoLix.Frm.FrmSale
                 this.dcidSaleHeaderSelected_ForBackOperation = this.clsh.dcidSaleHeader_ForBackSale;
                 if (this.NumFactorSale != null)
                 {
-                    this.NumFactorSale.Value = (decimal)this.clsh.dcNumFacotr_ForBackSale;
+                    this.NumFactorSale.Value = this.clsh.dcNumFacotr_ForBackSale;
                 }
                 this.bChangeSaleNumberEvent_ForBackSale = true;
             }

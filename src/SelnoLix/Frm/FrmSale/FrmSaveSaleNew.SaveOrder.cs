@@ -479,7 +479,7 @@ namespace SelnoLix.Frm.FrmSale
                             {
                                 if (SelvaTec.Classes.cls_Acc_OtherSysMethods.DeleteFromAcc(dt1, SelvaTec.Classes.cls_Acc_OtherSysMethods.enuTypeSystems.فروش))
                                 {
-                                    clsh.UpdateStateFactor((int)dcid, 0);
+                                    clsh.UpdateStateFactor(dcid, 0);
                                     clsh.dcidShift = 0;
                                 }
                                 else
@@ -691,7 +691,7 @@ namespace SelnoLix.Frm.FrmSale
                         }
                         else
                         {
-                            if (!SelvaTec.Classes.cls_Acc_Configs.bCheckDateBeInAccYear((DateTime)(_withod6.dDateFactor ?? DateTime.Now)))
+                            if (!SelvaTec.Classes.cls_Acc_Configs.bCheckDateBeInAccYear(_withod6.dDateFactor ?? DateTime.Now))
                             {
                                 ZARA.Message.ShowMessage("تاریخ فاکتور در تاریخ سال مالی نمی باشد.", "بازه تاریخی سال مالی", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }

@@ -46,11 +46,11 @@ namespace SelnoLix.Frm.Setting
                     // value, so an unset config never overwrites it.
                     if (clsconfig.dcF1 > 0)
                     {
-                        numStartTimeOnlineShop.Value = (System.Decimal)(clsconfig.dcF1);
+                        numStartTimeOnlineShop.Value = clsconfig.dcF1;
                     }
                     if (clsconfig.dcF2 > 0)
                     {
-                        numEndTimeOnlineShop.Value = (System.Decimal)(clsconfig.dcF2);
+                        numEndTimeOnlineShop.Value = clsconfig.dcF2;
                     }
                 }
                 bChangCombo_onlineShopMessage = true;
@@ -112,7 +112,7 @@ namespace SelnoLix.Frm.Setting
             txt_Token.Text = SelnoLix.Cls.ClsSyConstants.sourcearenaToken;
             txt_SaleFormula.Rtf = vcSaleFormulaRtf;
             chkAutoUpdateGoldPrice.Checked = bActiveUpdateGoldPrice;
-            txt_TimeUpdateGoldPrice.Value = (decimal)TimeUpdateGoldPrice;
+            txt_TimeUpdateGoldPrice.Value = TimeUpdateGoldPrice;
             // The scale combo index is the enum's hash code, which for an enum is its underlying
             // integer. The combo's item order must match the enum's values.
             CboScale.SelectedIndex = SelnoLix.Cls.ClsSyConstants.SelectedScale.GetHashCode();
@@ -139,7 +139,7 @@ namespace SelnoLix.Frm.Setting
                 catch { }
             }
             chkSelectablePriceByUser.Checked = SelnoLix.Cls.ClsSyConstants.bLoadManySalePrice;
-            numDayOfSelectablePriceByUser.Value = (decimal)dcDayNumber_ForLoadManySalePrice;
+            numDayOfSelectablePriceByUser.Value = dcDayNumber_ForLoadManySalePrice;
             chkSaveGoodInSeprateRow.Checked = SelnoLix.Cls.ClsSyConstants.bAddGoodsINSeprateRowINSale;
             rbnSearchCustomer_ByMobile.Checked = dcDomainTypeSearchCustomerByMobileOrCode == 1;
             rbnSearchCustomer_ByCode.Checked = dcDomainTypeSearchCustomerByMobileOrCode == 0;
@@ -200,7 +200,7 @@ namespace SelnoLix.Frm.Setting
                     {
                         if (clsconfig.dcF2 > 0)
                         {
-                            numSynOnlineShop.Value = (System.Decimal)(clsconfig.dcF2);
+                            numSynOnlineShop.Value = clsconfig.dcF2;
                         }
                         chkOnlineShop.Checked = clsconfig.b1;
                         if (clsconfig.vcT1 != "")
@@ -271,10 +271,10 @@ namespace SelnoLix.Frm.Setting
             chkActiveTax.Checked = Cls.ClsSyConstants.dcTaxPercent > 0;
             // The tax percent is cast to int before decimal, so the fraction is dropped. For
             // example 9.5 shows as 9. A tax above zero also ticks the matching checkbox.
-            txt_dcTax.Value = (decimal)(int)Cls.ClsSyConstants.dcTaxPercent;
+            txt_dcTax.Value = (int)Cls.ClsSyConstants.dcTaxPercent;
 
             chkTax_SaleAll.Checked = Cls.ClsSyConstants.dcTaxPercent_SaleAll > 0;
-            txt_TaxSaleAll.Value = (decimal)(int)Cls.ClsSyConstants.dcTaxPercent_SaleAll;
+            txt_TaxSaleAll.Value = (int)Cls.ClsSyConstants.dcTaxPercent_SaleAll;
 
             chkTax_buy.Checked = Cls.ClsSyConstants.dcTaxpercent_Buy > 0;
             txtTax_Buy.Value = (decimal)(int)Cls.ClsSyConstants.dcTaxpercent_Buy;
@@ -287,7 +287,7 @@ namespace SelnoLix.Frm.Setting
             chk_ShowMyFactorOnly.Checked = SelnoLix.Cls.ClsSyConstants.bShowOnlySaleFactor_ForMe;
             chk_DirectServer.Checked = SelnoLix.Cls.ClsSyConstants.bDirectConnectionServer;
             chk_UseBarcodeSoft.Checked = SelnoLix.Cls.ClsSyConstants.bUseBarcodeTender;
-            num_BarcodeTender.Value = (decimal)SelnoLix.Cls.ClsSyConstants.dcNumberBarcodeTender;
+            num_BarcodeTender.Value = SelnoLix.Cls.ClsSyConstants.dcNumberBarcodeTender;
             chkUserGroupBarcode.Checked = SelnoLix.Cls.ClsSyConstants.bUseBarcodeTender_withUserGroup;
             chk_ActivePosSystem.Checked = SelnoLix.Cls.ClsSyConstants.Default_bActivePosBankSystem;
             // Any reply mode other than automatic saving after card approval counts as "ask after
@@ -406,7 +406,7 @@ namespace SelnoLix.Frm.Setting
             // locked so the code cannot be changed here.
             if (clsconfig.dcid > 0 && clsconfig.dcF1 > 99)
             {
-                numDriverCode.Value = (Decimal)clsconfig.dcF1;
+                numDriverCode.Value = clsconfig.dcF1;
                 numDriverCode.Enabled = false;
             }
         }

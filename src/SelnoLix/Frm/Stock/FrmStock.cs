@@ -121,8 +121,8 @@ namespace SelnoLix.Frm.Stock
             {
                 dcid = int.Parse(dgrMaster.SelectedRows[0].Cells["dcid"].Value.ToString());
                 txt_vcName.Text = dgrMaster.SelectedRows[0].Cells["vcName"].Value.ToString();
-                chk_bEnable.Checked = (bool)Convert.ToBoolean(dgrMaster.SelectedRows[0].Cells["bEnable"].Value.ToString());
-                CboStation.SelectedValue = (int)int.Parse(dgrMaster.SelectedRows[0].Cells["dcidStation"].Value.ToString());
+                chk_bEnable.Checked = Convert.ToBoolean(dgrMaster.SelectedRows[0].Cells["bEnable"].Value.ToString());
+                CboStation.SelectedValue = int.Parse(dgrMaster.SelectedRows[0].Cells["dcidStation"].Value.ToString());
 
                 CboStation.Text = dgrMaster.SelectedRows[0].Cells["vcNameStation"].Value.ToString();
 
