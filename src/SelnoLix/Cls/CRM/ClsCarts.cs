@@ -46,15 +46,13 @@ namespace SelnoLix.Cls.CRM
             strselect = "EXEC AddPersonCart @dcidClient=" + dcidClient + ",@vcCartNumber='" + EscapeSql(vcCartNumber) +
                         "',@dcidUser=" + ClsSyConstants.dcidUser;
             var ldoing = new IDU();
-            bool flag = ldoing.Doing(strselect);
-            return flag;
+            return ldoing.Doing(strselect);
         }
 
         public static bool DeleteCart(System.Guid UID)
         {
             var ldoing = new IDU();
-            bool flag = ldoing.Doing("DELETE FROM tblPersonCarts WHERE UID='" + UID + "'");
-            return flag;
+            return ldoing.Doing("DELETE FROM tblPersonCarts WHERE UID='" + UID + "'");
         }
 
         public static DataTable GetPersonInFo(string CartNumber)
