@@ -102,8 +102,8 @@ namespace SelnoLix.Frm.FrmSale
             {
                 if (ZARA.Message.ShowMessage("کاربر گرامی مانده فاکتور نامعتبر است. در صورت ادامه مانده فاکتور از مبلغ نقدی کسر می شود.با این حال ادامه می دهید؟", "مانده فاکتور!", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    var _with17 = this.txt_pocket;
-                    _with17.Value = (decimal.Parse(txt_pocket.Value) + decimal.Parse(txtRemained.Value)).ToString();
+                    var cashBox = this.txt_pocket;
+                    cashBox.Value = (decimal.Parse(txt_pocket.Value) + decimal.Parse(txtRemained.Value)).ToString();
                 }
                 else
                 {
@@ -131,20 +131,20 @@ namespace SelnoLix.Frm.FrmSale
                     float dcFNum = float.Parse(dgrMaster.Rows[i].Cells["dcNum"].Value.ToString()) - float.Parse(dgrMaster.Rows[i].Cells["dcOldNum"].Value.ToString());
                     if ((System.Convert.ToBoolean(dgrMaster.Rows[i].Cells["bChang_RowGrid"].Value.ToString())) || dcFNum != 0)
                     {
-                        DataRow _with23 = dtBodyChang.NewRow();
-                        _with23["dcid"] = dgrMaster.Rows[i].Cells["dgr_dcidBody"].Value;
-                        _with23["dcidKala"] = dgrMaster.Rows[i].Cells["dcidKala"].Value;
-                        _with23["dcNum"] = dgrMaster.Rows[i].Cells["dcNum"].Value;
-                        _with23["dcPrice"] = dgrMaster.Rows[i].Cells["dcPrice"].Value;
-                        _with23["dcPercentDiscount"] = dgrMaster.Rows[i].Cells["dcPercentDiscount"].Value;
+                        DataRow changedRow = dtBodyChang.NewRow();
+                        changedRow["dcid"] = dgrMaster.Rows[i].Cells["dgr_dcidBody"].Value;
+                        changedRow["dcidKala"] = dgrMaster.Rows[i].Cells["dcidKala"].Value;
+                        changedRow["dcNum"] = dgrMaster.Rows[i].Cells["dcNum"].Value;
+                        changedRow["dcPrice"] = dgrMaster.Rows[i].Cells["dcPrice"].Value;
+                        changedRow["dcPercentDiscount"] = dgrMaster.Rows[i].Cells["dcPercentDiscount"].Value;
                         // An empty discount cell is stored as "0".
-                        _with23["dcDiscount"] = dgrMaster.Rows[i].Cells["dcDiscount"].Value.ToString() != "" ? dgrMaster.Rows[i].Cells["dcDiscount"].Value : "0";
+                        changedRow["dcDiscount"] = dgrMaster.Rows[i].Cells["dcDiscount"].Value.ToString() != "" ? dgrMaster.Rows[i].Cells["dcDiscount"].Value : "0";
                         // The header id is left at 0 here and is filled by the save call.
-                        _with23["dcidHeader"] = 0;
-                        _with23["dcFNum"] = dcFNum;
-                        _with23["vcTime"] = Create_Properties.ClsDateTime.Time_Now(true);
-                        _with23["dcidUser"] = SelnoLix.Cls.ClsSyConstants.dcidUser;
-                        _with23["dcidSys"] = SelnoLix.Cls.ClsSyConstants.dcidStation;
+                        changedRow["dcidHeader"] = 0;
+                        changedRow["dcFNum"] = dcFNum;
+                        changedRow["vcTime"] = Create_Properties.ClsDateTime.Time_Now(true);
+                        changedRow["dcidUser"] = SelnoLix.Cls.ClsSyConstants.dcidUser;
+                        changedRow["dcidSys"] = SelnoLix.Cls.ClsSyConstants.dcidStation;
                         // A visitor cell that is empty or not a whole number leaves -1.
                         int toatlVisitorFactor = -1;
                         try
@@ -154,9 +154,9 @@ namespace SelnoLix.Frm.FrmSale
                         catch
                         {
                         }
-                        _with23["dcidVisitor"] = (toatlVisitorFactor);
-                        _with23["dDate"] = DateTime.Now;
-                        dtBodyChang.Rows.Add(_with23);
+                        changedRow["dcidVisitor"] = (toatlVisitorFactor);
+                        changedRow["dDate"] = DateTime.Now;
+                        dtBodyChang.Rows.Add(changedRow);
                     }
                 }
             }
@@ -177,10 +177,10 @@ namespace SelnoLix.Frm.FrmSale
                 {
                     btnEtebari.PerformClick();
                 }
-                var _with25 = dtPayMent;
+                var paymentRows = dtPayMent;
                 // Compute over no matching rows returns DBNull, not null. The check passes,
                 // TryParse fails and dcPrice stays 0, so a nonzero credit box then stops the save.
-                object val = _with25.Compute("sum(dgr_dcPrice)", "dgr_dcIdDomain = " + (SelnoLix.Cls.ClsSyConstants.enuPayMonyKind.اعتباری).GetHashCode().ToString());
+                object val = paymentRows.Compute("sum(dgr_dcPrice)", "dgr_dcIdDomain = " + (SelnoLix.Cls.ClsSyConstants.enuPayMonyKind.اعتباری).GetHashCode().ToString());
 
                 if (val != null)
                 {
@@ -210,8 +210,8 @@ namespace SelnoLix.Frm.FrmSale
                 {
                     btncard_Click(null, null);
                 }
-                var _with26 = dtPayMent;
-                object val = _with26.Compute("sum(dgr_dcPrice)", "dgr_dcIdDomain = " + (SelnoLix.Cls.ClsSyConstants.enuPayMonyKind.کارت_خوان).GetHashCode().ToString());
+                var paymentRows = dtPayMent;
+                object val = paymentRows.Compute("sum(dgr_dcPrice)", "dgr_dcIdDomain = " + (SelnoLix.Cls.ClsSyConstants.enuPayMonyKind.کارت_خوان).GetHashCode().ToString());
                 if (val != null)
                 {
                     decimal dcPrice;
@@ -228,8 +228,8 @@ namespace SelnoLix.Frm.FrmSale
             (SelnoLix.Cls.ClsSyConstants.Default_enuKindOfPays == ClsSyConstants.enuKindOfPays.کارت_خوان &&
             (enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش || enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش_عمده)))
             {
-                var _with27 = this.txt_pocket;
-                _with27.Value = (long.Parse(txt_pocket.Value) + long.Parse(txtRemained.Value)).ToString();
+                var cashBox = this.txt_pocket;
+                cashBox.Value = (long.Parse(txt_pocket.Value) + long.Parse(txtRemained.Value)).ToString();
             }
 
             // Any existing cash rows are replaced by a single cash row carrying the current cash
@@ -332,34 +332,34 @@ namespace SelnoLix.Frm.FrmSale
                              SelnoLix.Cls.ClsSyConstants.bActiveGroupVisitory)
                             )
                         {
-                            DataRow _with35 = dtConsoleVisitor.NewRow();
+                            DataRow visitorRow = dtConsoleVisitor.NewRow();
                             // An empty Guid is stored as DBNull so the row is treated as new.
                             if ((Guid)dgrVisitor.Rows[i].Cells["GuidKey"].Value != Guid.Empty)
                             {
-                                _with35["GuidKey"] = dgrVisitor.Rows[i].Cells["GuidKey"].Value;
+                                visitorRow["GuidKey"] = dgrVisitor.Rows[i].Cells["GuidKey"].Value;
                             }
                             else
                             {
-                                _with35["GuidKey"] = DBNull.Value;
+                                visitorRow["GuidKey"] = DBNull.Value;
                             }
-                            _with35["dcidVisitor"] = dgrVisitor.Rows[i].Cells["dcidVisitor"].Value;
-                            _with35["dcidSaleHeader"] = dcid;
-                            _with35["dcidUser"] = SelnoLix.Cls.ClsSyConstants.dcidUser;
-                            _with35["dcPercentVisitory"] = (decimal)dgrVisitor.Rows[i].Cells["dcPercentVisitory"].Value;
-                            _with35["dcPriceVisitory"] = (decimal)dgrVisitor.Rows[i].Cells["dcPriceVisitory"].Value;
+                            visitorRow["dcidVisitor"] = dgrVisitor.Rows[i].Cells["dcidVisitor"].Value;
+                            visitorRow["dcidSaleHeader"] = dcid;
+                            visitorRow["dcidUser"] = SelnoLix.Cls.ClsSyConstants.dcidUser;
+                            visitorRow["dcPercentVisitory"] = (decimal)dgrVisitor.Rows[i].Cells["dcPercentVisitory"].Value;
+                            visitorRow["dcPriceVisitory"] = (decimal)dgrVisitor.Rows[i].Cells["dcPriceVisitory"].Value;
                             // The commission date joins the invoice date with the time text, which
                             // must have three colon-separated parts (H:M:S). Otherwise Split or
                             // Parse throws.
-                            _with35["dDate"] = new DateTime((txt_dDateFactor.SelectedDateTime).Year, (txt_dDateFactor.SelectedDateTime).Month, (txt_dDateFactor.SelectedDateTime).Day, int.Parse(txt_vcTime.Text.Split(':')[0]), int.Parse(txt_vcTime.Text.Split(':')[1]), int.Parse(txt_vcTime.Text.Split(':')[2]));
-                            _with35["bDel"] = false;
-                            _with35["vcExplain"] = dgrVisitor.Rows[i].Cells["vcExplain"].Value.ToString();
+                            visitorRow["dDate"] = new DateTime((txt_dDateFactor.SelectedDateTime).Year, (txt_dDateFactor.SelectedDateTime).Month, (txt_dDateFactor.SelectedDateTime).Day, int.Parse(txt_vcTime.Text.Split(':')[0]), int.Parse(txt_vcTime.Text.Split(':')[1]), int.Parse(txt_vcTime.Text.Split(':')[2]));
+                            visitorRow["bDel"] = false;
+                            visitorRow["vcExplain"] = dgrVisitor.Rows[i].Cells["vcExplain"].Value.ToString();
                             // A sale line id is kept only under group commission. A cell that will
                             // not cast to long leaves the column unset.
                             if (SelnoLix.Cls.ClsSyConstants.bActiveGroupVisitory)
                             {
                                 try
                                 {
-                                    _with35["dcidSaleBody"] = (long)dgrVisitor.Rows[i].Cells["dcidSaleBody"].Value;
+                                    visitorRow["dcidSaleBody"] = (long)dgrVisitor.Rows[i].Cells["dcidSaleBody"].Value;
                                 }
                                 catch
                                 {
@@ -367,10 +367,10 @@ namespace SelnoLix.Frm.FrmSale
                             }
                             else
                             {
-                                _with35["dcidSaleBody"] = DBNull.Value;
+                                visitorRow["dcidSaleBody"] = DBNull.Value;
                             }
 
-                            dtConsoleVisitor.Rows.Add(_with35);
+                            dtConsoleVisitor.Rows.Add(visitorRow);
                         }
                     }
                 }
@@ -633,17 +633,17 @@ namespace SelnoLix.Frm.FrmSale
                     // fails, the invoice is marked as saved temporarily instead.
                     if (SelnoLix.Cls.ClsSyConstants.Server_Client != ClsSyConstants.enuServer_Client.سرور && SelnoLix.Cls.ClsSyConstants.bDirectConnectionServer == false)
                     {
-                        SelnoLix.Cls.ClsSale.ClsSaleHeader _with43 = new SelnoLix.Cls.ClsSale.ClsSaleHeader();
+                        SelnoLix.Cls.ClsSale.ClsSaleHeader saleHeader = new SelnoLix.Cls.ClsSale.ClsSaleHeader();
                         string WhareQuery = " where dcid=" + dcidSaleNew;
                         bool iexist;
-                        DataSet dss = _with43.Select_All_ForKartable(WhareQuery, out iexist);
+                        DataSet dss = saleHeader.Select_All_ForKartable(WhareQuery, out iexist);
                         if ((dss == null) || dss.Tables[0].Rows.Count == 0)
                         {
                             if (iexist)
                                 Popup.PopupManager.ShowPopup("موردی جهت ارسال به سرور یافت نشد", 5);
                             else
                             {
-                                _with43.Update_dcidShift_TO_SendInKartable(WhareQuery, 0);
+                                saleHeader.Update_dcidShift_TO_SendInKartable(WhareQuery, 0);
                                 Popup.PopupManager.ShowPopup("فاکتور به صورت موقت ثبت شد", 5);
                             }
                             btnNewOrder_Click(null, null);
@@ -652,53 +652,53 @@ namespace SelnoLix.Frm.FrmSale
                             return;
                         }
                         dss.WriteXml(Application.StartupPath + "\\file_XML\\SaleHeader.xml");
-                        clskartabl _with44 = new clskartabl();
-                        _with44.dcid = -1;
-                        _with44.dcidSender = SelnoLix.Cls.ClsSyConstants.dcidStation;
-                        _with44.dcidReciver = SelnoLix.Cls.ClsSyConstants.dcidGeneralStation;
+                        clskartabl kartablEntry = new clskartabl();
+                        kartablEntry.dcid = -1;
+                        kartablEntry.dcidSender = SelnoLix.Cls.ClsSyConstants.dcidStation;
+                        kartablEntry.dcidReciver = SelnoLix.Cls.ClsSyConstants.dcidGeneralStation;
 
-                        _with44.dDateSend = DateTime.Now.Date;
-                        _with44.dcDomainType = SelnoLix.Cls.ClsSyConstants.enuKartable.سرفصل_فروش.GetHashCode();
-                        _with44.vcTimeSend = Create_Properties.ClsDateTime.Time_Now(0);
-                        _with44.vcTableName = "tblSaleHeader";
-                        _with44.vcHeader = this.Text;
-                        _with44.dcidUserSend = SelnoLix.Cls.ClsSyConstants.dcidUser;
-                        _with44.dcidSys = SelnoLix.Cls.ClsSyConstants.dcidAnbarForosh;
+                        kartablEntry.dDateSend = DateTime.Now.Date;
+                        kartablEntry.dcDomainType = SelnoLix.Cls.ClsSyConstants.enuKartable.سرفصل_فروش.GetHashCode();
+                        kartablEntry.vcTimeSend = Create_Properties.ClsDateTime.Time_Now(0);
+                        kartablEntry.vcTableName = "tblSaleHeader";
+                        kartablEntry.vcHeader = this.Text;
+                        kartablEntry.dcidUserSend = SelnoLix.Cls.ClsSyConstants.dcidUser;
+                        kartablEntry.dcidSys = SelnoLix.Cls.ClsSyConstants.dcidAnbarForosh;
                         // Single quotes in the file text are doubled before it is written.
-                        _with44.vcFile = File.ReadAllText(Application.StartupPath + "\\file_XML\\SaleHeader.xml").Replace("'", "''");
-                        _with44.vcPrivateText = " فاکتور " + (enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.فروش_عمده ? " فروش عمده " : (enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.فروش_عمده_تحویل_نشده ? " فروش عمده تحویل نشده " : " برگشت از فروش عمده ")) + "  شماره (" + txt_Factor.Value + ")";
-                        _with44.dcidParent = null;
-                        _with44.dcDomainOPerate = SelnoLix.Cls.ClsSyConstants.enuRecordeKartable.در_انتظار_ارسال.GetHashCode();
-                        if (_with44.Write("") > 0)
+                        kartablEntry.vcFile = File.ReadAllText(Application.StartupPath + "\\file_XML\\SaleHeader.xml").Replace("'", "''");
+                        kartablEntry.vcPrivateText = " فاکتور " + (enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.فروش_عمده ? " فروش عمده " : (enuSale == SelnoLix.Cls.ClsSyConstants.enuSaleOrBackSale.فروش_عمده_تحویل_نشده ? " فروش عمده تحویل نشده " : " برگشت از فروش عمده ")) + "  شماره (" + txt_Factor.Value + ")";
+                        kartablEntry.dcidParent = null;
+                        kartablEntry.dcDomainOPerate = SelnoLix.Cls.ClsSyConstants.enuRecordeKartable.در_انتظار_ارسال.GetHashCode();
+                        if (kartablEntry.Write("") > 0)
                         {
                             Popup.PopupManager.ShowPopup("فاکتور با موفقیت در کارتابل ذخیره شد", 5);
                         }
                         else
                         {
-                            _with43.Update_dcidShift_TO_SendInKartable(WhareQuery, 0);
+                            saleHeader.Update_dcidShift_TO_SendInKartable(WhareQuery, 0);
                             Popup.PopupManager.ShowPopup("فاکتور به صورت موقت ثبت شد", 5);
                         }
                     }
                     else if (ClsSyConstants.Server_Client == ClsSyConstants.enuServer_Client.سرور && bSaveACC)
                     {
-                        SelnoLix.Cls.ClsSale.ClsSaleHeader _withod6 = new SelnoLix.Cls.ClsSale.ClsSaleHeader();
-                        _withod6.Fill(dcidSaleNew);
-                        if (_withod6.dcidAcc != null && _withod6.dcidShift > 2)
+                        SelnoLix.Cls.ClsSale.ClsSaleHeader savedHeader = new SelnoLix.Cls.ClsSale.ClsSaleHeader();
+                        savedHeader.Fill(dcidSaleNew);
+                        if (savedHeader.dcidAcc != null && savedHeader.dcidShift > 2)
                         {
-                            frm_Acc_DocNew _with45 = new frm_Acc_DocNew((int)_withod6.dcidAcc, 0);
-                            _with45.MdiParent = this.MdiParent;
-                            _with45.Show();
+                            frm_Acc_DocNew frmDoc = new frm_Acc_DocNew((int)savedHeader.dcidAcc, 0);
+                            frmDoc.MdiParent = this.MdiParent;
+                            frmDoc.Show();
                         }
                         else
                         {
-                            if (!SelvaTec.Classes.cls_Acc_Configs.bCheckDateBeInAccYear(_withod6.dDateFactor ?? DateTime.Now))
+                            if (!SelvaTec.Classes.cls_Acc_Configs.bCheckDateBeInAccYear(savedHeader.dDateFactor ?? DateTime.Now))
                             {
                                 ZARA.Message.ShowMessage("تاریخ فاکتور در تاریخ سال مالی نمی باشد.", "بازه تاریخی سال مالی", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             }
                             else
                             {
                                 //اگر سند در حسابداری ثبت شده باشد باید سند قبلی را پاک کرد
-                                if ((_withod6.dcidAcc > 0))
+                                if ((savedHeader.dcidAcc > 0))
                                 {
                                     DataTable dt1 = new DataTable();
                                     dt1.Columns.Add("dcid", typeof(int));
@@ -710,7 +710,7 @@ namespace SelnoLix.Frm.FrmSale
                                 dt.Columns.Add("dcidAcc", typeof(int));
                                 DataRow rw = dt.NewRow();
                                 rw["dcid"] = dcidSaleNew;
-                                rw["dcidAcc"] = _withod6.dcidAcc;
+                                rw["dcidAcc"] = savedHeader.dcidAcc;
                                 dt.Rows.Add(rw);
                                 // This branch always has exactly one row.
                                 if (dt.Rows.Count > 0)
