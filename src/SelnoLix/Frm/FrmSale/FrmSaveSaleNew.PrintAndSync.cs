@@ -194,9 +194,9 @@ namespace SelnoLix.Frm.FrmSale
                     {
                         System.Data.DataRow dr = dt.NewRow();
                         dr["dcidKala"] = dgrMaster.Rows[i].Cells["dcidKala"].Value;
-                        // Domains 37 and 70 send negative line prices here; the line-discount
+                        // Domains 37 and 70 (the returns) send negative line prices here; the line-discount
                         // table below uses the sale type to pick the sign instead.
-                        dr["dcPrice"] = decimal.Parse(dgrMaster.Rows[i].Cells["dcFinalPrice"].Value.ToString()) * ((clsh.dcidDomain == 37 || clsh.dcidDomain == 70) ? -1 : 1);
+                        dr["dcPrice"] = decimal.Parse(dgrMaster.Rows[i].Cells["dcFinalPrice"].Value.ToString()) * ((clsh.dcidDomain == (int)ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش || clsh.dcidDomain == (int)ClsSyConstants.enuSaleOrBackSale.برگشت_از_فروش_عمده) ? -1 : 1);
 
                         dt.Rows.Add(dr);
                     }
