@@ -97,15 +97,15 @@ namespace SelnoLix.Frm
                     {
                         // The remainder's last digit is a power-of-ten divisor for the digits
                         // before it. With remainder "0152", "015" becomes 15 / 10^2 = 0.15.
-                        string ss = vcKala_code[vcKala_code.Length - 1].ToString();
-                        int iii = 0; int.TryParse(ss, out iii);
+                        string lastDigit = vcKala_code[vcKala_code.Length - 1].ToString();
+                        int decimalPlaces = 0; int.TryParse(lastDigit, out decimalPlaces);
 
                         vcKala_code = vcKala_code.Remove(vcKala_code.Length - 1, 1);
 
-                        float iiii = 0;
-                        float.TryParse(vcKala_code, out iiii);
-                        double xx = Math.Pow(10, iii);
-                        iiii = iiii / (float)xx;
+                        float amount = 0;
+                        float.TryParse(vcKala_code, out amount);
+                        double divisor = Math.Pow(10, decimalPlaces);
+                        amount = amount / (float)divisor;
                     }
                 }
                 else
