@@ -8,8 +8,8 @@ using ZARA.Controls;
 namespace SelnoLix.Frm.FrmSale
 {
     /// <summary>
-    /// The state, helpers and handlers that the other pieces of the sale invoice use and no piece
-    /// holds: totals, payment rows, row and visitor editing, and the buttons the designer wires.
+    /// The sale invoice's state, helpers and handlers that the other pieces use: totals, payment
+    /// rows, row and visitor editing, and the buttons the designer wires.
     /// </summary>
     public partial class FrmSaveSaleNew
     {
