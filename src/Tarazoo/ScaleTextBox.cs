@@ -28,26 +28,26 @@ namespace Tarazoo
                     // Answer indices for segments a, b, c, d, e, f, g and point of the first digit
                     // read. Each later digit uses the same pattern shifted by 8, so the second
                     // digit reads 15, 16, 10, 11 and so on.
-                    byte h0 = 7, d0 = 8, h1 = 2, d1 = 3, h2 = 4, d2 = 6, h3 = 5, d3 = 1;
-                    string m1 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(h0).ToString(), axCalbevanScaleOCX21.Answer(d0).ToString(), axCalbevanScaleOCX21.Answer(h1).ToString(), axCalbevanScaleOCX21.Answer(d1).ToString(), axCalbevanScaleOCX21.Answer(h2).ToString(), axCalbevanScaleOCX21.Answer(d2).ToString(), axCalbevanScaleOCX21.Answer(h3).ToString(), axCalbevanScaleOCX21.Answer(d3).ToString());
+                    byte segA = 7, segB = 8, segC = 2, segD = 3, segE = 4, segF = 6, segG = 5, segPoint = 1;
+                    string digit1 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(segA).ToString(), axCalbevanScaleOCX21.Answer(segB).ToString(), axCalbevanScaleOCX21.Answer(segC).ToString(), axCalbevanScaleOCX21.Answer(segD).ToString(), axCalbevanScaleOCX21.Answer(segE).ToString(), axCalbevanScaleOCX21.Answer(segF).ToString(), axCalbevanScaleOCX21.Answer(segG).ToString(), axCalbevanScaleOCX21.Answer(segPoint).ToString());
 
-                    h0 += 8; d0 += 8; h1 += 8; d1 += 8; h2 += 8; d2 += 8; h3 += 8; d3 += 8;
-                    string c2 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(h0).ToString(), axCalbevanScaleOCX21.Answer(d0).ToString(), axCalbevanScaleOCX21.Answer(h1).ToString(), axCalbevanScaleOCX21.Answer(d1).ToString(), axCalbevanScaleOCX21.Answer(h2).ToString(), axCalbevanScaleOCX21.Answer(d2).ToString(), axCalbevanScaleOCX21.Answer(h3).ToString(), axCalbevanScaleOCX21.Answer(d3).ToString());
+                    segA += 8; segB += 8; segC += 8; segD += 8; segE += 8; segF += 8; segG += 8; segPoint += 8;
+                    string digit2 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(segA).ToString(), axCalbevanScaleOCX21.Answer(segB).ToString(), axCalbevanScaleOCX21.Answer(segC).ToString(), axCalbevanScaleOCX21.Answer(segD).ToString(), axCalbevanScaleOCX21.Answer(segE).ToString(), axCalbevanScaleOCX21.Answer(segF).ToString(), axCalbevanScaleOCX21.Answer(segG).ToString(), axCalbevanScaleOCX21.Answer(segPoint).ToString());
 
-                    h0 += 8; d0 += 8; h1 += 8; d1 += 8; h2 += 8; d2 += 8; h3 += 8; d3 += 8;
-                    string b3 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(h0).ToString(), axCalbevanScaleOCX21.Answer(d0).ToString(), axCalbevanScaleOCX21.Answer(h1).ToString(), axCalbevanScaleOCX21.Answer(d1).ToString(), axCalbevanScaleOCX21.Answer(h2).ToString(), axCalbevanScaleOCX21.Answer(d2).ToString(), axCalbevanScaleOCX21.Answer(h3).ToString(), axCalbevanScaleOCX21.Answer(d3).ToString());
+                    segA += 8; segB += 8; segC += 8; segD += 8; segE += 8; segF += 8; segG += 8; segPoint += 8;
+                    string digit3 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(segA).ToString(), axCalbevanScaleOCX21.Answer(segB).ToString(), axCalbevanScaleOCX21.Answer(segC).ToString(), axCalbevanScaleOCX21.Answer(segD).ToString(), axCalbevanScaleOCX21.Answer(segE).ToString(), axCalbevanScaleOCX21.Answer(segF).ToString(), axCalbevanScaleOCX21.Answer(segG).ToString(), axCalbevanScaleOCX21.Answer(segPoint).ToString());
 
-                    h0 += 8; d0 += 8; h1 += 8; d1 += 8; h2 += 8; d2 += 8; h3 += 8; d3 += 8;
-                    string a4 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(h0).ToString(), axCalbevanScaleOCX21.Answer(d0).ToString(), axCalbevanScaleOCX21.Answer(h1).ToString(), axCalbevanScaleOCX21.Answer(d1).ToString(), axCalbevanScaleOCX21.Answer(h2).ToString(), axCalbevanScaleOCX21.Answer(d2).ToString(), axCalbevanScaleOCX21.Answer(h3).ToString(), axCalbevanScaleOCX21.Answer(d3).ToString());
+                    segA += 8; segB += 8; segC += 8; segD += 8; segE += 8; segF += 8; segG += 8; segPoint += 8;
+                    string digit4 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(segA).ToString(), axCalbevanScaleOCX21.Answer(segB).ToString(), axCalbevanScaleOCX21.Answer(segC).ToString(), axCalbevanScaleOCX21.Answer(segD).ToString(), axCalbevanScaleOCX21.Answer(segE).ToString(), axCalbevanScaleOCX21.Answer(segF).ToString(), axCalbevanScaleOCX21.Answer(segG).ToString(), axCalbevanScaleOCX21.Answer(segPoint).ToString());
 
-                    h0 += 8; d0 += 8; h1 += 8; d1 += 8; h2 += 8; d2 += 8; h3 += 8; d3 += 8;
-                    string i5 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(h0).ToString(), axCalbevanScaleOCX21.Answer(d0).ToString(), axCalbevanScaleOCX21.Answer(h1).ToString(), axCalbevanScaleOCX21.Answer(d1).ToString(), axCalbevanScaleOCX21.Answer(h2).ToString(), axCalbevanScaleOCX21.Answer(d2).ToString(), axCalbevanScaleOCX21.Answer(h3).ToString(), axCalbevanScaleOCX21.Answer(d3).ToString());
+                    segA += 8; segB += 8; segC += 8; segD += 8; segE += 8; segF += 8; segG += 8; segPoint += 8;
+                    string digit5 = SevenSegmentToDecimal(axCalbevanScaleOCX21.Answer(segA).ToString(), axCalbevanScaleOCX21.Answer(segB).ToString(), axCalbevanScaleOCX21.Answer(segC).ToString(), axCalbevanScaleOCX21.Answer(segD).ToString(), axCalbevanScaleOCX21.Answer(segE).ToString(), axCalbevanScaleOCX21.Answer(segF).ToString(), axCalbevanScaleOCX21.Answer(segG).ToString(), axCalbevanScaleOCX21.Answer(segPoint).ToString());
 
                     decimal result;
                     // The last digit read is the most significant, so the strings join in reverse
                     // read order. For example "0", "1", "2.", "5", "0" gives "012.50", which
                     // parses to 12.50.
-                    if (decimal.TryParse($"{i5}{a4}{b3}{c2}{m1}", NumberStyles.Number, CultureInfo.InvariantCulture, out result))
+                    if (decimal.TryParse($"{digit5}{digit4}{digit3}{digit2}{digit1}", NumberStyles.Number, CultureInfo.InvariantCulture, out result))
                         textBox1.Text = result.ToString();
                     else
                         textBox1.Text = "ERROR";
