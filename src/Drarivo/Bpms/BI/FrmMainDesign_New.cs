@@ -2164,7 +2164,6 @@ namespace Drarivo.Bpms.BI
                 // SetProjectError and ClearProjectError keep VB's Err object in step with the
                 // caught exception.
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
@@ -2191,7 +2190,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا گروه یا زیر گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
@@ -2217,7 +2215,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا گروه یا زیر گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
@@ -2255,7 +2252,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا زیر گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
@@ -2271,7 +2267,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 ParentCaption = Conversions.ToString(NewLateBinding.LateIndexGet(trw2.SelectedNode.Tag, new object[] { "Title" }, null));
                 ProjectData.ClearProjectError();
             }
@@ -2299,7 +2294,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا زیر گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
@@ -2313,7 +2307,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 ParentCaption = Conversions.ToString(NewLateBinding.LateIndexGet(trw2.SelectedNode.Tag, new object[] { "Title" }, null));
                 ProjectData.ClearProjectError();
             }
@@ -2489,10 +2482,9 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 // Any failure while building the tab is reported with its message, and the tree is
                 // enabled again.
-                MessageBox.Show(ex1.Message, "پیغام");
+                MessageBox.Show(ex.Message, "پیغام");
                 trw2.Enabled = true;
                 ProjectData.ClearProjectError();
             }
@@ -2559,7 +2551,6 @@ namespace Drarivo.Bpms.BI
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 MessageBox.Show("لطفا زیر گروه را از منو درختی انتخاب نمایید", "پیغام");
                 ProjectData.ClearProjectError();
                 return;
