@@ -167,9 +167,9 @@ namespace fenmeNia
                 if (vcIdTag != "")
                 {
                     String[] vcAr = vcIdTag.Split(',');
-                    for (int i11 = 0; i11 < vcAr.Length; i11++)
+                    for (int iTag = 0; iTag < vcAr.Length; iTag++)
                     {
-                        cls.dcidTag = Int32.Parse(vcAr[i11]);
+                        cls.dcidTag = Int32.Parse(vcAr[iTag]);
                         cls.dcidUser = _dcidUser;
                         // -1 makes each Write insert a new row instead of updating the previous
                         // one.
