@@ -31,16 +31,16 @@ namespace Drarivo.Bpms.BI
             _OBJ_ID = OBJ_ID;
             _ID = ID;
             CboROW_TYPE.Enabled = false;
-            var wcls1 = new ClsDashboard();
+            var clsDashboard = new ClsDashboard();
             DataTable dt = new DataTable();
-            dt = wcls1.GetDomains(4);
+            dt = clsDashboard.GetDomains(4);
             CboROW_TYPE.ValueMember = "ID";
             CboROW_TYPE.DisplayMember = "TITLE";
             CboROW_TYPE.DataSource = dt;
             // The row type is fixed by the caller; the combo is disabled, so the user only sees
             // it.
             CboROW_TYPE.SelectedValue = _ROW_TYPE;
-            DataTable dt2 = wcls1.objects_getFullParent(_ROW_TYPE);
+            DataTable dt2 = clsDashboard.objects_getFullParent(_ROW_TYPE);
             // A row with ID 0 and an empty title stands for "no parent", so a top-level item can
             // be saved with parent 0.
             var _newrow = dt2.NewRow();
