@@ -38,7 +38,7 @@ namespace CydeZo.Form.Setting
                 this.chkExpireDayGift.Checked = objCongfig.b1;
                 // NumericUpDown.Value throws ArgumentOutOfRangeException if the stored number is
                 // outside 0 to 10000.
-                this.numValOfExpireDateGift.Value = (decimal)objCongfig.dcF1;
+                this.numValOfExpireDateGift.Value = objCongfig.dcF1;
             }
 
             objCongfig.FillDomain((int)ClsSyConstants.enuConstant.کانفیگ_تاریخ_شروع_سناریو_باشگاه_مشتریان, "", "");

@@ -987,7 +987,7 @@ namespace Drarivo.Bpms.BI
                         QlikView.IBaseFont font = frame.Font;
                         TitleBold = font.Bold;
                         Caption = font.FontName.ToString();
-                        CellFontSize = Convert.ToInt32(Math.Round((((double)font.PointSize1000 / (double)1000))));
+                        CellFontSize = Convert.ToInt32(Math.Round((((double)font.PointSize1000 / 1000))));
                         CellUnderline = font.Underline;
                         CecllInsideColor = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Yellow);
                         CecllFontColor = 3;
@@ -997,7 +997,7 @@ namespace Drarivo.Bpms.BI
                         HeaderItallic = captionFont.Italic;
                         HeaderBold = captionFont.Bold;
                         HeaderFont = captionFont.FontName.ToString();
-                        HeaderFontSize = Convert.ToInt32(Math.Round((((double)(captionFont.PointSize1000) / (double)(1000)))));
+                        HeaderFontSize = Convert.ToInt32(Math.Round((((double)(captionFont.PointSize1000) / 1000))));
                         HeaderInsideColor = System.Drawing.ColorTranslator.ToOle(System.Drawing.Color.Yellow);
                         HeaderFontColor = 3;
                         HeaderUnderline = captionFont.Underline;
