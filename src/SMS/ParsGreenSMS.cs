@@ -89,8 +89,7 @@ namespace SMS
             _From = _From == "" ? From : _From;
             ScheduleService v = new ScheduleService();
 
-            var ret = v.RegSchdeule(_Signature, dDateSend, Body, To, _From, out ScheduleIdEncrypt);
-            return ret;
+            return v.RegSchdeule(_Signature, dDateSend, Body, To, _From, out ScheduleIdEncrypt);
         }
         /// <summary>
         /// Error Code
@@ -108,8 +107,7 @@ namespace SMS
             _Signature = _Signature == "" ? Signature : _Signature;
             ScheduleService v = new ScheduleService();
 
-            var ret = v.DeleteSchedule(_Signature, ScheduleIdEncrypt);
-            return ret;
+            return v.DeleteSchedule(_Signature, ScheduleIdEncrypt);
         }
         /// <summary>
         /// اعتبار سامانه را به بازگشت میدهد 
@@ -122,8 +120,7 @@ namespace SMS
             _Signature = _Signature == "" ? Signature : _Signature;
             ProfileService v = new ProfileService();
 
-            var ret = v.GetCredit(_Signature);
-            return ret;
+            return v.GetCredit(_Signature);
         }
 
         public static void SendSMS_Dt(ref DataTable dt, string _Signature, string _From)
@@ -221,8 +218,7 @@ namespace SMS
         {
             _signature = _signature == "" ? Signature : _signature;
             MsgService v = new MsgService();
-            var ret = v.MsgChangeIsRead(_signature, msgIdEncrypt, isRead);
-            return ret;
+            return v.MsgChangeIsRead(_signature, msgIdEncrypt, isRead);
         }
         /// <summary>
         /// حذف پیام
@@ -234,8 +230,7 @@ namespace SMS
         {
             _signature = _signature == "" ? Signature : _signature;
             MsgService v = new MsgService();
-            var ret = v.DeleteMsg(_signature, msgIdEncrypt);
-            return ret;
+            return v.DeleteMsg(_signature, msgIdEncrypt);
         }
     }
 

@@ -22,8 +22,7 @@ namespace SMS
                 else
                     dtSendSms = dtSendSms.AddMinutes(2);
             }
-            var val = sendSMS.ScheduleSMS(dtSendSms, SMS.Schedule.PeriodType.Once, "Your First Contact").ToString();
-            return val;
+            return sendSMS.ScheduleSMS(dtSendSms, SMS.Schedule.PeriodType.Once, "Your First Contact").ToString();
         }
         public static string SendSMS(DateTime dateSend, string time, string vcText, string vcReceiver, string userName, string Password, string From)
         {
@@ -40,8 +39,7 @@ namespace SMS
                     dtSendSms = dtSendSms.AddMinutes(2);
             }
 
-            var val = sendSMS.ScheduleSMS(dtSendSms, SMS.Schedule.PeriodType.Once, "Your First Contact").ToString();
-            return val;
+            return sendSMS.ScheduleSMS(dtSendSms, SMS.Schedule.PeriodType.Once, "Your First Contact").ToString();
         }
 
         public static void SendSMS(DataTable dt, string userName, string Password, string From)

@@ -218,8 +218,7 @@ namespace SMS
 			SMSOnline.Send s = new SMSOnline.Send();
 			try
 			{
-				double result = s.GetCredit(_username, _password);
-				return result;
+				return s.GetCredit(_username, _password);
 			}
 			catch (Exception err)
 			{
@@ -236,8 +235,7 @@ namespace SMS
 			SMSOnline.Send s = new SMSOnline.Send();
 			try
 			{
-				int result = Int32.Parse(s.GetDelivery(RecID));
-				return result;
+				return Int32.Parse(s.GetDelivery(RecID));
 			}
 			catch (Exception err)
 			{
@@ -250,9 +248,7 @@ namespace SMS
 			SMSOnline.Send s = new SMSOnline.Send();
 			try
 			{
-				int result = s.GetInboxCount(_username, _password, IsRead);
-
-				return result;
+				return s.GetInboxCount(_username, _password, IsRead);
 			}
 			catch (Exception err)
 			{
@@ -270,8 +266,7 @@ namespace SMS
 			SMSOnline.Send s = new SMSOnline.Send();
 			try
 			{
-				SMSOnline.MessagesBL[] result = s.getMessages(_username, _password, Location, _from, Index, Count);
-				return result;
+				return s.getMessages(_username, _password, Location, _from, Index, Count);
 			}
 			catch (Exception err)
 			{
@@ -289,8 +284,7 @@ namespace SMS
 			SMSOnline.Send s = new SMSOnline.Send();
 			try
 			{
-				SMSOnline.MessagesBL[] result = s.getMessages(_username, _password, 1, "", 0, GetCountAll());
-				return result;
+				return s.getMessages(_username, _password, 1, "", 0, GetCountAll());
 			}
 			catch (Exception err)
 			{

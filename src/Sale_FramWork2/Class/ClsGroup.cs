@@ -94,8 +94,7 @@ namespace Sale_FramWork2.Class
             else
                 strSql = "UPDATE [tblGroups] SET [vcName]='" + SqlText(_vcName) + "',[vcCode]='" + SqlText(_vcCode) + "', [dcDomain]=" + _dcDomain.ToString() + ", [bPass]='" + _bPass.ToString() + "', dcAfterGroup=" + _dcAfterGroup.ToString() + " , bIsVisitor='" + _bIsVisitor.ToString() + "',  dcidSys=" + _dcidSys.ToString() + ",  dcidDomainKind=" + _dcidDomainKind.ToString() + " WHERE dcid=" + _dcid.ToString() +"";
 
-            bool bo = obji.Doing(strSql);
-            return bo;
+            return obji.Doing(strSql);
 
         }//End Write
         //========
@@ -205,8 +204,7 @@ namespace Sale_FramWork2.Class
         {
 
             string strSql = "Delete From [tblGroups] where dcid=" + dcidDel.ToString();
-            bool bo = obji.Doing(strSql);
-            return bo;
+            return obji.Doing(strSql);
 
         }//End Delete
 
