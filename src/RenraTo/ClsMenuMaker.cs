@@ -270,7 +270,7 @@ END
             // it in domains 3 and 4, with their role links. If other instances remain, only this
             // one is removed. Any other entry is removed by dcid together with its tblControlToRole rows.
             // Role links go first, before the rows they point to.
-            return (bool)obji.Doing(strQ);
+            return obji.Doing(strQ);
         }
         /// <summary>
         /// Lists every entry except domain 4, with no sort order and no role flags.
