@@ -46,7 +46,7 @@ public static class CIDR
                 int k = x[2].IndexOf(":");
                 // The count is parsed from after the first colon, e.g. "Lines: 4" gives 4; a
                 // non-numeric or out-of-range value throws and the method returns false.
-                lines = (Int16)Convert.ToInt16(x[2].Substring(k + 1).Trim());
+                lines = Convert.ToInt16(x[2].Substring(k + 1).Trim());
                 return true;
             }
         }
