@@ -102,7 +102,7 @@ namespace MelteZo
             // The width is taken from the bar at the moment init runs, so init must be called
             // after the bar is sized.
             buttonItemRefersh.FixedSize = new System.Drawing.Size(this.Width - 10, 30);
-            buttonItemRefersh.Click += ObjLocalEventobjlogo_Click;
+            buttonItemRefersh.Click += buttonItemRefersh_Click;
 
             LabelItem objlogo = new LabelItem();
             objlogo.Text = " ";
@@ -150,7 +150,7 @@ namespace MelteZo
         }
 
 
-        private void ObjLocalEventobjlogo_Click(object sender, EventArgs e)
+        private void buttonItemRefersh_Click(object sender, EventArgs e)
         {
             localEvent?.Invoke(sender, e);
         }
