@@ -24,41 +24,41 @@ namespace MelteZo
             // Each step runs only if every earlier step returned true. The first false or
             // exception makes the whole method return false, and later steps are skipped. A step's
             // exception is discarded, so a false result does not say which step failed or why.
-            try{if(execute_1()==false){return false;}}
+            try{if(AddSortIdAndCreateControlToRoleTable()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_2()==false){return false;}}
+            try{if(CreateMenuMakerTable()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_3()==false){return false;}}
+            try{if(CreateRoleTable()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_4()==false){return false;}}
+            try{if(CreateUserTable()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_5()==false){return false;}}
+            try{if(CreateUserToRoleTable()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_6()==false){return false;}}
+            try{if(CreateAddControlToRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
             // The foreign keys here reference tblRole and tblMenuMaker, so this step must stay
             // after the steps that create those tables.
-            try{if(execute_7()==false){return false;}}
+            try{if(AddForeignKeys()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_8()==false){return false;}}
+            try{if(CreateAddMenuMakerProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_9()==false){return false;}}
+            try{if(CreateAddRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_10()==false){return false;}}
+            try{if(CreateAddUserProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_11()==false){return false;}}
+            try{if(CreateAddUserToRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_12()==false){return false;}}
+            try{if(CreateUpdateMenuMakerProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_13()==false){return false;}}
+            try{if(CreateUpdateRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_14()==false){return false;}}
+            try{if(CreateUpdateUserProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_15()==false){return false;}}
+            try{if(CreateUpdateUserToRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_17()==false){return false;}}
+            try{if(CreateUpdateControlToRoleProcedure()==false){return false;}}
             catch(Exception ext){return false;}
-            try{if(execute_18()==false){return false;}}
+            try{if(AddSortIdColumn()==false){return false;}}
             catch(Exception ext){return false;}
             return true;
         }
@@ -531,7 +531,7 @@ AS
         /// runs. It then creates tblControlToRole, which links a role to a tblMenuMaker row by
         /// dcidControl together with visible/active flags.
         /// </summary>
-        private static bool execute_1()
+        private static bool AddSortIdAndCreateControlToRoleTable()
         {string stQ = @" ALTER TABLE tblMenuMaker ADD dcSortId INT DEFAULT 0  ";try{	 objI.Doing(stQ) ;}catch{}
   // Only the second statement's result is returned. The dcSortId ALTER above never affects what
   // this method returns.
@@ -557,7 +557,7 @@ AS
         /// dcidDomain holds the tree level: the seed uses 1 for the root, 2 for its child and 3 for
         /// leaf forms.
         /// </summary>
-        private static bool execute_2()
+        private static bool CreateMenuMakerTable()
         {
             string stQ = @" 
 CREATE TABLE [dbo].[tblMenuMaker]( ";
@@ -588,7 +588,7 @@ CREATE TABLE [dbo].[tblMenuMaker]( ";
         /// <summary>
         /// Creates the role table that tblUserToRole and tblControlToRole reference by dcid.
         /// </summary>
-        private static bool execute_3()
+        private static bool CreateRoleTable()
         {
             string stQ = @" 
 CREATE TABLE [dbo].[tblRole]( ";
@@ -608,7 +608,7 @@ CREATE TABLE [dbo].[tblRole]( ";
         /// Creates the user table. dcidGroup stores a role id, which the seed script fills with the
         /// default role.
         /// </summary>
-        private static bool execute_4()
+        private static bool CreateUserTable()
         {
             string stQ = "CREATE TABLE [dbo].[tblUser](" + Environment.NewLine;
             stQ+=  "	[dcid] [int] IDENTITY(1,1) NOT NULL," + Environment.NewLine;
@@ -638,7 +638,7 @@ CREATE TABLE [dbo].[tblRole]( ";
         /// Creates the user-to-role link table. Only dcidRole gets a foreign key later, and
         /// dcidUser is not constrained.
         /// </summary>
-        private static bool execute_5()
+        private static bool CreateUserToRoleTable()
         {
             string stQ = @" 
 CREATE TABLE [dbo].[tblUserToRole]( ";
@@ -659,7 +659,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// CREATE PROCEDURE must be the first statement in its batch, which is why each procedure
         /// is sent in its own Doing call.
         /// </summary>
-        private static bool execute_6()
+        private static bool CreateAddControlToRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[addtblControlToRole]  " + Environment.NewLine;
             stQ+=  "@dcidRole INT = NULL,  " + Environment.NewLine;
@@ -692,7 +692,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// if any stored dcidRole or dcidParent has no matching row. The following CHECK CONSTRAINT
         /// keeps each key enabled.
         /// </summary>
-        private static bool execute_7()
+        private static bool AddForeignKeys()
         {
             string stQ = "ALTER TABLE [dbo].[tblControlToRole]  WITH CHECK ADD  CONSTRAINT " + Environment.NewLine;
             stQ+=  "[FK_tblControlToRole_tblRole] FOREIGN KEY([dcidRole]) " + Environment.NewLine;
@@ -720,7 +720,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// Inserts one menu row, storing dDate and dLastDateTime exactly as passed. dcSortId is not
         /// set here, so it takes its column default.
         /// </summary>
-        private static bool execute_8()
+        private static bool CreateAddMenuMakerProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[addtblMenuMaker] " + Environment.NewLine;
             stQ+=  "@vcName ntext= NULL, " + Environment.NewLine;
@@ -755,7 +755,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
             stQ+=  "";
             return objI.Doing(stQ) ;
         }
-        private static bool execute_9()
+        private static bool CreateAddRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[addtblRole]  " + Environment.NewLine;
             stQ+=  "@vcName ntext= NULL,  " + Environment.NewLine;
@@ -779,7 +779,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// Inserts a user with only the listed columns. vcAdress, dcidDomain, vcAccess and
         /// dcidGroup stay NULL.
         /// </summary>
-        private static bool execute_10()
+        private static bool CreateAddUserProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[addtblUser] " + Environment.NewLine;
             stQ+=  "@vcFName ntext= NULL, " + Environment.NewLine;
@@ -811,7 +811,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// <summary>
         /// Inserts a user-to-role link, storing the passed dates as given.
         /// </summary>
-        private static bool execute_11()
+        private static bool CreateAddUserToRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[addtblUserToRole] " + Environment.NewLine;
             stQ+=  "@dcidUser int= NULL, " + Environment.NewLine;
@@ -838,7 +838,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// writes NULL rather than keeping the old value. dcSortId is not in the list and keeps its
         /// value.
         /// </summary>
-        private static bool execute_12()
+        private static bool CreateUpdateMenuMakerProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[updatetblMenuMaker] " + Environment.NewLine;
             stQ+=  "@dcid int= NULL, " + Environment.NewLine;
@@ -869,7 +869,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
             stQ+=  "			rollback transaction " ;
             return objI.Doing(stQ) ;
         }
-        private static bool execute_13()
+        private static bool CreateUpdateRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[updatetblRole]  " + Environment.NewLine;
             stQ+=  "@dcid int= NULL,  " + Environment.NewLine;
@@ -893,7 +893,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// Like updatetblMenuMaker, this writes all listed columns, so omitted parameters become
         /// NULL. Phone and mobile are truncated to 15 characters by their parameter types.
         /// </summary>
-        private static bool execute_14()
+        private static bool CreateUpdateUserProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[updatetblUser] " + Environment.NewLine;
             stQ+=  "@dcid int= NULL, " + Environment.NewLine;
@@ -923,7 +923,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// Replaces user, role and both dates of the link with the given dcid. Omitted values
         /// become NULL.
         /// </summary>
-        private static bool execute_15()
+        private static bool CreateUpdateUserToRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[updatetblUserToRole] " + Environment.NewLine;
             stQ+=  "@dcid int= NULL, " + Environment.NewLine;
@@ -945,7 +945,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
             stQ+=  "";
             return objI.Doing(stQ) ;
         }
-        private static bool execute_17()
+        private static bool CreateUpdateControlToRoleProcedure()
         {
             string stQ = "CREATE PROCEDURE [dbo].[updatetblControlToRole]  " + Environment.NewLine;
             stQ+=  "  @dcid INT = NULL,  " + Environment.NewLine;
@@ -1005,7 +1005,7 @@ CREATE TABLE [dbo].[tblUserToRole]( ";
         /// Adds the dcSortId column to tblMenuMaker. In ExecuteScript the table already exists at
         /// this point, so this step's result decides the final return value.
         /// </summary>
-        private static bool execute_18()
+        private static bool AddSortIdColumn()
         {
             string stQ = @" ALTER TABLE tblMenuMaker ADD dcSortId INT DEFAULT 0  ";
             return objI.Doing(stQ);
