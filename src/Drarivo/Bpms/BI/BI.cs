@@ -366,7 +366,7 @@ namespace Drarivo.Bpms.BI
             if (!File.Exists(vcimage))
             {
                 Image MyImg;
-                var Imealltab = new Image[4];
+                var sheetImages = new Image[4];
                 Image resultImage;
                 //array that saved all images
                 //ایجاد یک آرایه که تصاوری که بدست می آید را در خود جای دهد
@@ -387,12 +387,12 @@ namespace Drarivo.Bpms.BI
                         {
                             MyImg = (Image)ImgData.GetData(DataFormats.Bitmap, true);
                             MyImg = cls.resizeimag(MyImg);
-                            Imealltab[i] = MyImg;
+                            sheetImages[i] = MyImg;
                             Clipboard.Clear();
                         }
                     }
                 }
-                resultImage = cls.CombineImg(Imealltab);
+                resultImage = cls.CombineImg(sheetImages);
                 resultImage.Save(vcimage, ImageFormat.Jpeg);
             }
             AxQ.Visible = true;
@@ -798,12 +798,12 @@ namespace Drarivo.Bpms.BI
                 //H:  حلقه برای خواندن کانتینر ها و یسک کنترل های درون داشبورد - 
                 if (sheetObj.GetObjectType() == 36)     // for containers
                 {
-                    var conten = (QlikView.Container)sheetObj;
-                    conten.GetProperties();
+                    var container = (QlikView.Container)sheetObj;
+                    container.GetProperties();
 
-                    for (int ii = 0; ii <= conten.GetProperties().ContainedObjects.Count - 1; ii++)
+                    for (int ii = 0; ii <= container.GetProperties().ContainedObjects.Count - 1; ii++)
                     {
-                        QlikView.IContainerProperties properties = conten.GetProperties();
+                        QlikView.IContainerProperties properties = container.GetProperties();
                         QlikView.IContainerItemDef item = properties.ContainedObjects[ii];
                         var cname = item.Def.ObjectId;
                         QlikView.SheetObject sheetObj2 = AxQ.ActiveDocument.GetSheetObject(cname);
@@ -815,8 +815,8 @@ namespace Drarivo.Bpms.BI
                         var dr = _objectItems.NewRow();
                         dr["Name"] = sheetObj2.GetObjectId();
                         dr["Text"] = (((dynamic)sheetObj2.GetCaption().Name.Default).v.ToString().Trim().Length <= 0 ? sheetObj2.GetObjectId() : ((dynamic)sheetObj2.GetCaption().Name.Default).v.ToString());
-                        dr["Parent"] = conten.GetObjectId();
-                        dr["ParentText"] = (((dynamic)conten.GetCaption().Name.Default).v.ToString().Trim().Length <= 0 ? conten.GetObjectId() : ((dynamic)conten.GetCaption().Name.Default).v.ToString());
+                        dr["Parent"] = container.GetObjectId();
+                        dr["ParentText"] = (((dynamic)container.GetCaption().Name.Default).v.ToString().Trim().Length <= 0 ? container.GetObjectId() : ((dynamic)container.GetCaption().Name.Default).v.ToString());
                         dr["Order"] = _objectItems.Rows.Count + 1;
                         dr["NoePresent"] = "جدول";
                         dr["Selected"] = 1;
