@@ -28,7 +28,7 @@ namespace Drarivo.Bpms.BI
             us
         }
 
-        private const int RowTypeFile = 168;
+        internal const int RowTypeFile = 168;
         private const int RowTypeScript = 170;
         private const int RowTypeParameter = 171;
         private const int ThumbWidth = 160;

@@ -97,7 +97,7 @@ namespace Drarivo.Bpms.BI
             // The document is opened before the file record is added. If opening throws, the
             // object row already exists but no file is recorded.
             AxQ.OpenDocumentEx(_FilePath, 0);
-            cls.insertFile(168, Conversions.ToInteger(dt.Rows[0]["id"]), _Name, clsbcc.getDateNow(), _FilePath, "qvw", "");
+            cls.insertFile(ClsDashboard.RowTypeFile, Conversions.ToInteger(dt.Rows[0]["id"]), _Name, clsbcc.getDateNow(), _FilePath, "qvw", "");
             MessageBox.Show("فایل مربوطه ایجاد گردید", "پیغام");
             Close();
 
