@@ -51,7 +51,7 @@ ORDER BY t.dDate DESC", "");
                 bool known = client != null && client.Rows.Count > 0;
                 dt.Rows.Add(dt.Rows.Count + 1, Column(r, "isRead") == "True", false, dt.Rows.Count + 1,
                     known ? client.Rows[0]["flName"].ToString() : "", from, Column(r, "text"), "", "صندوق دریافت",
-                    known ? Convert.ToInt32(client.Rows[0]["dcid"]) : -1, 1, Column(r, "msgIdEncrypt"));
+                    known ? Convert.ToInt32(client.Rows[0]["dcid"]) : -1, (int)ClsSyConstants.enuSMS.پنل, Column(r, "msgIdEncrypt"));
             }
             return dt;
         }
