@@ -266,7 +266,7 @@ namespace MelteZo
 
 
                         RibbonTabItem item = (RibbonTabItem)Item.Clone();
-                        item.Icon = frmSelectIcon.getIcon1((Item as ButtonItem).ImageIndex);
+                        item.Icon = frmSelectIcon.getIcon((Item as ButtonItem).ImageIndex);
                         item.Click += Item_Click;
                         objWindow.SubItems.Add(item);
 
@@ -355,7 +355,7 @@ namespace MelteZo
                                 if (row["dcField_2"].ToString() != null && row["dcField_2"].ToString() != "-1")
                                 {
                                     ribTab.ImageIndex = int.Parse(row["dcField_2"].ToString());
-                                    ribTab.Icon = frmSelectIcon.getIcon1(int.Parse(row["dcField_2"].ToString()));
+                                    ribTab.Icon = frmSelectIcon.getIcon(int.Parse(row["dcField_2"].ToString()));
                                 }
                             }
                         }

@@ -31,7 +31,7 @@ namespace MelteZo.MenuMaker
         }
 
         /// <summary>The icon at the index, or null for an index outside the list.</summary>
-        public static Icon getIcon1(int index)
+        public static Icon getIcon(int index)
         {
             if (lsIcons == null)
                 initIcons();
