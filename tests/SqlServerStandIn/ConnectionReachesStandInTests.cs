@@ -1,4 +1,4 @@
-// The first commit's own data access (Create_Properties.IDU, Create_Properties.select) reaches the SQL
+// The program's own data access (Create_Properties.IDU, Create_Properties.select) reaches the SQL
 // Server stand-in through connectin and the connection settings in the registry, and sends the statement
 // it built from its input.
 using System.Data;

@@ -306,7 +306,7 @@ namespace Phonebook.GUI
             cbo.DisplayMember = dt.Columns["DisplayMember"].ToString();
         }
 
-        /// <summary>Takes the client picked from the persons list, as the first commit's pickers do.</summary>
+        /// <summary>Takes the client picked from the persons list.</summary>
         void buttton_SmallAdcidClient_Click(object sender, EventArgs e)
         {
             SelnoLix.Frm.FrmClientList frmClientList = new SelnoLix.Frm.FrmClientList(true);
