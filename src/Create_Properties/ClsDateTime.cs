@@ -420,8 +420,7 @@ namespace Create_Properties
                 mm = "0" + mm;
             }
             // Four digits MMdd, e.g. month 2 day 5 gives "0205".
-            string retString = mm + dd;
-            return retString;
+            return mm + dd;
         }
 
         public static bool CheckTime(string time)

@@ -176,8 +176,7 @@ namespace PC_DLL
 
         public string[] list_serial_port()
         {
-            string[] ports = SERIAL.getAvailablePorts();
-            return ports;
+            return SERIAL.getAvailablePorts();
         }
 
         public void set_TCP_info( string ipPort, string serverPort)

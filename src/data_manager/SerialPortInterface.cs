@@ -99,8 +99,7 @@ namespace data_manager
 
         public string[] getAvailablePorts()
         {
-            String[] ports = SerialPort.GetPortNames();
-            return ports;
+            return SerialPort.GetPortNames();
         }
 
         public bool send(string msg)

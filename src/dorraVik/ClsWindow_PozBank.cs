@@ -864,8 +864,7 @@ WHERE  t.dcidBank = @dcidBank
        AND t.bActive = 1";
 
             select s1 = new select();
-            DataTable dt = s1.selected_DataTable(vcSelect, "");
-            return dt;
+            return s1.selected_DataTable(vcSelect, "");
 
         }
 
