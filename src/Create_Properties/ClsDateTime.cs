@@ -27,17 +27,17 @@ namespace Create_Properties
                 // The setter's value is never read back; every get rebuilds the string from the
                 // current clock.
                 DateTime dtt = DateTime.Now.AddSeconds(dcAddSecond);
-                string ex = objpc.GetHour(dtt).ToString();
-                string publicationYear = objpc.GetMinute(dtt).ToString();
-                if (ex.Length == 1)
+                string hour = objpc.GetHour(dtt).ToString();
+                string minute = objpc.GetMinute(dtt).ToString();
+                if (hour.Length == 1)
                 {
-                    ex = "0" + ex;
+                    hour = "0" + hour;
                 }
-                if (publicationYear.Length == 1)
+                if (minute.Length == 1)
                 {
-                    publicationYear = "0" + publicationYear;
+                    minute = "0" + minute;
                 }
-                _TimeNow = ex + ":" + publicationYear;
+                _TimeNow = hour + ":" + minute;
                 return _TimeNow;
             }
             set { _TimeNow = value; }
@@ -51,23 +51,23 @@ namespace Create_Properties
             {
 
                 DateTime dtt = DateTime.Now.AddSeconds(dcAddSecond);
-                string ex = objpc.GetHour(dtt).ToString();
-                string publicationYear = objpc.GetMinute(dtt).ToString();
+                string hour = objpc.GetHour(dtt).ToString();
+                string minute = objpc.GetMinute(dtt).ToString();
                 string Second = objpc.GetSecond(dtt).ToString();
-                if (ex.Length == 1)
+                if (hour.Length == 1)
                 {
-                    ex = "0" + ex;
+                    hour = "0" + hour;
                 }
-                if (publicationYear.Length == 1)
+                if (minute.Length == 1)
                 {
-                    publicationYear = "0" + publicationYear;
+                    minute = "0" + minute;
                 }
                 if (Second.Length == 1)
                 {
                     Second = "0" + Second;
                 }
 
-                _TimeNowSecond = ex + ":" + publicationYear + ":" + Second;
+                _TimeNowSecond = hour + ":" + minute + ":" + Second;
                 return _TimeNowSecond;
             }
             set { _TimeNowSecond = value; }
@@ -79,23 +79,23 @@ namespace Create_Properties
             get
             {
                 DateTime dtt = DateTime.Now.AddSeconds(dcAddSecond);
-                string ex = objpc.GetHour(dtt).ToString();
-                string publicationYear = objpc.GetMinute(dtt).ToString();
+                string hour = objpc.GetHour(dtt).ToString();
+                string minute = objpc.GetMinute(dtt).ToString();
                 string Second = objpc.GetSecond(dtt).ToString();
-                if (ex.Length == 1)
+                if (hour.Length == 1)
                 {
-                    ex = "0" + ex;
+                    hour = "0" + hour;
                 }
-                if (publicationYear.Length == 1)
+                if (minute.Length == 1)
                 {
-                    publicationYear = "0" + publicationYear;
+                    minute = "0" + minute;
                 }
                 if (Second.Length == 1)
                 {
                     Second = "0" + Second;
                 }
                 // Same digits as TimeNowSecond without separators, e.g. 09:05:07 becomes "090507".
-                _dcTimeNowSecond = ex.ToString() + publicationYear.ToString() + Second.ToString();
+                _dcTimeNowSecond = hour.ToString() + minute.ToString() + Second.ToString();
                 return _dcTimeNowSecond;
             }
             set { _dcTimeNowSecond = value; }
@@ -220,18 +220,18 @@ namespace Create_Properties
             ClsDateTime cdt = new ClsDateTime();
             DateTime now = System.DateTime.Now;
             now = now.AddMinutes(Minute);
-            string ex = now.Hour.ToString();
-            string publicationYear = now.Minute.ToString();
-            if (ex.Length == 1)
+            string hour = now.Hour.ToString();
+            string minute = now.Minute.ToString();
+            if (hour.Length == 1)
             {
-                ex = "0" + ex;
+                hour = "0" + hour;
             }
-            if (publicationYear.Length == 1)
+            if (minute.Length == 1)
             {
-                publicationYear = "0" + publicationYear;
+                minute = "0" + minute;
             }
 
-            return ex + ":" + publicationYear;
+            return hour + ":" + minute;
 
         }
 
@@ -261,23 +261,23 @@ namespace Create_Properties
         {
             System.Globalization.PersianCalendar objpc = new PersianCalendar();
 
-            string ex = objpc.GetHour(dt).ToString();
-            string publicationYear = objpc.GetMinute(dt).ToString();
+            string hour = objpc.GetHour(dt).ToString();
+            string minute = objpc.GetMinute(dt).ToString();
             string Second = objpc.GetSecond(dt).ToString();
-            if (ex.Length == 1)
+            if (hour.Length == 1)
             {
-                ex = "0" + ex;
+                hour = "0" + hour;
             }
-            if (publicationYear.Length == 1)
+            if (minute.Length == 1)
             {
-                publicationYear = "0" + publicationYear;
+                minute = "0" + minute;
             }
             if (Second.Length == 1)
             {
                 Second = "0" + Second;
             }
 
-            return ex + ":" + publicationYear + ":" + Second;
+            return hour + ":" + minute + ":" + Second;
         }
 
         public static string Time_Now_AddSecond(int dcSecondTime)
