@@ -96,12 +96,12 @@ namespace Popup
             _MaxWidth = Screen.GetBounds(myForm).Width;
             _left = _MaxWidth - myForm.Width - 15;
             myForm.Left = _MaxWidth;
-            bool topShift = myForm.TopMost;
+            bool wasTopMost = myForm.TopMost;
             // Forced on top only while showing so the pop-up appears above other windows, then its
             // own setting is restored.
             myForm.TopMost = true;
             myForm.Show();
-            myForm.TopMost = topShift;
+            myForm.TopMost = wasTopMost;
             // Set before the handlers are attached, so a lifetime of zero or less leaves the
             // counter disabled until the next mouse leave re-enables it.
             TimeToLive = timeToLive;

@@ -72,10 +72,10 @@ namespace Popup
             }
             PopupForm.Top = Screen.GetBounds(PopupForm).Height - offset - PopupForm.Height;
 
-            bool topShift = PopupForm.TopMost;
+            bool wasTopMost = PopupForm.TopMost;
             PopupForm.TopMost = true;
             PopupForm.Show();
-            PopupForm.TopMost = topShift;
+            PopupForm.TopMost = wasTopMost;
 
             FormControl Fc = new FormControl(PopupForm, TimeToLive);
             Fc.FormClosed += Fc_FormClosed;

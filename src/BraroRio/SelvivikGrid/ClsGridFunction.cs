@@ -426,8 +426,8 @@ namespace BraroRio.SelvivikGrid
         /// </summary>
         public static void ExcelExport(DataTable data, string vcPathFile, bool openAfter)
         {
-            var boo = DialogResult.Retry;
-            while (boo == DialogResult.Retry)
+            var answer = DialogResult.Retry;
+            while (answer == DialogResult.Retry)
             {
                 try
                 {
@@ -476,12 +476,12 @@ namespace BraroRio.SelvivikGrid
 
                         // Set only after opening, so a failure in Process.Start also leads to
                         // Retry, which rewrites the file.
-                        boo = DialogResult.Cancel;
+                        answer = DialogResult.Cancel;
                     }
                 }
                 catch (Exception vcExp)
                 {
-                    boo = MessageBox.Show(vcExp.Message, "Excel Export", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk);
+                    answer = MessageBox.Show(vcExp.Message, "Excel Export", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk);
                 }
             }
         }

@@ -507,8 +507,8 @@ namespace Phonebook.GUI
                     // followed by exactly 12 digits.
                     if (!Regex.Match(vcAO, "^[0]\\d{10}$").Success && !Regex.Match(vcAO, "^[1-9]\\d{7}$").Success && !Regex.Match(vcAO, "^(\\+[0-9]{12})$").Success)
                     {
-                        DialogResult mmm = ZARA.Message.ShowMessage("شماره وارد شده صحیح نیست. آیا ادامه می دهید", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (mmm == DialogResult.No)
+                        DialogResult answer = ZARA.Message.ShowMessage("شماره وارد شده صحیح نیست. آیا ادامه می دهید", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer == DialogResult.No)
                         {
                             return false;
                         }
@@ -521,8 +521,8 @@ namespace Phonebook.GUI
                     // dotted number or labels ending in a 2 to 6 letter top-level part.
                     if (!Regex.Match(vcAO, "^(?(\")(\".+?\"@)|(([0-9a-zA-Z]((\\.(?!\\.))|[-!#\\$%&'\\*\\+/=\\?\\^`\\{\\}\\|~\\w])*)(?<=[0-9a-zA-Z])@))(?(\\[)(\\[(\\d{1,3}\\.){3}\\d{1,3}\\])|(([0-9a-zA-Z][-\\w]*[0-9a-zA-Z]\\.)+[a-zA-Z]{2,6}))$").Success)
                     {
-                        DialogResult mmm = ZARA.Message.ShowMessage("ایمیل وارد شده صحیح نیست. آیا ادامه می دهید؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (mmm == DialogResult.No)
+                        DialogResult answer = ZARA.Message.ShowMessage("ایمیل وارد شده صحیح نیست. آیا ادامه می دهید؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer == DialogResult.No)
                         {
                             return false;
                         }
@@ -535,8 +535,8 @@ namespace Phonebook.GUI
                     // Any text that fails this pattern still saves if the user answers Yes.
                     if (!Regex.Match(vcAO, "^[0-9a-zA-Z]([-.\\w]*[0-9a-zA-Z])*(:(0-9)*)*(\\/?)([a-zA-Z0-9\\-\\.\\?\\,\\'\\/\\\\\\+&amp;%\\$#_]*)?$").Success)
                     {
-                        DialogResult mmm = ZARA.Message.ShowMessage("آدرس وب سایت وارد شده صحیح نیست. آیا ادامه می دهید؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (mmm == DialogResult.No)
+                        DialogResult answer = ZARA.Message.ShowMessage("آدرس وب سایت وارد شده صحیح نیست. آیا ادامه می دهید؟", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer == DialogResult.No)
                         {
                             return false;
                         }
@@ -548,8 +548,8 @@ namespace Phonebook.GUI
                     // shape; the 8-digit local shape accepted for phones is not accepted here.
                     if (!Regex.Match(vcAO, "^[0]\\d{10}$").Success && !Regex.Match(vcAO, "^(\\+[0-9]{12})$").Success)
                     {
-                        DialogResult mmm = ZARA.Message.ShowMessage("شماره وارد شده صحیح نیست. آیا ادامه می دهید", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                        if (mmm == DialogResult.No)
+                        DialogResult answer = ZARA.Message.ShowMessage("شماره وارد شده صحیح نیست. آیا ادامه می دهید", "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                        if (answer == DialogResult.No)
                         {
                             return false;
                         }
