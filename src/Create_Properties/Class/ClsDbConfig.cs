@@ -81,21 +81,21 @@ namespace Create_Properties.Class
                 // INIT overwrites any backup sets already in that file. STATS = 10 reports
                 // progress every 10 percent.
                 string vc_Command = " BACKUP DATABASE  [" + SqlName(dbName) + "]   TO  DISK = '" + SqlText(vcName) + "'   WITH     INIT ,      NOUNLOAD ,      NOSKIP ,       STATS = 10,       NOFORMAT ";
-                SqlConnection OledbConnection = new SqlConnection();
+                SqlConnection connection = new SqlConnection();
                 connectin connect = new connectin();
                 // The backup runs over the connection returned by connectin, not over the server
                 // name and credentials passed in.
-                OledbConnection.ConnectionString = connect.returned().ConnectionString;
+                connection.ConnectionString = connect.returned().ConnectionString;
                 SqlCommand SqlCommand = new SqlCommand();
                 
                 // This timeout is in seconds, so the backup may take up to five minutes.
                 SqlCommand.CommandTimeout = 300;
 
-                OledbConnection.Open();
+                connection.Open();
                 SqlCommand.CommandText = vc_Command;
-                SqlCommand.Connection = OledbConnection;
+                SqlCommand.Connection = connection;
                 SqlCommand.ExecuteNonQuery();
-                OledbConnection.Close();
+                connection.Close();
                 if (bShowMessage)
                 {
 
@@ -242,10 +242,10 @@ namespace Create_Properties.Class
                 
                 // CommandTimeout is in seconds, so 300000 allows roughly 83 hours for a large
                 // restore.
-                SqlDataAdapter OledbConnection = new SqlDataAdapter(new SqlCommand(vc_sql, connection) { Connection = connection, CommandTimeout = 300000 });
+                SqlDataAdapter adapter = new SqlDataAdapter(new SqlCommand(vc_sql, connection) { Connection = connection, CommandTimeout = 300000 });
                 DataSet dsResult = new DataSet();
                 connection.Open();
-                OledbConnection.Fill(dsResult);
+                adapter.Fill(dsResult);
                 connection.Close();
               
                 // A row comes back only when the CATCH block in the batch ran. A restore error is
@@ -282,8 +282,8 @@ namespace Create_Properties.Class
                 SqlConnection connection = new SqlConnection();
                 connection.ConnectionString = vcCon;
                 
-                SqlCommand OledbCommand = new SqlCommand();
-                OledbCommand.Connection = connection;
+                SqlCommand command = new SqlCommand();
+                command.Connection = connection;
 
 
                 connection.Open();
@@ -293,8 +293,8 @@ namespace Create_Properties.Class
                     // Single-user mode with ROLLBACK IMMEDIATE disconnects other sessions so that
                     // REPLACE can overwrite the database. The error is ignored because the
                     // database may not exist yet.
-                    OledbCommand.CommandText = "ALTER DATABASE [" + SqlName(dbName) + "]  SET SINGLE_USER WITH ROLLBACK IMMEDIATE  ";
-                    OledbCommand.ExecuteNonQuery();
+                    command.CommandText = "ALTER DATABASE [" + SqlName(dbName) + "]  SET SINGLE_USER WITH ROLLBACK IMMEDIATE  ";
+                    command.ExecuteNonQuery();
                 }
                 catch
                 { }
@@ -302,8 +302,8 @@ namespace Create_Properties.Class
                 {
                     // REPLACE overwrites an existing database of the same name. RECOVERY leaves it
                     // online after the restore.
-                    OledbCommand.CommandText = vc_sql;
-                    OledbCommand.ExecuteNonQuery();
+                    command.CommandText = vc_sql;
+                    command.ExecuteNonQuery();
 
                 }
                 catch (Exception ex)
@@ -315,8 +315,8 @@ namespace Create_Properties.Class
                 {
                     // This runs even when the restore failed, so the database is not left in
                     // single-user mode. Its error is ignored for the same reason as above.
-                    OledbCommand.CommandText = " ALTER DATABASE [" + SqlName(dbName) + "] SET MULTI_USER ";
-                    OledbCommand.ExecuteNonQuery();
+                    command.CommandText = " ALTER DATABASE [" + SqlName(dbName) + "] SET MULTI_USER ";
+                    command.ExecuteNonQuery();
                 }
                 catch
                 {
@@ -356,12 +356,12 @@ namespace Create_Properties.Class
             {
                 SqlConnection connection = new SqlConnection();
                 connection.ConnectionString = "server=" + vcServerName + ";initial catalog=;Integrated Security=True";
-                SqlCommand OledbCommand = new SqlCommand();
+                SqlCommand command = new SqlCommand();
                 
                 connection.Open();
-                OledbCommand.CommandText = vccommand;
-                OledbCommand.Connection = connection;
-                OledbCommand.ExecuteNonQuery();
+                command.CommandText = vccommand;
+                command.Connection = connection;
+                command.ExecuteNonQuery();
                 connection.Close();
 
                }
@@ -389,11 +389,11 @@ namespace Create_Properties.Class
                 connection.ConnectionString = "server=" + vcServerName + ";initial catalog=;Integrated Security=True";
              
             
-                SqlCommand OledbCommand = new SqlCommand();
+                SqlCommand createCommand = new SqlCommand();
                 connection.Open();
-                OledbCommand.CommandText = vccommand;
-                OledbCommand.Connection = connection;
-                OledbCommand.ExecuteNonQuery();
+                createCommand.CommandText = vccommand;
+                createCommand.Connection = connection;
+                createCommand.ExecuteNonQuery();
                 connection.Close();
                 // The script is cut at every "GO" into separate batches, because GO is not a T-SQL
                 // statement and cannot be sent to the server.
@@ -402,8 +402,8 @@ namespace Create_Properties.Class
                 // Script batches run inside the newly created database, with the name placed
                 // unescaped in the connection string.
                 connection2.ConnectionString = "server=" + vcServerName + ";initial catalog= " + dbName + ";Integrated Security=True";
-                SqlCommand OledbCommande = new SqlCommand();
-                OledbCommande.Connection = connection2;
+                SqlCommand batchCommand = new SqlCommand();
+                batchCommand.Connection = connection2;
                 for (int i = 0; i < Command.Length; i++)
                 {
                     vccommand = Command[i];
@@ -413,8 +413,8 @@ namespace Create_Properties.Class
                         // skipped silently and the next one still runs.
                         connection2.Open();
 
-                        OledbCommande.CommandText = vccommand;
-                        OledbCommande.ExecuteNonQuery();
+                        batchCommand.CommandText = vccommand;
+                        batchCommand.ExecuteNonQuery();
                         connection2.Close();
 
                     }
@@ -458,7 +458,7 @@ namespace Create_Properties.Class
         /// Same check as above, but over the connection the caller passes in. The adapter opens and
         /// closes it if it is closed.
         /// </summary>
-        public static bool TestConnection(SqlConnection MysqlConnection)
+        public static bool TestConnection(SqlConnection connection)
         {
             DataSet dtbl = null;
             
@@ -466,10 +466,10 @@ namespace Create_Properties.Class
             try
             {
 
-                SqlDataAdapter OledbConnection = new SqlDataAdapter(vc_sql, MysqlConnection);
+                SqlDataAdapter adapter = new SqlDataAdapter(vc_sql, connection);
                
                 dtbl = new DataSet();
-                OledbConnection.Fill(dtbl);
+                adapter.Fill(dtbl);
             }
             catch
             {
