@@ -119,23 +119,23 @@ namespace Create_Properties
             ClsConstants.UserName_oldKey = "$zara$user" + SERVERNAME;
             ClsConstants.PassWord_oldKey = "$zara$pass" + SERVERNAME;
             ClsConstants.Windo_oldKey = "$zara$Windows" + SERVERNAME;
-            Registry Red = new Registry();
+            Registry registry = new Registry();
             bool window = false;
             try
             {
                 // If the read, the decryption or the bool parse throws, window stays false and SQL
                 // login is used. Convert.ToBoolean accepts only "True" or "False", in any case.
-                string winn = CryptorEngine.Decrypt(Red.Read(Windo).ToString(), true, vcKeyHashData);
-                if (winn != null && winn != "")
+                string windowsAuth = CryptorEngine.Decrypt(registry.Read(Windo).ToString(), true, vcKeyHashData);
+                if (windowsAuth != null && windowsAuth != "")
                 {
-                    window = Convert.ToBoolean(winn);
+                    window = Convert.ToBoolean(windowsAuth);
                 }
             }
             catch { }
             // These reads sit outside the try below, so an exception here reaches the caller
             // instead of the migration branch.
-            string DataBase = CryptorEngine.Decrypt(Red.Read(DataBaseName) as string, true, vcKeyHashData);
-            string ServerName = CryptorEngine.Decrypt(Red.Read(Server) as string, true, vcKeyHashData);
+            string DataBase = CryptorEngine.Decrypt(registry.Read(DataBaseName) as string, true, vcKeyHashData);
+            string ServerName = CryptorEngine.Decrypt(registry.Read(Server) as string, true, vcKeyHashData);
             // Switches to the chosen year by keeping only the text before the first underscore.
             // "Sales_01" with year "02" becomes "Sales_02", and "A_B_01" becomes "A_02". A name
             // with no underscore is used unchanged.
@@ -153,8 +153,8 @@ namespace Create_Properties
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";Integrated Security=True;";
                 else
                 {
-                    String Name = CryptorEngine.Decrypt(Red.Read(UserName) as string, true, vcKeyHashData);
-                    String passworrd = CryptorEngine.Decrypt(Red.Read(PassWord) as string, true, vcKeyHashData);
+                    String Name = CryptorEngine.Decrypt(registry.Read(UserName) as string, true, vcKeyHashData);
+                    String passworrd = CryptorEngine.Decrypt(registry.Read(PassWord) as string, true, vcKeyHashData);
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";User ID=" + Name + " ;Password=" + passworrd;
                 }
                 ConnectionString = connect;
@@ -237,20 +237,20 @@ namespace Create_Properties
             ClsConstants.UserName_oldKey = "$zara$user" + SERVERNAME;
             ClsConstants.PassWord_oldKey = "$zara$pass" + SERVERNAME;
             ClsConstants.Windo_oldKey = "$zara$Windows" + SERVERNAME;
-            Registry Red = new Registry();
-            Red.Path = vcAddressFile;
+            Registry registry = new Registry();
+            registry.Path = vcAddressFile;
             bool window = false;
             try
             {
-                string winn = CryptorEngine.Decrypt(Red.Read(Windo).ToString(), true, vcKeyHashData);
-                if (winn != null && winn != "")
+                string windowsAuth = CryptorEngine.Decrypt(registry.Read(Windo).ToString(), true, vcKeyHashData);
+                if (windowsAuth != null && windowsAuth != "")
                 {
-                    window = Convert.ToBoolean(winn);
+                    window = Convert.ToBoolean(windowsAuth);
                 }
             }
             catch { }
-            string DataBase = CryptorEngine.Decrypt(Red.Read(DataBaseName) as string, true, vcKeyHashData);
-            string ServerName = CryptorEngine.Decrypt(Red.Read(Server) as string, true, vcKeyHashData);
+            string DataBase = CryptorEngine.Decrypt(registry.Read(DataBaseName) as string, true, vcKeyHashData);
+            string ServerName = CryptorEngine.Decrypt(registry.Read(Server) as string, true, vcKeyHashData);
             if (vcSelectedYears != "" && DataBase.Contains("_"))
             {
                 DataBase = DataBase.Split('_')[0];
@@ -263,8 +263,8 @@ namespace Create_Properties
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";Integrated Security=True;";
                 else
                 {
-                    String Name = CryptorEngine.Decrypt(Red.Read(UserName) as string, true, vcKeyHashData);
-                    String passworrd = CryptorEngine.Decrypt(Red.Read(PassWord) as string, true, vcKeyHashData);
+                    String Name = CryptorEngine.Decrypt(registry.Read(UserName) as string, true, vcKeyHashData);
+                    String passworrd = CryptorEngine.Decrypt(registry.Read(PassWord) as string, true, vcKeyHashData);
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";User ID=" + Name + " ;Password=" + passworrd;
                 }
                 ConnectionString = connect;
@@ -340,21 +340,21 @@ namespace Create_Properties
             ClsConstants.UserName_oldKey = "$zara$user" + SERVERNAME;
             ClsConstants.PassWord_oldKey = "$zara$pass" + SERVERNAME;
             ClsConstants.Windo_oldKey = "$zara$Windows" + SERVERNAME;
-            Registry Red = new Registry();
+            Registry registry = new Registry();
             bool window = false;
             try
             {
-                string winn = CryptorEngine.Decrypt(Red.Read(Windo).ToString(), true, vcKeyHashData);
-                if (winn != null && winn != "")
+                string windowsAuth = CryptorEngine.Decrypt(registry.Read(Windo).ToString(), true, vcKeyHashData);
+                if (windowsAuth != null && windowsAuth != "")
                 {
-                    window = Convert.ToBoolean(winn);
+                    window = Convert.ToBoolean(windowsAuth);
                 }
             }
             catch { }
             try
             {
-                string DataBase = CryptorEngine.Decrypt(Red.Read(DataBaseName) as string, true, vcKeyHashData);
-                string ServerName = CryptorEngine.Decrypt(Red.Read(Server)as string, true, vcKeyHashData);
+                string DataBase = CryptorEngine.Decrypt(registry.Read(DataBaseName) as string, true, vcKeyHashData);
+                string ServerName = CryptorEngine.Decrypt(registry.Read(Server)as string, true, vcKeyHashData);
 
                 if (vcSelectedYears != "" && DataBase.Contains("_"))
                 {
@@ -366,8 +366,8 @@ namespace Create_Properties
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";Integrated Security=True;";
                 else
                 {
-                    String Name = CryptorEngine.Decrypt(Red.Read(UserName) as string, true, vcKeyHashData);
-                    String passworrd = CryptorEngine.Decrypt(Red.Read(PassWord) as string, true, vcKeyHashData);
+                    String Name = CryptorEngine.Decrypt(registry.Read(UserName) as string, true, vcKeyHashData);
+                    String passworrd = CryptorEngine.Decrypt(registry.Read(PassWord) as string, true, vcKeyHashData);
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";User ID=" + Name + " ;Password=" + passworrd;
                 }
                 ConnectionString = connect;
@@ -486,19 +486,19 @@ namespace Create_Properties
 
             string connect = "";
           
-            Registry Red = new Registry();
+            Registry registry = new Registry();
             bool window = false;
             try
             {
-                string winn = CryptorEngine.Decrypt(Red.Read(Windo).ToString(), true, vcKeyHashData);
-                if (winn != null && winn != "")
+                string windowsAuth = CryptorEngine.Decrypt(registry.Read(Windo).ToString(), true, vcKeyHashData);
+                if (windowsAuth != null && windowsAuth != "")
                 {
-                    window = Convert.ToBoolean(winn);
+                    window = Convert.ToBoolean(windowsAuth);
                 }
             }
             catch { }
-            string DataBase = CryptorEngine.Decrypt(Red.Read(DataBaseName) as string, true, vcKeyHashData);
-            string ServerName = CryptorEngine.Decrypt(Red.Read(Server)as string, true, vcKeyHashData);
+            string DataBase = CryptorEngine.Decrypt(registry.Read(DataBaseName) as string, true, vcKeyHashData);
+            string ServerName = CryptorEngine.Decrypt(registry.Read(Server)as string, true, vcKeyHashData);
 
             if (vcSelectedYears != "" && DataBase.Contains("_"))
             {
@@ -512,8 +512,8 @@ namespace Create_Properties
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";Integrated Security=True;";
                 else
                 {
-                    String Name = CryptorEngine.Decrypt(Red.Read(UserName) as string, true, vcKeyHashData);
-                    String passworrd = CryptorEngine.Decrypt(Red.Read(PassWord) as string, true, vcKeyHashData);
+                    String Name = CryptorEngine.Decrypt(registry.Read(UserName) as string, true, vcKeyHashData);
+                    String passworrd = CryptorEngine.Decrypt(registry.Read(PassWord) as string, true, vcKeyHashData);
                     connect = "server=" + ServerName + ";initial catalog=" + DataBase + ";User ID=" + Name + " ;Password=" + passworrd;
                 }
                 // SqlConnection throws ArgumentException for a malformed string, which the catch
