@@ -197,7 +197,7 @@ namespace BraroRio
 
         }
 
-        private void tt()
+        private void ReadFirstSheet()
         {
             string firstTable = "";
             DataTable dsSchema;
@@ -224,8 +224,8 @@ namespace BraroRio
                 // Brackets keep sheet names containing $ or spaces valid in the query.
                 ocmd.CommandText = "Select * From [" + firstTable + "]";
                 ocmd.CommandType = CommandType.Text;
-                OleDbDataReader or2 = ocmd.ExecuteReader();
-                or2.Close();
+                OleDbDataReader reader = ocmd.ExecuteReader();
+                reader.Close();
             }
 
             ocon.Close();
