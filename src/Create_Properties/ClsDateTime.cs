@@ -457,11 +457,9 @@ namespace Create_Properties
         public static string ChangDateTimeToPersian(System.DateTime dt)
         {
             PersianCalendar pc = new PersianCalendar();
-            string strDate = pc.GetYear(dt).ToString() + "/"
+            return pc.GetYear(dt).ToString() + "/"
                 + (pc.GetMonth(dt).ToString().Length == 2 ? pc.GetMonth(dt).ToString() : "0" + pc.GetMonth(dt).ToString()) + "/"
                 + (pc.GetDayOfMonth(dt).ToString().Length == 2 ? pc.GetDayOfMonth(dt).ToString() : "0" + pc.GetDayOfMonth(dt).ToString());
-
-            return strDate;
         }
 
         public static string ChangDateTimeToPersianWithTime(System.DateTime dt)
@@ -469,24 +467,20 @@ namespace Create_Properties
             PersianCalendar pc = new PersianCalendar();
             // Unlike ChangDateTimeToPersian, parts here are not padded, e.g. "1403/2/5 ساعت:
             // 9:5:7".
-            string strDate = pc.GetYear(dt).ToString() + "/"
+            return pc.GetYear(dt).ToString() + "/"
                 + pc.GetMonth(dt).ToString() + "/"
                 + pc.GetDayOfMonth(dt).ToString() + " ساعت: "
                 + pc.GetHour(dt).ToString() + ":"
                 + pc.GetMinute(dt).ToString() + ":"
                 + pc.GetSecond(dt).ToString();
-
-            return strDate;
         }
 
         public static string ChangTimeToPersian(System.DateTime dt)
         {
             PersianCalendar pc = new PersianCalendar();
-            string strDate = pc.GetHour(dt).ToString() + ":"
+            return pc.GetHour(dt).ToString() + ":"
                 + pc.GetMinute(dt).ToString() + ":"
                 + pc.GetSecond(dt).ToString();
-
-            return strDate;
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Phonebook
             // Inserts the constant rows with no existence check, so a second run hits rows that
             // already exist. Any resulting error is swallowed by executeStrSqlCompare. Rows with
             // parent -147 are the address types that the other scripts use as dcidDomainType.
-            string str = @" 
+            return @" 
   insert into tbSyConstants
   (dcid, vcName, dcidParent, bEnable)
  values
@@ -41,7 +41,6 @@ namespace Phonebook
  ,(-151,'آدرس سایت'				,-147  ,1)
  ,(-177,'تلفن همراه'				,-147  ,1)
 ";
-            return str;
         }
         private void executeStrSqlCompare(string strSql)
         {

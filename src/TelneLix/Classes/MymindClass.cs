@@ -16,7 +16,7 @@ namespace TelneLix.Classes
         /// </summary>
         private string Script_Constant()
         {
-            string Script = @"INSERT INTO tbSyConstants 
+            return @"INSERT INTO tbSyConstants 
   ( 
     dcid, 
     vcName, 
@@ -32,14 +32,12 @@ VALUES
   ) 
 ";
 
-            return Script;
-
         }
         private string Script_Type_FieldValue_Property()
         {
             // Column names must match what Proc_Acc_WriteFields reads; dcid is left null for
             // values that are not yet stored.
-            string Script = @"CREATE TYPE [dbo].[Type_FieldValue_Property] AS TABLE( 
+            return @"CREATE TYPE [dbo].[Type_FieldValue_Property] AS TABLE( 
 	[dcid] [int] NULL, 
 	[dcidField] [int] NULL, 
 	[dcidObject] [int] NULL, 
@@ -48,12 +46,10 @@ VALUES
 ) 
 ";
 
-            return Script;
-
         }
         private string Script_tbl_Fields()
         {
-            string Script = @"CREATE TABLE [dbo].[tbl_Fields]( 
+            return @"CREATE TABLE [dbo].[tbl_Fields]( 
 	[dcid] [int] IDENTITY(1,1) NOT NULL, 
 	[dcidProperty] [int] NULL, 
 	[dcidDomainType] [int] NULL, 
@@ -69,12 +65,10 @@ VALUES
 ) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY] 
 ";
 
-            return Script;
-
         }
         private string Script_tbl_FieldValues()
         {
-            string Script = @"CREATE TABLE [dbo].[tbl_FieldValues]( 
+            return @"CREATE TABLE [dbo].[tbl_FieldValues]( 
 	[dcid] [int] IDENTITY(1,1) NOT NULL, 
 	[dcidField] [int] NULL, 
 	[dcidObjectTypeToProperty] [int] NULL, 
@@ -91,12 +85,10 @@ VALUES
 ) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY] 
 ";
 
-            return Script;
-
         }
         private string Script_tbl_ObjectToProperty()
         {
-            string Script = @"CREATE TABLE [dbo].[tbl_ObjectToProperty]( 
+            return @"CREATE TABLE [dbo].[tbl_ObjectToProperty]( 
 	[dcid] [int] IDENTITY(1,1) NOT NULL, 
 	[dcidObjectType] [int] NULL, 
 	[dcidObject] [int] NULL, 
@@ -108,12 +100,10 @@ VALUES
 ) ON [PRIMARY] 
 ";
 
-            return Script;
-
         }
         private string Script_tbl_Propertys()
         {
-            string Script = @"CREATE TABLE [dbo].[tbl_Propertys]( 
+            return @"CREATE TABLE [dbo].[tbl_Propertys]( 
 	[dcid] [int] IDENTITY(1,1) NOT NULL, 
 	[vcName] [nvarchar](max) NULL, 
 	[dcidUser] [int] NULL, 
@@ -126,13 +116,11 @@ VALUES
 )WITH (PAD_INDEX = OFF, STATISTICS_NORECOMPUTE = OFF, IGNORE_DUP_KEY = OFF, ALLOW_ROW_LOCKS = ON, ALLOW_PAGE_LOCKS = ON) ON [PRIMARY] 
 ) ON [PRIMARY] TEXTIMAGE_ON [PRIMARY]";
 
-            return Script;
-
         }
 
         private string Script_Proc_Acc_WriteFields()
         {
-            string Script = @"CREATE PROCEDURE [dbo].[Proc_Acc_WriteFields] 
+            return @"CREATE PROCEDURE [dbo].[Proc_Acc_WriteFields] 
 (    @TabelValue    [dbo].[Type_FieldValue_Property]             READONLY) 
 AS 
 	DECLARE @AddError INT  
@@ -170,8 +158,6 @@ AS
 	 
 	SELECT ISNULL(SCOPE_IDENTITY(), -1) AS dcscop 
 ";
-
-            return Script;
 
         }
 
