@@ -408,13 +408,13 @@ namespace MellaVan
 
             if (Grid.SelectedRows.Count > 0)
             {
-                CurrencyManager cmInsuranceCost = (CurrencyManager)BindingContext[Grid.DataSource];
-                cmInsuranceCost.SuspendBinding();
+                CurrencyManager cmFile = (CurrencyManager)BindingContext[Grid.DataSource];
+                cmFile.SuspendBinding();
                 // WinForms refuses to hide the row at the currency manager's current position, so
                 // binding is suspended around the change. The row is only hidden, not removed,
                 // because SaveAttachment reads hidden rows as links to delete.
                 Grid.SelectedRows[0].Visible = false;
-                cmInsuranceCost.ResumeBinding();
+                cmFile.ResumeBinding();
             }
         }
 
