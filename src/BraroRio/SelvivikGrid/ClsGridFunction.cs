@@ -426,8 +426,8 @@ namespace BraroRio.SelvivikGrid
         /// </summary>
         public static void ExcelExport(DataTable data, string vcPathFile, bool openAfter)
         {
-            var answer = DialogResult.Retry;
-            while (answer == DialogResult.Retry)
+            var retry = DialogResult.Retry;
+            while (retry == DialogResult.Retry)
             {
                 try
                 {
@@ -476,12 +476,12 @@ namespace BraroRio.SelvivikGrid
 
                         // Set only after opening, so a failure in Process.Start also leads to
                         // Retry, which rewrites the file.
-                        answer = DialogResult.Cancel;
+                        retry = DialogResult.Cancel;
                     }
                 }
                 catch (Exception vcExp)
                 {
-                    answer = MessageBox.Show(vcExp.Message, "Excel Export", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk);
+                    retry = MessageBox.Show(vcExp.Message, "Excel Export", MessageBoxButtons.RetryCancel, MessageBoxIcon.Asterisk);
                 }
             }
         }
