@@ -280,8 +280,8 @@ WHERE otp.dcid= @dcidObjectTypeToProperty";
                 string strControl = "";
                 string strWhere = "";
 
-                FieldType CTP = (FieldType)item.Tag;
-                switch (CTP)
+                FieldType fieldType = (FieldType)item.Tag;
+                switch (fieldType)
                 {
                     case FieldType.متن:
                     case FieldType.تلفن:
@@ -301,7 +301,7 @@ WHERE otp.dcid= @dcidObjectTypeToProperty";
                     case FieldType.پول:
                     case FieldType.تاریخ:
                         {
-                            strWhere = whereMaker(CTP, item);
+                            strWhere = whereMaker(fieldType, item);
                             break;
                         }
                     case FieldType.لیست_کشویی:
