@@ -334,7 +334,7 @@ WHERE  fv.dcidObjectTypeToProperty = " + dcidObjectToProperty.ToString() + @"
                 else if (ctr is ComboBox)
                 {
                     ComboBox cbo = ctr as ComboBox;
-                    dr["vcValue"] = cbo.SelectedValue ?? (object)DBNull.Value;
+                    dr["vcValue"] = cbo.SelectedValue ?? DBNull.Value;
                 }
                 else if (ctr is DatePicker)
                 {
