@@ -164,7 +164,7 @@ namespace MellaVan.GUI
             _objD_File.vcfileType = strFile.Split('.')[1];
             // Size in whole KB, truncated: 2,500 bytes gives 2. btnSave_Click overwrites it with
             // the byte count when inserting.
-            _objD_File.dcfileSize = (int)(objData.Length / 1024);
+            _objD_File.dcfileSize = objData.Length / 1024;
             _objD_File.dcid = -1;
             _objD_FToO.dcid = -1;
         }
