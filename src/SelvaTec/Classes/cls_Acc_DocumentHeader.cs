@@ -868,13 +868,13 @@ ORDER BY
                 switch (TypeFillter)
                 {
                     case SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_CodeType.کل:
-                        ds.Tables[0].Rows[0]["dcLevel"] = 83;
+                        ds.Tables[0].Rows[0]["dcLevel"] = (int)cls_Acc_Coding.EnuDomainTypeHesab.General;
                         break;
                     case SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_CodeType.معین:
-                        ds.Tables[0].Rows[0]["dcLevel"] = 84;
+                        ds.Tables[0].Rows[0]["dcLevel"] = (int)cls_Acc_Coding.EnuDomainTypeHesab.Certain;
                         break;
                         case SelvaTec.Frm.frm_Acc_Fillters.Enu_Acc_CodeType.تفصیل:
-                           ds.Tables[0].Rows[0]["dcLevel"] = 99;
+                           ds.Tables[0].Rows[0]["dcLevel"] = (int)cls_Acc_Coding.EnuDomainTypeHesab.Tafzil;
                         break;
                 }
                 switch (PrintType)

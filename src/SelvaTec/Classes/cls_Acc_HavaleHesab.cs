@@ -210,7 +210,7 @@ GROUP BY ac.dcidDomainType, ac.dcidDomainTypeGeneral");
             {
                 int dcCount = ToInt(dr["dcCount"]);
                 int dcidSingle = dcCount == 1 ? ToInt(dr["dcid"]) : 0;
-                bool bCertain = ToInt(dr["dcidDomainType"]) == 84;
+                bool bCertain = ToInt(dr["dcidDomainType"]) == (int)cls_Acc_Coding.EnuDomainTypeHesab.Certain;
                 if (ToInt(dr["dcidDomainTypeGeneral"]) == (int)enuHaveleHesabObjectType.درآمد)
                 {
                     if (bCertain) { mabda_IncomeOrPerson = dcCount; CertainincomVocherIndex = dcidSingle; }
