@@ -8,7 +8,7 @@ using SelvaTec.Classes;
 using SelvaTec.Frm;
 using Xunit;
 
-// 012's reports and the services other parts post through, against the SQL Server stand-in
+// SelvaTec's reports and the services other parts post through, against the SQL Server stand-in
 // (which answers with no rows).
 [Collection("SqlStandIn")]
 public class ReportTests
@@ -87,7 +87,7 @@ public class ReportTests
         Answering();
         try
         {
-            // 019's sale posting asks for the sale system's references (107).
+            // SelnoLix's sale posting asks for the sale system's references (107).
             int mark = db.Lines.Length;
             cls_Acc_OtherSysMethods.GetCodeRefrenceTable(Cls_Acc_SyConstants.enuConstant.اسناد_حسابداری_عملیات_فروش, new DateTime(2024, 4, 1), new DateTime(2024, 4, 30), null);
             Assert.Contains("@dcDomiansysRefrence=107", db.WaitForLine("Proc_Acc_GetCodeReference", from: mark));

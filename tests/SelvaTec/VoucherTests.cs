@@ -9,7 +9,7 @@ using SelvaTec.Classes;
 using SelvaTec.Frm;
 using Xunit;
 
-// 012's voucher entry (frm_Acc_DocNew) against the SQL Server stand-in. The stand-in answers with no
+// SelvaTec's voucher entry (frm_Acc_DocNew) against the SQL Server stand-in. The stand-in answers with no
 // rows, so the screen's lists (voucher types, systems, branches) and the body's typed columns, which the
 // database would give, are set here; the rest runs through the screen's own code.
 [Collection("SqlStandIn")]

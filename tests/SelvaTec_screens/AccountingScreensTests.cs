@@ -9,7 +9,7 @@ using SelvaTec.Classes;
 using SelvaTec.Frm;
 using Xunit;
 
-// 012's screens (all but the voucher and the report dialog) against the SQL Server stand-in. The
+// SelvaTec's screens (all but the voucher and the report dialog) against the SQL Server stand-in. The
 // stand-in returns no rows: the rows the database would hold are put where the screen reads them.
 [Collection("SqlStandIn")]
 public class AccountingScreensTests : IDisposable

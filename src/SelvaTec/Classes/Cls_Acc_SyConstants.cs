@@ -285,7 +285,7 @@ namespace SelvaTec.Classes
             شناسنامه = شناسنامه_ها,
             طبق_شناسنامه = شناسنامه_ها,
             /// <summary>
-            /// Production cost templates (018 FrmProduction). The code gives them no number; these
+            /// Production cost templates (EvlaTra FrmProduction). The code gives them no number; these
             /// are numbers no other member uses.
             /// </summary>
             هزینه_تولید = 747,

@@ -19,7 +19,7 @@ namespace SelvaTec.Classes
             عطف_جدید = 1,
             عطف_قبلی_یا_جدید = 2,
             سوال_از_کاربر = 3,
-            // The names the sale invoice (019) passes: one invoice by its id, without asking the user.
+            // The names the sale invoice (SelnoLix) passes: one invoice by its id, without asking the user.
             p_Select_By_dcid_Sale = 4,
             فاکتور_فروش = 5
         }
