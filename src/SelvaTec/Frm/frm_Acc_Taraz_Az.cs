@@ -912,13 +912,13 @@ DisableSorting();
 						}
 						try
 						{
-							object valCodeGroup = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
+							object valCodeCertain = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
 							object valCodeGeneral = Grid.SelectedRows[0].Cells["dcCodeGeneral"].Value;
-							object valTitleTafzill = Grid.SelectedRows[0].Cells["dcCodeTafzill"].Value;
+							object valCodeTafzill = Grid.SelectedRows[0].Cells["dcCodeTafzill"].Value;
 							// The (long) casts unbox the cell values, so each column must hold
 							// Int64. Any other type throws. The catch then leaves the rest of the
 							// filter as copied from _objFilter.
-							objFilter.dcCodeCertain = valCodeGroup != DBNull.Value ? (long)valCodeGroup : 0;
+							objFilter.dcCodeCertain = valCodeCertain != DBNull.Value ? (long)valCodeCertain : 0;
 							// The general code is used only when the certain code is 0. For
 							// example, a row with certain code 0 and general code 11 filters by
 							// 11. A row with a certain code of 1101 filters by 1101 and keeps the
@@ -927,7 +927,7 @@ DisableSorting();
 							{
 								objFilter.dcCodeGeneral = valCodeGeneral != DBNull.Value ? (long)valCodeGeneral : 0;
 							}
-							objFilter.dcCodeTafsill_1 = valTitleTafzill != DBNull.Value ? (long)valTitleTafzill : 0;
+							objFilter.dcCodeTafsill_1 = valCodeTafzill != DBNull.Value ? (long)valCodeTafzill : 0;
 						}
 						catch
 						{
@@ -939,14 +939,14 @@ DisableSorting();
 						long valCodeTafzill_2 = 0;
 						try
 						{
-							object valCodeGroup = Grid.SelectedRows[0].Cells["dcCodeCertain_1"].Value;
+							object valCodeCertain = Grid.SelectedRows[0].Cells["dcCodeCertain_1"].Value;
 							object valCodeGeneral = Grid.SelectedRows[0].Cells["dcCodeGeneral_1"].Value;
 							object objCodeTafzill_1 = Grid.SelectedRows[0].Cells["dcCodeTafzill_1"].Value;
 							object objCodeTafzill_2 = Grid.SelectedRows[0].Cells["dcCodeTafzill_2"].Value;
 
 
 
-							objFilter.dcCodeCertain = valCodeGroup != DBNull.Value ? (long)valCodeGroup : 0;
+							objFilter.dcCodeCertain = valCodeCertain != DBNull.Value ? (long)valCodeCertain : 0;
 							if (objFilter.dcCodeCertain == 0)
 							{
 								objFilter.dcCodeGeneral = valCodeGeneral != DBNull.Value ? (long)valCodeGeneral : 0;
@@ -1005,30 +1005,30 @@ DisableSorting();
 							// This is a direct unbox of the cell, unlike the parse above. A value
 							// that is not a boxed int throws and skips the whole branch.
 							int vlType = (int)Grid.SelectedRows[0].Cells["dcDomainType"].Value;
-							object valCodeTafzill_0 = DBNull.Value;
-							object valCodeTafzill_1 = DBNull.Value;
-							object valCodeTafzill_2 = DBNull.Value;
+							object valCodeCertain = DBNull.Value;
+							object valCodeGeneral = DBNull.Value;
+							object valCodeTafzill = DBNull.Value;
 							// dcCodeCertain means different things by row type. On type 3 rows it
 							// is used as the general code. On type 4 rows it is used as the
 							// certain code. On other rows both stay 0 unless the fallback below
 							// sets the general code to 0.
 							if (vlType == 3)
 							{
-								valCodeTafzill_1 = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
+								valCodeGeneral = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
 							}
 							else if (vlType == 4)
 							{
-								valCodeTafzill_0 = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
+								valCodeCertain = Grid.SelectedRows[0].Cells["dcCodeCertain"].Value;
 							}
-							valCodeTafzill_2 = Grid.SelectedRows[0].Cells["dcCodeTafzill1"].Value;
-							objFilter.dcCodeCertain = valCodeTafzill_0 != DBNull.Value ? (long)valCodeTafzill_0 : 0;
+							valCodeTafzill = Grid.SelectedRows[0].Cells["dcCodeTafzill1"].Value;
+							objFilter.dcCodeCertain = valCodeCertain != DBNull.Value ? (long)valCodeCertain : 0;
 							if (objFilter.dcCodeCertain == 0)
 							{
-								objFilter.dcCodeGeneral = valCodeTafzill_1 != DBNull.Value ? (long)valCodeTafzill_1 : 0;
+								objFilter.dcCodeGeneral = valCodeGeneral != DBNull.Value ? (long)valCodeGeneral : 0;
 							}
 
 
-							objFilter.dcCodeTafsill = valCodeTafzill_2 != DBNull.Value ? (long)valCodeTafzill_2 : 0;
+							objFilter.dcCodeTafsill = valCodeTafzill != DBNull.Value ? (long)valCodeTafzill : 0;
 
 						}
 						catch
