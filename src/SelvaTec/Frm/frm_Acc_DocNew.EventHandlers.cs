@@ -157,12 +157,12 @@ WHERE  adh.dcCodeReference = " + txtdcCodeReference.Value.ToString(System.Global
                     // For an unused reference, the typed value is kept and written back after
                     // New(true) with the handler detached. This lets a new voucher take that
                     // reference.
-                    var rr = txtdcCodeReference.Value;
+                    var dcTypedReference = txtdcCodeReference.Value;
                     _dcid = -1;
                     if (New(true))
                     {
                         txtdcCodeReference.ValueChanged -= txtdcCodeReference_ValueChanged;
-                        txtdcCodeReference.Value = rr;
+                        txtdcCodeReference.Value = dcTypedReference;
                         txtdcCodeReference.ValueChanged += txtdcCodeReference_ValueChanged;
                     }
                 }

@@ -497,8 +497,8 @@ WHERE  adh.dcidDomainType = 113
                 this.objFillter.dTimeStart= dFromDate.SelectedDateTime;
                 this.objFillter.dTimeEnd = dToDate.SelectedDateTime;
             }
-            int bb = this.cbo_bed_Or_bes_Monde.SelectedIndex;
-            if (this.pnlMonde.Visible && bb < 3)
+            int iBedOrBes = this.cbo_bed_Or_bes_Monde.SelectedIndex;
+            if (this.pnlMonde.Visible && iBedOrBes < 3)
             {
                 try
                 {
@@ -534,8 +534,8 @@ WHERE  adh.dcidDomainType = 113
 
             if (this.pnlGardesh.Visible)
             {
-                bb = this.cbo_bed_Or_bes_Gardesh.SelectedIndex;
-                if (bb < 3)
+                iBedOrBes = this.cbo_bed_Or_bes_Gardesh.SelectedIndex;
+                if (iBedOrBes < 3)
                 {
                     try
                     {
