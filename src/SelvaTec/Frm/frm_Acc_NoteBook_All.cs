@@ -1741,8 +1741,8 @@ WHERE dcidObjectType = @dcidObjectType
                 // detail's own id.
                 if (Ds != null && Ds.Tables[0].Rows.Count > 0)
                 {
-                    int dccount = int.Parse(Ds.Tables[0].Rows[0]["dcid"].ToString());
-                    new FrmProperty(int.Parse(Ds.Tables[1].Rows[0]["dcidTafsil"].ToString()), dccount) { Text = " اطلاعات تکمیلی " + txtExp.Text }.ShowDialog();
+                    int dcidObjectToProperty = int.Parse(Ds.Tables[0].Rows[0]["dcid"].ToString());
+                    new FrmProperty(int.Parse(Ds.Tables[1].Rows[0]["dcidTafsil"].ToString()), dcidObjectToProperty) { Text = " اطلاعات تکمیلی " + txtExp.Text }.ShowDialog();
                 }
                 else
                 {
