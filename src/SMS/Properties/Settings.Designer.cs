@@ -17,7 +17,7 @@ namespace SMS.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://soap.deftsms.ir/Post/Schedule.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://soap.deftsms.ir/Post/Schedule.asmx")]
         public string SMS_Schedule_Schedule {
             get {
                 return ((string)(this["SMS_Schedule_Schedule"]));
@@ -27,7 +27,7 @@ namespace SMS.Properties {
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.WebServiceUrl)]
-        [global::System.Configuration.DefaultSettingValueAttribute("http://soap.deftsms.ir/Post/Send.asmx")]
+        [global::System.Configuration.DefaultSettingValueAttribute("https://soap.deftsms.ir/Post/Send.asmx")]
         public string SMS_SMSOnline_Send {
             get {
                 return ((string)(this["SMS_SMSOnline_Send"]));
