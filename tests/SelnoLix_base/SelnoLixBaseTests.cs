@@ -77,6 +77,36 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
+    public void ServiceLineSend_SendsEveryConfirmedNumber_WhileTheListIsCleared()
+    {
+        SMS.SendVariables.domain = 0;
+        SMS.SendVariables.bIsDeliveryState = true;
+        ClsSyConstants.dcCountLimitationOfSMS = 100;
+        try
+        {
+            using (var frm = new DorriLor.Frm.FrmSendSms())
+            {
+                frm.Show();
+                var list = Field<ListBox>(frm, "lsPhones");
+                list.Items.AddRange(new object[] { "09121110021", "09121110022", "09121110023" });
+                Field<CydeZo.AllUserControl.uac_Texbox_Messanger>(frm, "Creator_txt_Message").Text = "service news";
+                Click(frm, "ارسالازخطخدماتیToolStripMenuItem_Click");
+                list.Items.Clear();
+                var worker = Field<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                for (DateTime end = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < end;)
+                    Application.DoEvents();
+            }
+            foreach (string number in new[] { "09121110021", "09121110022", "09121110023" })
+                Assert.NotNull(gateway.WaitForLine(l => l.StartsWith("SendSms ") && l.Contains("to=" + number)));
+        }
+        finally
+        {
+            SMS.SendVariables.bIsDeliveryState = false;
+            ClsSyConstants.dcCountLimitationOfSMS = 0;
+        }
+    }
+
+    [Fact]
     public void Inbox_ReadsThePanelsMessages_AndDeletesOneThere()
     {
         string id = gateway.Receive("09120000777", "3000", "is my order ready?");

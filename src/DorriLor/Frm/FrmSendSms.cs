@@ -42,8 +42,8 @@ namespace DorriLor.Frm
         string vcRightelNumber = "";
         public FrmSendSms()
         {
-            // Background workers on this form read and change list boxes and labels directly.
-            // Turning this check off stops those calls from throwing cross-thread exceptions.
+            // The service-line worker reads the message text box directly. Turning this check off
+            // stops that call from throwing a cross-thread exception.
             System.Windows
                 .Forms.Control.CheckForIllegalCrossThreadCalls = false;
             InitializeComponent();
@@ -207,9 +207,11 @@ namespace DorriLor.Frm
                     MessageBoxIcon.Question) ==
                     DialogResult.Yes)
                 {
+                    // By item, not index: a running service-line send may have removed or moved
+                    // the selected number while the question was open.
                     lsPhones.Items
-                        .RemoveAt(lsPhones
-                            .SelectedIndex);
+                        .Remove(lsPhones
+                            .SelectedItem);
                     // This label is updated from the raw list count here. Elsewhere AnalizeNumber
                     // sets it to the sum of the checked operators only.
                     lbl_emailCounter.Text =
@@ -310,8 +312,8 @@ namespace DorriLor.Frm
                     btnSendToAll.Enabled = false;
                     panelEx1.Visible = true;
                     string[] vcMobiles = lsPhones.Items.OfType<string>().ToArray();
-                    // The worker removes numbers from lsPhones as it goes. It reads the list box
-                    // itself, not this array.
+                    // The worker sends to this array and removes each number from lsPhones as it
+                    // goes, so numbers added or removed meanwhile don't change what is sent.
                     backgroundWorker1.RunWorkerAsync(vcMobiles);
                 }
                 else
@@ -826,29 +828,29 @@ namespace DorriLor.Frm
         }
 
         /// <summary>
-        /// Sends one message per number on the worker thread and takes numbers from the front of
-        /// lsPhones until the list is empty. Numbers that are not 10–11 characters long are moved
-        /// straight to the not-sent list.
+        /// Sends one message per number of the list taken when the send was confirmed, on the
+        /// worker thread, and removes each number from lsPhones as it goes. Numbers that are not
+        /// 10–11 characters long are moved straight to the not-sent list. The list boxes and the
+        /// counter are changed on the UI thread, so the user may edit the list meanwhile.
         /// </summary>
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             string[] vcMobiles = (string[])e.Argument;
             List<string> lsNotSendNumber = new List<string>();
-            while (0 < lsPhones.Items.Count)
+            foreach (string phone in vcMobiles)
             {
-                string phone = lsPhones.Items[0].ToString();
                 if (phone.Length < 10 || phone.Length > 11)
                 {
-                    lsPhones.Items.RemoveAt(0);
+                    Invoke((MethodInvoker)delegate { lsPhones.Items.Remove(phone); });
                     lsNotSendNumber.Add(phone);
-                    lsNotSend.Items.Add(phone);
+                    Invoke((MethodInvoker)delegate { lsNotSend.Items.Add(phone); });
                     continue;
                 }
                 try
                 {
                     // The number is removed before sending, so a number that throws is not
                     // retried. The catch records it as not sent.
-                    lsPhones.Items.RemoveAt(0);
+                    Invoke((MethodInvoker)delegate { lsPhones.Items.Remove(phone); });
                     SendSMS smsClass = new SendSMS(ClsSms.vcUserName,
                         ClsSms.vcPassWord, new string[1],
                         ClsSms.vcNumber);
@@ -867,14 +869,17 @@ namespace DorriLor.Frm
                         smsClass.Send();
                         ClsSms.CheckSentSMS(1);
                     }
-                    lsSent.Items.Add(phone);
-                    // The counter is kept as label text and parsed again for each message.
-                    lblNumberSent.Text = (int.Parse(lblNumberSent.Text) + 1).ToString();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        lsSent.Items.Add(phone);
+                        // The counter is kept as label text and parsed again for each message.
+                        lblNumberSent.Text = (int.Parse(lblNumberSent.Text) + 1).ToString();
+                    });
 
                 }
                 catch
                 {
-                    lsNotSend.Items.Add(phone);
+                    Invoke((MethodInvoker)delegate { lsNotSend.Items.Add(phone); });
                     lsNotSendNumber.Add(phone);
                 }
 
