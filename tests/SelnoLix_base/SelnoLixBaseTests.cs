@@ -107,6 +107,37 @@ public class SelnoLixBaseTests : IClassFixture<SmsGatewayStandIn>
     }
 
     [Fact]
+    public void ServiceLineSend_PastAThousandSent_StillCountsTheNumberAsSent()
+    {
+        SMS.SendVariables.domain = 0;
+        SMS.SendVariables.bIsDeliveryState = true;
+        ClsSyConstants.dcCountLimitationOfSMS = 100;
+        try
+        {
+            using (var frm = new DorriLor.Frm.FrmSendSms())
+            {
+                frm.Show();
+                var counter = Field<ZARA.Controls.LabelMoney>(frm, "lblNumberSent");
+                counter.Text = "1000";
+                Field<ListBox>(frm, "lsPhones").Items.Add("09121110031");
+                Field<CydeZo.AllUserControl.uac_Texbox_Messanger>(frm, "Creator_txt_Message").Text = "service news";
+                Click(frm, "ارسالازخطخدماتیToolStripMenuItem_Click");
+                var worker = Field<System.ComponentModel.BackgroundWorker>(frm, "backgroundWorker1");
+                for (DateTime end = DateTime.Now.AddSeconds(30); worker.IsBusy && DateTime.Now < end;)
+                    Application.DoEvents();
+
+                Assert.Empty(Field<ListBox>(frm, "lsNotSend").Items);
+                Assert.Equal("1001", counter.Value);
+            }
+        }
+        finally
+        {
+            SMS.SendVariables.bIsDeliveryState = false;
+            ClsSyConstants.dcCountLimitationOfSMS = 0;
+        }
+    }
+
+    [Fact]
     public void Inbox_ReadsThePanelsMessages_AndDeletesOneThere()
     {
         string id = gateway.Receive("09120000777", "3000", "is my order ready?");

@@ -872,8 +872,9 @@ namespace DorriLor.Frm
                     Invoke((MethodInvoker)delegate
                     {
                         lsSent.Items.Add(phone);
-                        // The counter is kept as label text and parsed again for each message.
-                        lblNumberSent.Text = (int.Parse(lblNumberSent.Text) + 1).ToString();
+                        // The counter is kept as label text and parsed again for each message,
+                        // from Value, which is the text without its thousands separators.
+                        lblNumberSent.Text = (int.Parse(lblNumberSent.Value) + 1).ToString();
                     });
 
                 }
