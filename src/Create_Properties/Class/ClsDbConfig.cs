@@ -395,9 +395,9 @@ namespace Create_Properties.Class
                 createCommand.Connection = connection;
                 createCommand.ExecuteNonQuery();
                 connection.Close();
-                // The script is cut at every "GO" into separate batches, because GO is not a T-SQL
-                // statement and cannot be sent to the server.
-                string[] Command = vcScriptSql.Split(new string[] { "GO" }, StringSplitOptions.None);
+                // The script is cut at every line that holds only "GO" into separate batches, because
+                // GO is not a T-SQL statement and cannot be sent to the server.
+                string[] Command = System.Text.RegularExpressions.Regex.Split(vcScriptSql, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline);
                 SqlConnection connection2 = new SqlConnection();
                 // Script batches run inside the newly created database, with the name placed
                 // unescaped in the connection string.
