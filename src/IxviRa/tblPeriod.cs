@@ -47,7 +47,7 @@ public class tblPeriod
 
     public Nullable<bool> bIsClaculated { get; set; }
 
-    public Nullable<bool> dDateCalc { get; set; }
+    public Nullable<System.DateTime> dDateCalc { get; set; }
 
     public Nullable<int> dcidUserCalc { get; set; }
 

@@ -70,6 +70,19 @@ public partial class PayrollTests : IDisposable
     }
 
     [Fact]
+    public void APeriodWithItsCalculationDateIsRead()
+    {
+        rows.Put("[slr].[tblPeriods]", new { dcid = 8, dcYear = 1402, dcMonth = 8, bActive = true, dcidUser = 7, dDate = DateTime.Now, dcidLastUser = (int?)null,
+            dLastDate = (DateTime?)null, bDel = false, bIsClaculated = (bool?)true, dDateCalc = (DateTime?)DateTime.Now, dcidUserCalc = (int?)7, dcDayCount = (int?)30 });
+        using (var list = new frmPeriodLst())
+        {
+            list.Show();
+            Assert.Equal(8, ClsConstants.dcidPeriod);
+            Assert.True(ClsConstants.bIsClosedPeriod);
+        }
+    }
+
+    [Fact]
     public void ClosingAndReopeningTheActivePeriodWritesItsFlag()
     {
         rows.Put("[slr].[tblPeriods]", Period(6, false));
