@@ -27,10 +27,9 @@ namespace TelneLix.Classes
            #region Properties
         public int dcid { get { return _dcid; } set { _dcid = value; } }
         /// <summary>
-        /// Returns the name with single quotes doubled and throws when no name is set. addOrUpdate
-        /// reads the backing field instead.
+        /// The name as stored; addOrUpdate doubles its single quotes when it writes it.
         /// </summary>
-        public string vcName { get { return _vcName.Replace("'", "''"); } set { _vcName = value; } }
+        public string vcName { get { return _vcName; } set { _vcName = value; } }
         public int dcidUser { get { return _dcidUser; } set { _dcidUser = value; } }
         public DateTime? dDate { get { return _dDate; } set { _dDate = value; } }
         public int dcidUserModify { get { return _dcidUserModify; } set { _dcidUserModify = value; } }
