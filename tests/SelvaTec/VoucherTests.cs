@@ -146,4 +146,18 @@ public class VoucherTests
         }
         finally { ZARA.Message.Answer = Unattended.Answer; }
     }
+
+    static object BodyLine() => Activator.CreateInstance(typeof(cls_Acc_DocumentHeader).Assembly.GetType("SelvaTec.Classes.cls_Acc_DocumentBody"));
+
+    [Fact]
+    public void BodyLineTextReadBackIsWrittenUnchanged()
+    {
+        var line = BodyLine();
+        var text = line.GetType().GetProperty("vcExplaneAttach");
+        line.GetType().GetProperty("dcid").SetValue(line, -1);
+        text.SetValue(line, "acc012 it's");
+        text.SetValue(line, text.GetValue(line));
+        line.GetType().GetMethod("Write").Invoke(line, null);
+        Assert.Contains("'acc012 it''s'", db.WaitForLine("acc012 it"));
+    }
 }

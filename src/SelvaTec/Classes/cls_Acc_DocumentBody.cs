@@ -104,16 +104,13 @@ namespace SelvaTec.Classes
         private string _vcExplaneAttach;
         public string vcExplaneAttach
         {
-            // The getter returns the value with each single quote doubled, so a value read back
-            // and assigned again is escaped twice; it throws when the field was never set or was
-            // set to null.
-            get { return _vcExplaneAttach.Replace("'", "''");; }
+            get { return _vcExplaneAttach; }
             set { _vcExplaneAttach = value; }
         }
         private string _vcCodeAttach;
         public string vcCodeAttach
         {
-            get { return _vcCodeAttach.Replace("'", "''");; }
+            get { return _vcCodeAttach; }
             set { _vcCodeAttach = value; }
         }
         private DateTime? _dDateAttach;
@@ -153,13 +150,13 @@ namespace SelvaTec.Classes
         private string _vcT1;
         public string vcT1
         {
-            get { return _vcT1.Replace("'", "''");; }
+            get { return _vcT1; }
             set { _vcT1 = value; }
         }
         private string _vcT2;
         public string vcT2
         {
-            get { return _vcT2.Replace("'", "''");; }
+            get { return _vcT2; }
             set { _vcT2 = value; }
         }
         private DateTime? _dD1;
