@@ -203,9 +203,8 @@ namespace SelvaTec.Classes
             if (dcid == -1)
             {
                 // An id of -1 marks a new line and inserts it; any other id updates the row with
-                // that dcid. Values are concatenated into the statement, and nullable dates and
-                // bools are written through their default string form, so a null date becomes an
-                // empty string literal.
+                // that dcid. Values are concatenated into the statement; dates are written in the
+                // sortable invariant form, and an unset date as NULL.
                 strSql = "Insert Into[tbl_Acc_DocumentBody] ([dcidHeader],[dcOrder],[dcCodeGroup],[dcCodeGeneral],[dcCodeCertain],[dcCodeTafzil_1],[dcCodeTafzil_2],[dcCodeTafzil_3],[dcidDicExplane],[dcBedehKar],[dcBesTankar],[dcidDicAttach],[vcExplaneAttach],[vcCodeAttach],[dDateAttach],[dcidAttachment],[bDel],[dF1],[dF2],[vcT1],[vcT2],[dD1],[dD2],[bB1]) Values('" + _dcidHeader + "','" + _dcOrder + "','" + _dcCodeGroup + "','" + _dcCodeGeneral + "','" + _dcCodeCertain + "','" + _dcCodeTafzil_1 + "','" + _dcCodeTafzil_2 + "','" + _dcCodeTafzil_3 + "','" + _dcidDicExplane + "','" + _dcBedehKar + "','" + _dcBesTankar + "','" + _dcidDicAttach + "','" + EscapeSql(_vcExplaneAttach) + "','" + EscapeSql(_vcCodeAttach) + "'," + (_dDateAttach.HasValue ? "'" + _dDateAttach.Value.ToString("s") + "'" : "NULL") + ",'" + _dcidAttachment + "','" + _bDel + "','" + _dF1 + "','" + _dF2 + "','" + EscapeSql(_vcT1) + "','" + EscapeSql(_vcT2) + "'," + (_dD1.HasValue ? "'" + _dD1.Value.ToString("s") + "'" : "NULL") + "," + (_dD2.HasValue ? "'" + _dD2.Value.ToString("s") + "'" : "NULL") + ",'" + _bB1 + "')";
             }
 
