@@ -150,6 +150,14 @@ public class VoucherTests
     static object BodyLine() => Activator.CreateInstance(typeof(cls_Acc_DocumentHeader).Assembly.GetType("SelvaTec.Classes.cls_Acc_DocumentBody"));
 
     [Fact]
+    public void DeletingABodyLineMarksThatLine()
+    {
+        var line = BodyLine();
+        line.GetType().GetMethod("Delete").Invoke(line, new object[] { 4242012 });
+        Assert.Contains("UPDATE dbo.tbl_Acc_DocumentBody SET bDel = 1", db.WaitForLine("where dcid=4242012"));
+    }
+
+    [Fact]
     public void BodyLineTextReadBackIsWrittenUnchanged()
     {
         var line = BodyLine();

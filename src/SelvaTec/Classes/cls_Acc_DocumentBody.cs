@@ -282,9 +282,7 @@ namespace SelvaTec.Classes
         public bool Delete(int dcidDel)
         {
 
-            // This sets bDel on tbl_Acc_DocumentHeader, not on tbl_Acc_DocumentBody, for the given
-            // id.
-            string strSql = " UPDATE dbo.tbl_Acc_DocumentHeader SET bDel = 1 where dcid=" + dcidDel;
+            string strSql = " UPDATE dbo.tbl_Acc_DocumentBody SET bDel = 1 where dcid=" + dcidDel;
             return (obji.Doing(strSql));
         }
 
