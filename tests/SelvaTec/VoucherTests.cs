@@ -147,6 +147,28 @@ public class VoucherTests
         finally { ZARA.Message.Answer = Unattended.Answer; }
     }
 
+    [Fact]
+    public void UnbalancedVoucherOfAnotherTypeIsNotEditedAsADraft()
+    {
+        var shown = Answering(text => DialogResult.OK);
+        try
+        {
+            using (var frm = NewVoucher())
+            {
+                var header = (cls_Acc_DocumentHeader)frm.GetType().GetField("objHeader", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Set(frm, "_dcid", 7);
+                header.dcidDomainType = 115;
+                Find<TextBox>(frm, "txtvcSubject").Text = "acc012-closing-unbalanced";
+                Body(frm).Rows.Add(1, 1, 11, null, 1101, null, 2001, null, null, null, null, null, "a", 1000L, 0L);
+                Assert.False((bool)Call(frm, "Save"));
+                Assert.Contains("فقط اسناد پیشنویس و عادی امکان اصلاح دارند", shown.Last());
+                Assert.Equal(115, header.dcidDomainType);
+            }
+            Assert.DoesNotContain(db.Lines, l => l.Contains("acc012-closing-unbalanced"));
+        }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
+    }
+
     static object BodyLine() => Activator.CreateInstance(typeof(cls_Acc_DocumentHeader).Assembly.GetType("SelvaTec.Classes.cls_Acc_DocumentBody"));
 
     [Fact]

@@ -175,21 +175,10 @@ namespace SelvaTec.Frm
             try { dcTotalBed = (long)dtClon.Compute("sum (dcBedehKar)", ""); } catch { }
             try { dcTotalBes = (long)dtClon.Compute("sum (dcBestanKar)", ""); } catch { }
 
-            // An unbalanced voucher is not rejected. It is forced to draft type instead.
-            if (dcTotalBed != dcTotalBes)
-            {
-                if (Message.ShowMessage("سند تراز نیست آیا از ثبت سند اطمینان دارید؟\n لازم به ذکر است در این حالت سند به صورت پیشنویس ذخیره خواهد شد", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.OK)
-                    return false;
-
-                objHeader.dcidDomainType = cls_Acc_Coding.EnuDocumentType.پیشنویس.GetHashCode();
-                // The combo box must also be set, because the header type is read back from it
-                // further down. Setting only objHeader would be overwritten.
-                cbodcidDomainType.SelectedValue = cls_Acc_Coding.EnuDocumentType.پیشنویس.GetHashCode();
-            }
             bool bNewDoc = false;
             // Editing an existing voucher is allowed only for draft or normal types. This check
-            // runs after the draft forcing, so an unbalanced voucher of another type has already
-            // become a draft at this point.
+            // runs before the draft forcing below, so an unbalanced voucher of another type is
+            // refused and not turned into a draft.
             if (_dcid != -1)
             {
                 if (objHeader.dcidDomainType != cls_Acc_Coding.EnuDocumentType.پیشنویس.GetHashCode())
@@ -210,6 +199,17 @@ namespace SelvaTec.Frm
                 // New vouchers default to the temporary posting state unless dcF2 was already set.
                 if (objHeader.dcF2 == 0)
                     objHeader.dcF2 = (int)Cls_Acc_SyConstants.enuConstant.حسابداری_ثبت_موقت;
+            }
+            // An unbalanced voucher is not rejected. It is forced to draft type instead.
+            if (dcTotalBed != dcTotalBes)
+            {
+                if (Message.ShowMessage("سند تراز نیست آیا از ثبت سند اطمینان دارید؟\n لازم به ذکر است در این حالت سند به صورت پیشنویس ذخیره خواهد شد", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning) != System.Windows.Forms.DialogResult.OK)
+                    return false;
+
+                objHeader.dcidDomainType = cls_Acc_Coding.EnuDocumentType.پیشنویس.GetHashCode();
+                // The combo box must also be set, because the header type is read back from it
+                // further down. Setting only objHeader would be overwritten.
+                cbodcidDomainType.SelectedValue = cls_Acc_Coding.EnuDocumentType.پیشنویس.GetHashCode();
             }
             objHeader.dcidDomainType = int.Parse(cbodcidDomainType.SelectedValue.ToString());
             objHeader.dcidDomainSystemReference = (int)cboRefrence.SelectedValue;
