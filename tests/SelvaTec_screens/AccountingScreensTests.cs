@@ -355,4 +355,15 @@ public class AccountingScreensTests : IDisposable
             Assert.Contains("ac.dcidDomainType = 84", db.WaitForLine("dcCode in (1101)"));
         }
     }
+
+    [Fact]
+    public void LastYearTransferLeavesItsDraftsInTheSource()
+    {
+        int from = db.Lines.Length;
+        using (var frm = new frm_Acc_Fillters(frm_Acc_Fillters.Enu_Acc_FillterType.انتقال_اسناد_از_سال_مالی_قبل))
+            frm.GetType().GetMethod("Save", All).Invoke(frm, null);
+        string sql = db.WaitForLine("set  bDel=1", 5000, from);
+        // Drafts (113) are not copied, so they are not marked deleted in the source either.
+        Assert.Contains("not in ( 115,113)", sql.Substring(sql.IndexOf("set  bDel=1")));
+    }
 }

@@ -751,7 +751,7 @@ BEGIN TRY
     SET IDENTITY_INSERT tbl_Acc_DocumentBody OFF;
  Update " + strDatabaseNameFrom + @".dbo.tbl_Acc_DocumentHeader 
   set  bDel=1 
-            WHERE dcidDomainType not in ( 115)  
+            WHERE dcidDomainType not in ( 115,113)  
            AND isnull(bDel, 0) = 0
 " + strDateFillter.Replace("th.", "") + strCertainFillter.Replace("th.", "") + strrdCertainFillter.Replace("th.", "") + @"
  select 1     COMMIT;
