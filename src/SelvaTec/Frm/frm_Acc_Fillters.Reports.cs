@@ -163,10 +163,9 @@ namespace SelvaTec.Frm
 
                             strComand = Create_sqlComand_Transport_Doc(last_year + "_" + last_index);
                             dt = objselect.selected_DataTable(strComand);
-                            // The success message appears whenever a table comes back,
-                            // even an empty one. The error message only appears when the result is
-                            // null.
-                            if (dt != null && dt.Rows.Count >= 0)
+                            // The command's closing select 1 comes back only when the copy was
+                            // committed; a rolled-back copy returns no row and shows the error.
+                            if (dt != null && dt.Rows.Count > 0)
                                 Message.ShowMessage("اسناد با موفقیت انتقال یافت");
                             else
                                 Message.ShowMessage("مشکلی در انتقال اسناد وجود دارد از وجود نداشتن عطف های سال گذشته در سال جاری اطمینان حاصل کنید", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
