@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using TelleRel.GUI;
 using Xunit;
@@ -64,6 +68,33 @@ public class DictionaryTests
                 ((Button)Find(grid, "btnedit")).PerformClick();
             }
             Assert.Equal("Beta-015", opened);
+        }
+    }
+
+    [Fact]
+    public void DoubleClickOnARowOpensItOnce()
+    {
+        using (var grid = new frmDictionaryGrid(-153, "نوع تماس"))
+        {
+            grid.Show();
+            DataGridView gv = ((BraroRio.SelvivikGrid.SelvivikDataGridView)Find(grid, "Grid")).Gv;
+            ((DataTable)gv.DataSource).Rows.Add(3, "Once-015");
+            gv.Rows[0].Selected = true;
+            Rectangle cell = gv.GetCellDisplayRectangle(gv.Columns["vcName"].Index, 0, false);
+            Cursor.Position = gv.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+            var opened = new HashSet<Form>();
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms)
+                        if (f is frmDictionary && f.Visible) { opened.Add(f); f.DialogResult = DialogResult.Cancel; break; }
+                };
+                timer.Start();
+                // What the grid does on a mouse double-click over a cell.
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gv, new object[] { EventArgs.Empty });
+            }
+            Assert.Single(opened);
         }
     }
 

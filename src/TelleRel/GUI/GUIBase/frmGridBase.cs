@@ -80,7 +80,6 @@ namespace TelleRel.GUI.GUIBase
             this.Grid.TabIndex = 71;
             this.Grid.vcSearchFilterGrid = "";
             this.Grid.vcSearchText = "";
-            this.Grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.Grid_CellDoubleClick);
             this.Grid.CurrentCellChanged += new System.EventHandler(this.Grid_CurrentCellChanged);
             this.Grid.DoubleClick += new System.EventHandler(this.Grid_DoubleClick);
             // 
@@ -235,17 +234,12 @@ namespace TelleRel.GUI.GUIBase
 
         private void Grid_DoubleClick(object sender, EventArgs e)
         {
-            // A double-click on a cell raises both DoubleClick and CellDoubleClick, so
-            // OnGridDoubleClick can run twice for one gesture.
+            // A double-click on a cell also raises CellDoubleClick; only DoubleClick is handled,
+            // so OnGridDoubleClick runs once for one gesture.
             OnGridDoubleClick();
         }
         protected virtual void OnGridDoubleClick()
         {
-        }
-
-        private void Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            OnGridDoubleClick();
         }
     }
 }
