@@ -29,6 +29,16 @@ public class DictionaryTests
     }
 
     [Fact]
+    public void ACodeFilterNarrowsTheDomainsRows()
+    {
+        using (var grid = new frmDictionaryGrid(-154, "نوع تماس") { _vcCode = "12" })
+        {
+            grid.Show();
+            Assert.NotNull(db.WaitForLine("WHERE  T1.dcidDomain = -154 AND T1.vcCode LIKE '12'"));
+        }
+    }
+
+    [Fact]
     public void DeleteSendsTheSelectedRowsId()
     {
         using (var grid = new frmDictionaryGrid(-151, "نوع تماس"))

@@ -168,7 +168,7 @@ namespace TelleRel.GUI
                 {
                     // Doubling single quotes keeps the code inside one SQL string literal. Any %
                     // or _ in the code still works as a LIKE wildcard.
-                    strQuery += "AND T1.vcCode LIKE '" + (_vcCode ?? "").Replace("'", "''") + "'";
+                    strQuery += " AND T1.vcCode LIKE '" + (_vcCode ?? "").Replace("'", "''") + "'";
                 }
                 dtbl = iobj.GettblDictionary_2ThroughQuery(strQuery).Tables[0];
                 Grid.DataSource = dtbl;
