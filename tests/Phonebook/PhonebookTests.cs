@@ -150,6 +150,24 @@ public class PhonebookTests
     }
 
     [Fact]
+    public void ADoubleClickOnAnEmptyCallListAsksForARow()
+    {
+        string said = null;
+        ZARA.Message.Answer = (text, caption, buttons, icon) => { said = text; return DialogResult.OK; };
+        try
+        {
+            using (var calls = new frmCommunicationGrid(4016))
+            {
+                calls.Show();
+                DataGridView gv = Find<BraroRio.SelvivikGrid.SelvivikDataGridView>(calls, "Grid").Gv;
+                typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(gv, new object[] { EventArgs.Empty });
+            }
+            Assert.StartsWith("هیچ موردی برای اصلاح انتخاب نشده است", said);
+        }
+        finally { ZARA.Message.Answer = Unattended.Answer; }
+    }
+
+    [Fact]
     public void ACallFromTheWholeCallListIsSentForTheChosenClient()
     {
         using (var main = Main())

@@ -373,9 +373,8 @@ DROP TABLE #ttt
 
         protected override void OnGridDoubleClick()
         {
-            // There is no check on SelectedRows.Count here, unlike OnEdit. A double click with no
-            // selection throws.
-            int i = Grid.SelectedRows[0].Index;
+            // -1 stands for no selected row, as on an empty list.
+            int i = Grid.SelectedRows.Count > 0 ? Grid.SelectedRows[0].Index : -1;
             if (i != -1)
             {
                 frmCommunication f = new frmCommunication(int.Parse(Grid.SelectedRows[0].Cells[0].Value.ToString()), true, ((DataRowView)Grid.SelectedRows[0].DataBoundItem).Row, this, _dcidClient, _ClientName, -1);
