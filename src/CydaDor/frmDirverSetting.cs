@@ -220,6 +220,22 @@ namespace CydaDor
         }
 
         /// <summary>
+        /// Reads the logout times of the vehicle now chosen on the time tab, so that save writes its
+        /// own times and not the previous vehicle's. The first tab keeps what the user entered.
+        /// </summary>
+        private void Cbo_vehicle_2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (!bRefreshCombo)
+                return;
+            DataTable dt1 = ClsDriver.GetData_TimeSetting((int)Cbo_vehicle_2.SelectedValue);
+            if (dt1 != null && dt1.Rows.Count > 0)
+            {
+                txt_MaxAutoTimelogout.Value = dt1.Rows[0]["dcMaxAutoTimelogout"].ToString();
+                txt_MaxWaitTimeForLogout.Value = dt1.Rows[0]["dcMaxWaitTimeForLogout"].ToString();
+            }
+        }
+
+        /// <summary>
         /// Shared by the three percent boxes. A value above 100 is reset to 0. For example, 150
         /// becomes 0, while 100 is kept.
         /// </summary>
@@ -892,6 +908,7 @@ namespace CydaDor
             Cbo_vehicle_2.Name = "Cbo_vehicle_2";
             Cbo_vehicle_2.Size = new Size(127, 26);
             Cbo_vehicle_2.TabIndex = 265;
+            Cbo_vehicle_2.SelectedIndexChanged += new EventHandler(Cbo_vehicle_2_SelectedIndexChanged);
             // 
             // label8
             // 

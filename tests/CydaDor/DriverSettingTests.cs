@@ -86,4 +86,17 @@ public class DriverSettingTests
         }
         finally { ZARA.Message.Answer = Unattended.Answer; }
     }
+
+    [Fact]
+    public void PickingAnotherVehicleOnTheTimeTabReadsThatVehiclesLogoutTimes()
+    {
+        using (var f = Open())
+        {
+            int mark = db.Lines.Length;
+            Get<ComboBox>(f, "Cbo_vehicle_2").SelectedValue = 6;
+            string read = db.WaitForLine("FROM tblDriverTimeSetting WHERE dcidVehicleType = @dcidVehicleType", from: mark);
+            Assert.NotNull(read);
+            Assert.EndsWith("@dcidVehicleType=6", read);
+        }
+    }
 }
