@@ -115,4 +115,24 @@ public class KartablTests : IDisposable
         }
         finally { ZARA.Message.Answer = Unattended.Answer; grid.Dispose(); }
     }
+
+    /// <summary>The inbox with the list base's search flag, column and text set.</summary>
+    class SearchedInbox : frmKartabl_LetterGrid
+    {
+        public SearchedInbox() { searchflag = true; searchfield = "T1.vcSubject"; searchtext = "Subject-017"; }
+    }
+
+    [Fact]
+    public void ASearchNarrowsTheInboxOnTheSearchedColumn()
+    {
+        using (var grid = new SearchedInbox())
+        {
+            int mark = db.Lines.Length;
+            grid.GridBind();
+            string list = db.WaitForLine("declare @dcidUser int =7", from: mark);
+            Assert.NotNull(list);
+            Assert.Contains(" AND T1.vcSubject like @searchtext", list);
+            Assert.Contains("@searchtext=N'Subject-017'", list);
+        }
+    }
 }

@@ -720,7 +720,7 @@ namespace RalroLor.GUI
                 }
                 else
                 {
-                    dt = iobj.GettblKartabl_LetterThroughQuery(strQuery+" where " + strWhere + " like '" + (searchtext + "").Replace("'", "''") + "%'").Tables[0];
+                    dt = iobj.GettblKartabl_LetterThroughQuery(strQuery + " AND " + searchfield + " like @searchtext + '%'", new System.Data.SqlClient.SqlParameter("@searchtext", searchtext + "")).Tables[0];
                 }
 
 

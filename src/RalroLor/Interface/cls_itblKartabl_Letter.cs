@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using TelleRel.Utility;
 using RalroLor.DataClasses;
 
@@ -79,7 +80,7 @@ namespace RalroLor.Interface
             return true;
         }
 
-        public DataSet GettblKartabl_LetterThroughQuery(string qry)
+        public DataSet GettblKartabl_LetterThroughQuery(string qry, params SqlParameter[] parameters)
         {
             DataSet ds = new DataSet();
             try
@@ -87,6 +88,7 @@ namespace RalroLor.Interface
                 dbobj = new dboperation();
                 dbobj.objcmd.CommandType = CommandType.Text;
                 dbobj.objcmd.CommandText = qry;
+                dbobj.objcmd.Parameters.AddRange(parameters);
                 ds = dbobj.filldata();
             }
             catch (Exception exp)
