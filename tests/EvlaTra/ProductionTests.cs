@@ -247,6 +247,24 @@ public class ProductionTests : IDisposable
             Assert.EndsWith("@tblStkProductInput=type_JustDcidTable VALUES (8)", db.WaitForLine("Proc_GetProductionReportBase_Detail @bIsCombination=1"));
         }
     }
+
+    [Fact]
+    public void CostOfGoodsUsageOfASelectedCostOpensForItsDetailAccount()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            new ClsEvents(null, main, null).FillEvents(null, ClsForm_MenuMaker.enuForms.گزارش_بهای_تمام_شده_مهام)(null, EventArgs.Empty);
+            var f = Assert.IsType<frm_ReportCostOfGoods>(Assert.Single(main.MdiChildren));
+            // A cost row in the columns the report's cost table gives, selected on the cost tab.
+            var costs = Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid_Cost");
+            costs.DataSource = Table("dcRowNumber:i dcidTadsil:i dcCode:l vcExplain:s", new object[] { 1, 9001, 110101L, "wages" });
+            Get<TabControl>(f, "TabControl").SelectedIndex = 2;
+            costs.Rows[0].Selected = true;
+            Click(f, "BtnUsage_Click");
+            foreach (var usage in Application.OpenForms.OfType<FrmReportUsage>().ToList()) usage.Close();
+        }
+        Assert.Contains("@dcidTafsill=9001", db.WaitForLine("Proc_GetProductionReportBase_Usage"));
+    }
 }
 
 /// <summary>

@@ -413,7 +413,7 @@ WHERE CAST(ioh.dDate as Date)
             {
                 if (Grid_Cost.SelectedRows.Count > 0)
                 {
-                    id = (int)Grid_Cost.SelectedRows[0].Cells["dcidTafsil"].Value;
+                    id = (int)Grid_Cost.SelectedRows[0].Cells["dcidTadsil"].Value;
                     new FrmReportUsage(ClsSyConstants.objectType.هزینه, RdoIsCombination.Checked, id, txt_dDateFrom.SelectedDateTime, txt_dDateTO.SelectedDateTime)
                     .Show();
                 }
