@@ -808,6 +808,9 @@ namespace EvlaTra.Forms
                                 if (dcidSelectedTmp <= 0) return;
 
                                 productionHeader.dcidAcc_1 = dcidSelectedTmp;
+                                // The first voucher's link is stored now, so a cancelled or failed
+                                // second voucher does not lose it.
+                                db.SaveChanges();
 
                                 frm = new SelvaTec.Frm.frm_Acc_SearchCodeRefrence(SelvaTec.Classes.Cls_Acc_SyConstants.enuConstant.تجمیع_حسابداری_سیستم_تولید, mskDateComplete.SelectedDateTime.Date, mskDateComplete.SelectedDateTime.Date, true);
                                 if (frm.ShowDialog() != System.Windows.Forms.DialogResult.OK)
