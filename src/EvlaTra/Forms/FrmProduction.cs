@@ -567,7 +567,7 @@ namespace EvlaTra.Forms
                     {
                         var vcState = clsIn_OutHeader.Check_ForAtuRialy(productionHeader.tblIn_OutHeader.dcid);
 
-                        if (this._dtWasteMaterial.Rows.Count > 0)
+                        if (this._dtWasteMaterial.Rows.Count > 0 && vcState == "")
                         {
                             vcState = clsIn_OutHeader.Check_ForAtuRialy(productionHeader.tblIn_OutHeader1.dcid);
                         }
