@@ -31,42 +31,42 @@ namespace SelnoLix.Cls.BONS
         }
         public string vcName
         {
-            get { return this._vcName.Replace("'", "''"); }
+            get { return this._vcName; }
             set { this._vcName = value; }
         }
         public string vcPhone
         {
-            get { return this._vcPhone.Replace("'", "''"); }
+            get { return this._vcPhone; }
             set { this._vcPhone = value; }
         }
         public string vcFax
         {
-            get { return this._vcFax.Replace("'", "''"); }
+            get { return this._vcFax; }
             set { this._vcFax = value; }
         }
         public string vcMobile
         {
-            get { return this._vcMobile.Replace("'", "''"); }
+            get { return this._vcMobile; }
             set { this._vcMobile = value; }
         }
         public string vcRabet
         {
-            get { return this._vcRabet.Replace("'", "''"); }
+            get { return this._vcRabet; }
             set { this._vcRabet = value; }
         }
         public string vcMobileRabet
         {
-            get { return this._vcMobileRabet.Replace("'", "''"); }
+            get { return this._vcMobileRabet; }
             set { this._vcMobileRabet = value; }
         }
         public string vcAddress
         {
-            get { return this._vcAddress.Replace("'", "''"); }
+            get { return this._vcAddress; }
             set { this._vcAddress = value; }
         }
         public string vcExplain
         {
-            get { return this._vcExplain.Replace("'", "''"); }
+            get { return this._vcExplain; }
             set { this._vcExplain = value; }
         }
         public System.Drawing.Image imImage
