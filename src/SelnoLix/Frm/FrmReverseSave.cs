@@ -269,7 +269,6 @@ namespace SelnoLix.Frm
                                             SelnoLix.Frm.FrmIn_Out_Header frm = new SelnoLix.Frm.FrmIn_Out_Header(cur_Did, (SelnoLix.Cls.ClsSyConstants.enuIN_Out)(psInOutHeader.dcDomainType), SelnoLix.Cls.ClsSyConstants.enuSave.ثبت_ریالی, false);
                                             frm.Show();
                                             ExecuteError++;
-                                            return;
                                         }
                                     }
                                 }
