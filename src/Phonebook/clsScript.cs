@@ -531,8 +531,8 @@ AS
                              "\tEND ";
 
         /// <summary>
-        /// Removes the address book rows of every client in DELETED. The address book delete trigger is turned off
-        /// around the cascade so that removing the rows does not call back into the client being
+        /// Removes the address book rows of every client in DELETED. The address book delete trigger returns at
+        /// once when fired from here, so that removing the rows does not call back into the client being
         /// deleted.
         /// </summary>
         private string sql5 = @" CREATE TRIGGER [dbo].[tr_DeleteTblAdress] 
@@ -546,29 +546,24 @@ BEGIN
 	        ) 
 	-------------------------- 
 	 
-	ALTER TABLE tblAddressBook DISABLE TRIGGER  
-	[tr_SynctblAdress_With_tblClient_Delete] 
-	 
 	DELETE  
 	FROM   tblAddressBook 
 	WHERE  dcidClient IN (SELECT i.dcid FROM DELETED i) 
-	 
-	ALTER TABLE tblAddressBook ENABLE TRIGGER  
-	[tr_SynctblAdress_With_tblClient_Delete] 
 END 
 ";
         /// <summary>
         /// Before disabling the SMS triggers, it records whether each was already disabled. It
         /// re-enables only the ones it turned off, so an SMS trigger that was off beforehand stays
-        /// off. tr_DeleteTblAdress and tr_updateLastDateTime are re-enabled unconditionally. Client
-        /// triggers are off during the write-back so that it does not loop into
-        /// tr_updateLastDateTime.
+        /// off. tr_updateLastDateTime returns at once when fired from the write-back, so it does not
+        /// loop back. This trigger returns at once when fired from tr_updateLastDateTime or
+        /// tr_DeleteTblAdress.
         /// </summary>
         private string sql6 = @" CREATE TRIGGER [dbo].[tr_SynctblAdress_With_tblClient_Delete] 
 ON [dbo].[tblAddressBook] 
 FOR  DELETE 
 AS 
 BEGIN 
+	IF TRIGGER_NESTLEVEL(OBJECT_ID('tr_updateLastDateTime')) > 0 OR TRIGGER_NESTLEVEL(OBJECT_ID('tr_DeleteTblAdress')) > 0 RETURN 
 	DECLARE @dcidClient INT = 0 
 	DECLARE @vcAdressOld NVARCHAR(MAX) = 0 
 	 
@@ -592,8 +587,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient DISABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_updateLastDateTime]  
 	------------------------------------------------------------------- 
 	EXECUTE Proc_SyncAdress_Client @dcidClient, @vcAdressOld , @AdressNew = NULL 
 	 
@@ -604,8 +597,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient ENABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_updateLastDateTime] 
 END 
 ";
 
@@ -620,6 +611,7 @@ ON [dbo].[tblAddressBook]
 FOR  INSERT 
 AS 
 BEGIN 
+	IF TRIGGER_NESTLEVEL(OBJECT_ID('tr_updateLastDateTime')) > 0 RETURN 
 	DECLARE @dcidDomainType INT  
 	DECLARE @dcidClient NVARCHAR(MAX) 
 	DECLARE @vcAddressOrPhone NVARCHAR(MAX) 
@@ -643,8 +635,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient DISABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_updateLastDateTime]  
 	 
 	SELECT @dcidClient = i.dcidClient, 
 	       @dcidDomainType       = i.dcidDomainType, 
@@ -741,8 +731,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient ENABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_updateLastDateTime] 
 END 
 ";
         /// <summary>
@@ -755,6 +743,7 @@ ON [dbo].[tblAddressBook]
 FOR  UPDATE 
 AS 
 BEGIN 
+	IF TRIGGER_NESTLEVEL(OBJECT_ID('tr_updateLastDateTime')) > 0 RETURN 
 	DECLARE @dcidClient INT = 0 
 	 
 	SELECT @dcidClient = i.dcidClient 
@@ -779,8 +768,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient DISABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient DISABLE TRIGGER [tr_updateLastDateTime]  
  
 	DECLARE curAddress CURSOR LOCAL FAST_FORWARD FOR 
 	SELECT i.dcidClient, d.vcAddressOrPhone, i.vcAddressOrPhone 
@@ -805,8 +792,6 @@ BEGIN
 	IF @bEnabeltr_SendSMSChangGroupInsert = 0 
 	    ALTER TABLE tblClient ENABLE TRIGGER [tr_SendSMSChangGroupInsert]  
 	 
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_DeleteTblAdress]  
-	ALTER TABLE tblClient ENABLE TRIGGER [tr_updateLastDateTime] 
 END 
 ";
         /// <summary>
@@ -817,8 +802,9 @@ END
         /// <summary>
         /// When the -178 flag is 1, each client contact column is pushed into the address book via
         /// Proc_SyncClient_Adress. On INSERT, DELETED is empty, so every old value is NULL and each
-        /// non-empty column takes the insert path. The address book triggers are disabled around
-        /// the calls so those rows do not write back into tblClient. The final UPDATE has no WHERE
+        /// non-empty column takes the insert path. The address book triggers return at once when
+        /// fired from here, so those rows do not write back into tblClient; for the same reason this
+        /// trigger returns at once when fired from one of them. The final UPDATE has no WHERE
         /// and sets dLastDate on every client row, and it runs even when the flag is off.
         /// </summary>
         private string sql9 = @" 
@@ -827,6 +813,7 @@ ON [dbo].[tblClient]
 FOR  UPDATE, INSERT 
 AS 
 BEGIN 
+	IF TRIGGER_NESTLEVEL(OBJECT_ID('tr_SynctblAdress_With_tblClient')) > 0 OR TRIGGER_NESTLEVEL(OBJECT_ID('tr_SynctblAdress_With_tblClient_Insert')) > 0 OR TRIGGER_NESTLEVEL(OBJECT_ID('tr_SynctblAdress_With_tblClient_Delete')) > 0 RETURN 
 	------------  kaveh 
 	-------------------------sync With tblAdressBook  
 	 
@@ -883,13 +870,6 @@ BEGIN
 	    WHERE  i.dcid = @dcidClient  
 	     
 	    --------------------------  
-	    ALTER TABLE tblAddressBook DISABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient_Insert]  
-	    ALTER TABLE tblAddressBook DISABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient]  
-	    ALTER TABLE tblAddressBook DISABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient_Delete]  
-	     
 	    EXECUTE Proc_SyncClient_Adress @dcidClient,-177,@mobileOld1,@mobileNew1  
 	    EXECUTE Proc_SyncClient_Adress @dcidClient,-177,@mobileOld2,@mobileNew2  
 	    EXECUTE Proc_SyncClient_Adress @dcidClient,-148,@PhoneOld1,@PhoneNew1  
@@ -898,13 +878,6 @@ BEGIN
 	    EXECUTE Proc_SyncClient_Adress @dcidClient,-150,@Adress2_postalCodeOld,  
 	    @Adress2_postalCodeNew  
 	    EXECUTE Proc_SyncClient_Adress @dcidClient,-149,@EmailOld,@EmailNew  
-	     
-	    ALTER TABLE tblAddressBook ENABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient_Insert]  
-	    ALTER TABLE tblAddressBook ENABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient]  
-	    ALTER TABLE tblAddressBook ENABLE TRIGGER  
-	    [tr_SynctblAdress_With_tblClient_Delete] 
 	     
 	    SELECT @dcidClient = MIN(i.dcid) 
 	    FROM   INSERTED i 
