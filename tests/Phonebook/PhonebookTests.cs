@@ -168,6 +168,19 @@ public class PhonebookTests
     }
 
     [Fact]
+    public void TheCallListCopiesNoMissingEmailIntoTheAddressBook()
+    {
+        using (var calls = new frmCommunicationGrid(4029))
+        {
+            calls.Show();
+            string copy = db.WaitForLine("DECLARE @dcidClient INT = 4029");
+            Assert.NotNull(copy);
+            // A NULL e-mail, like a NULL address, is left out, so no NULL row is added on each bind.
+            Assert.Contains("WHERE ISNULL(vcEmail, '') <> ''", copy);
+        }
+    }
+
+    [Fact]
     public void ACallFromTheWholeCallListIsSentForTheChosenClient()
     {
         using (var main = Main())

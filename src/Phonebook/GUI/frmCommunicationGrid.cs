@@ -233,9 +233,8 @@ FROM   tblCommunication T1
 
                     // Copies the client's phones, mobiles, address and e-mail into tblAddressBook
                     // as separate rows, one row per non-empty value. A phone or mobile equal to
-                    // '0' or '' counts as empty, and an address counts as empty only when it is
-                    // ''. The e-mail filter maps NULL to '0', so a NULL e-mail passes the test and
-                    // tries to insert a NULL value. The NOT EXISTS check compares values only
+                    // '0' or '' counts as empty, and an address or e-mail counts as empty when it
+                    // is NULL or ''. The NOT EXISTS check compares values only
                     // within this client, so a value already stored under any domain type is
                     // skipped. That makes it safe to repeat this on every rebind.
                     string Script = @" 
@@ -304,7 +303,7 @@ FROM
     SELECT -149, 
            vcEmail 
     FROM #ttt 
-    WHERE ISNULL(vcEmail, '0') <> '' 
+    WHERE ISNULL(vcEmail, '') <> '' 
 ) tt 
 WHERE NOT EXISTS 
 ( 
