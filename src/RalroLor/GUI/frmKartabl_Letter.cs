@@ -83,7 +83,8 @@ namespace RalroLor.GUI
         /// <summary>
         /// This constructor opens a draft for an existing document. It checks first, before
         /// InitializeComponent, whether the document is already in the inbox. If the user cancels,
-        /// Close runs on a form whose components were never built.
+        /// the form is still built and closes itself as soon as it is shown, so the caller's
+        /// Show or ShowDialog opens nothing (ShowDialog returns Cancel).
         /// </summary>
         public frmKartabl_Letter(int dcidDomain, int dcidObject)
         {
@@ -100,8 +101,7 @@ namespace RalroLor.GUI
                 }
                 else
                 {
-                    this.Close();
-                    return;
+                    this.Load += (s, e) => this.Close();
                 }
             }
             InitializeComponent();
