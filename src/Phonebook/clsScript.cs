@@ -804,8 +804,8 @@ END
         /// Proc_SyncClient_Adress. On INSERT, DELETED is empty, so every old value is NULL and each
         /// non-empty column takes the insert path. The address book triggers return at once when
         /// fired from here, so those rows do not write back into tblClient; for the same reason this
-        /// trigger returns at once when fired from one of them. The final UPDATE has no WHERE
-        /// and sets dLastDate on every client row, and it runs even when the flag is off.
+        /// trigger returns at once when fired from one of them. The final UPDATE sets dLastDate
+        /// on the inserted or updated client rows, and it runs even when the flag is off.
         /// </summary>
         private string sql9 = @" 
 ALTER TRIGGER [dbo].[tr_updateLastDateTime] 
@@ -886,6 +886,7 @@ BEGIN
 	 
 	UPDATE tblClient 
 	SET    dLastDate = GETDATE() 
+	WHERE  dcid IN (SELECT i.dcid FROM INSERTED i) 
 END  
 ";
         /// <summary>
