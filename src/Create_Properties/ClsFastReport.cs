@@ -247,7 +247,7 @@ namespace Create_Properties
 
  
         }
-        public void ExportToExcel(DataSet ds, string PrinterName)
+        public void ExportToExcel(DataSet ds, string FileName)
         {
             FastReport.Report fs = new FastReport.Report();
             fs.LoadFromString(GetData(dcidReport));
@@ -261,9 +261,9 @@ namespace Create_Properties
                 }
             }
             FastReport.Export.ExportBase export;
-            export = new FastReport.Export.Pdf.PDFExport();
+            export = new FastReport.Export.OoXML.Excel2007Export();
             fs.Prepare();
-            fs.Export(export, @"c:\1" + ".pdf");
+            fs.Export(export, FileName);
         }
 
         #region RemoveingReport
