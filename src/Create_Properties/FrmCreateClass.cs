@@ -146,6 +146,14 @@ WHERE  st.name = @TableName";
                     {
                         Fill += Expers + "= float.Parse(dt.Rows[0][\"" + Expers + "\"].ToString());\r";
                     }
+                    else if (Kinds.ToLower() == ("decimal").ToLower())
+                    {
+                        Fill += Expers + "= decimal.Parse(dt.Rows[0][\"" + Expers + "\"].ToString());\r";
+                    }
+                    else if (Kinds.ToLower() == ("Int64").ToLower())
+                    {
+                        Fill += Expers + "= Int64.Parse(dt.Rows[0][\"" + Expers + "\"].ToString());\r";
+                    }
                     else if (Kinds.ToLower()==("DateTime?").ToLower())
                     {
                         Fill += Expers + "= (dt.Rows[0][\"" + Expers + "\"].ToString()!= \"\" ? Convert.ToDateTime(dt.Rows[0][\"" + Expers + "\"].ToString()) : _" + Expers + ");\r";
@@ -253,6 +261,21 @@ WHERE  st.name = @TableName";
                     break;
                 case 040:
                     typeVariable = "DateTime?";
+                    break;
+                case 048:
+                    typeVariable = "int";
+                    break;
+                case 059:
+                    typeVariable = "float";
+                    break;
+                case 060:
+                case 106:
+                case 108:
+                case 122:
+                    typeVariable = "decimal";
+                    break;
+                default:
+                    typeVariable = "String";
                     break;
             }
             return typeVariable;
