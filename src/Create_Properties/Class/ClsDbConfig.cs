@@ -404,13 +404,17 @@ namespace Create_Properties.Class
                 connection2.ConnectionString = "server=" + vcServerName + ";initial catalog= " + dbName + ";Integrated Security=True";
                 SqlCommand batchCommand = new SqlCommand();
                 batchCommand.Connection = connection2;
+                string vcErrors = "";
                 for (int i = 0; i < Command.Length; i++)
                 {
                     vccommand = Command[i];
+                    // A piece left empty by a GO at the start or end of the script holds no statement.
+                    if (vccommand.Trim() == "")
+                        continue;
                     try
                     {
-                        // The connection is opened and closed for each batch. A failing batch is
-                        // skipped silently and the next one still runs.
+                        // The connection is opened and closed for each batch. A failing batch's
+                        // error is kept and the next one still runs.
                         connection2.Open();
 
                         batchCommand.CommandText = vccommand;
@@ -418,14 +422,18 @@ namespace Create_Properties.Class
                         connection2.Close();
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         connection2.Close();
+                        vcErrors += ex.Message + "\n";
                     }
                 }
 
-                // This message appears even if some script batches failed.
-                ZARA.Message.ShowMessage("بانک اطلاعاتی با موفقیت ساخته شد.");
+                // Success is shown only when every script batch ran; otherwise the batches' errors are shown.
+                if (vcErrors == "")
+                    ZARA.Message.ShowMessage("بانک اطلاعاتی با موفقیت ساخته شد.");
+                else
+                    ZARA.Message.ShowMessage("خطا در ساخت بانک اطلاعاتی\n" + vcErrors);
             }
 
 
