@@ -224,6 +224,26 @@ public class ProductionTests : IDisposable
     }
 
     [Fact]
+    public void AStoredRunWithAVoucherLoadsWithoutOpeningTheVoucher()
+    {
+        RunRows();
+        Guid stored = Guid.NewGuid();
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            var f = NewRun(main, false);
+            // The run as saved at the accounting stage, with its voucher 5, loaded as a save or the number box loads it.
+            rows.Put("tblProductionHeader", new tblProductionHeader { uId = stored, dcNumber = 1, dcidDomain = 12, dcidShenasname = 7,
+                dcidStockRawMaterial = 1, dcidStockWasteMaterial = 2, dcidStockProduct = 3, dcidAcc_1 = 5, dDateStart = DateTime.Today, dDateEnd = DateTime.Today });
+            typeof(FrmProduction).GetField("_uIdHeader", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(f, stored);
+            Call(f, "LoadData");
+            var opened = Application.OpenForms.OfType<SelvaTec.Frm.frm_Acc_DocNew>().ToList();
+            opened.ForEach(d => d.Close());
+            Assert.Equal("5", Get<TextBox>(f, "lbAcconting_1").Text);
+            Assert.Empty(opened);
+        }
+    }
+
+    [Fact]
     public void CostOfGoodsReportListsThePeriodsOrdersAndReadsTheTickedOnes()
     {
         using (var main = new Form { IsMdiContainer = true })

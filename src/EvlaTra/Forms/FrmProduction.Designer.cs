@@ -258,7 +258,7 @@ namespace EvlaTra.Forms
             this.lbAcconting_1.Size = new System.Drawing.Size(90, 24);
             this.lbAcconting_1.Name = "lbAcconting_1";
             this.lbAcconting_1.ReadOnly = true;
-            this.lbAcconting_1.TextChanged += new System.EventHandler(this.LbAcconting_1_TextChanged);
+            this.lbAcconting_1.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.LbAcconting_1_MouseDoubleClick);
             this.grpDocuments.Controls.Add(this.lbAccontingDoc_1);
             this.grpDocuments.Controls.Add(this.lbAcconting_1);
             this.lbAccontingDoc_2.Location = new System.Drawing.Point(100, 140);

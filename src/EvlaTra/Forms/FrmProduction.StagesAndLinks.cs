@@ -279,11 +279,7 @@ namespace EvlaTra.Forms
             }
         }
 
-        /// <summary>
-        /// This handler runs on TextChanged, not on double-click, so it opens the accounting
-        /// document every time the text becomes non-empty.
-        /// </summary>
-        private void LbAcconting_1_TextChanged(object sender, EventArgs e)
+        private void LbAcconting_1_MouseDoubleClick(object sender, MouseEventArgs e)
         {
             if ((sender as TextBox).Text != "")
             {
