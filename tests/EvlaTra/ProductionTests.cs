@@ -244,6 +244,24 @@ public class ProductionTests : IDisposable
     }
 
     [Fact]
+    public void AProductLeftAtZeroIsNotPutOnTheReceipt()
+    {
+        RunRows();
+        int from = db.Lines.Length;
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            var f = NewRun(main, true);
+            ((DataTable)Get<BraroRio.SelvivikGrid.SelvivikDataGridView>(f, "Grid").DataSource).Rows.Add(502, "bread", 0m);
+            Click(f, "BtnSave_Movaghat_Click");
+        }
+        // The warning promised that the product at zero is not saved; the user went on.
+        Assert.Contains(asked, a => a.Contains("محصول با مقدار صفر  ثبت نخواهد شد"));
+        var sent = db.Lines.Skip(from).ToList();
+        Assert.Contains(sent, l => l.Contains("INSERT [dbo].[tblIn_OutBody]") && l.Contains("@1=501, @2=40.000,"));
+        Assert.DoesNotContain(sent, l => l.Contains("INSERT [dbo].[tblIn_OutBody]") && l.Contains("@1=502,"));
+    }
+
+    [Fact]
     public void CostOfGoodsReportListsThePeriodsOrdersAndReadsTheTickedOnes()
     {
         using (var main = new Form { IsMdiContainer = true })

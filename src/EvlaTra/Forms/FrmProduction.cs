@@ -519,9 +519,10 @@ namespace EvlaTra.Forms
                         productionHeader.tblIn_OutHeader2.dLastDate_4 = productionHeader.tblIn_OutHeader.dLastDate_4;
                         productionHeader.tblIn_OutHeader2.dcLevel = (productionHeader.tblIn_OutHeader2.dcLevel ?? 0) + (dcidDomainFlag != (int)SelnoLix.Cls.ClsSyConstants.enuSave.موقت ? 1 : 0);
                         db.tblIn_OutBody.RemoveRange(productionHeader.tblIn_OutHeader2.tblIn_OutBody);
-                        // Every grid row becomes a line. Rows that fail to parse are skipped by
-                        // the empty catch.
-                        foreach (DataRow d in dt.Rows)
+                        // Each row with a quantity above zero becomes a line; products with zero
+                        // or less are left out, as the warning says. Rows that fail to parse are
+                        // skipped by the empty catch.
+                        foreach (DataRow d in dt.Select(" dcValue > 0 "))
                         {
                             try
                             {
