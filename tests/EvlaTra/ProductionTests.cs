@@ -262,6 +262,30 @@ public class ProductionTests : IDisposable
     }
 
     [Fact]
+    public void ACancelledVoucherLeavesTheRunsLinesPerUnitForTheNextSave()
+    {
+        RunRows();
+        // The run's lines as the save stores them: per unit of cake.
+        rows.Put("tblProductionMaterials", new tblProductionMaterial { uId = Guid.NewGuid(), dcidDomain = 719, dcidKalaProduct = 501, dcidKala = 601, dcidUnit = 7, dcValue = 2.5m },
+            new tblProductionMaterial { uId = Guid.NewGuid(), dcidDomain = 719, dcidKalaProduct = 501, dcidKala = 602, dcidUnit = 7, dcValue = 1m });
+        rows.Put("tblProductionCosts", new tblProductionCost { dcidKalaProduct = 501, dcidTafsil = 9001, dcPrice = 300 });
+        using (var timer = new Timer { Interval = 200 })
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            var f = NewRun(main, true);
+            // The voucher's reference dialog: cancelled.
+            timer.Tick += (s, e) => { foreach (var d in Application.OpenForms.OfType<SelvaTec.Frm.frm_Acc_SearchCodeRefrence>().ToList()) Get<Button>(d, "btnCancel").PerformClick(); };
+            timer.Start();
+            Click(f, "Acconting_Last_ToolStripMenuItem_Click");
+            timer.Stop();
+            Assert.Contains(db.Lines, l => l.Contains("INSERT [prd].[tblProductionCosts]") && l.EndsWith("@5=300"));
+            // The form stays open for another try; its lines are still per unit, not times 40.
+            Assert.Equal(new[] { 300L }, Field(f, "_dtCost").Rows.Cast<DataRow>().Select(r => (long)r["dcPrice"]));
+            Assert.Equal(new[] { 2.5m, 1m }, Field(f, "_dtRawMaterial").Rows.Cast<DataRow>().Select(r => (decimal)r["dcValue"]));
+        }
+    }
+
+    [Fact]
     public void CostOfGoodsReportListsThePeriodsOrdersAndReadsTheTickedOnes()
     {
         using (var main = new Form { IsMdiContainer = true })
