@@ -870,7 +870,8 @@ namespace EvlaTra.Forms
                 try
                 {
                     // This commits the voucher links and any header changes. If it fails, the
-                    // method returns quietly and the form stays open.
+                    // error is shown, the run's per-unit lines are read back and the form stays
+                    // open.
                     db.SaveChanges();
                     // Yes tells the caller that a save happened.
                     this.DialogResult = System.Windows.Forms.DialogResult.Yes;
@@ -886,8 +887,10 @@ namespace EvlaTra.Forms
                     return;
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Message.ShowMessage(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    LoadDb();
                     return;
                 }
 
