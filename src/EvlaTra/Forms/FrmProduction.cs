@@ -608,10 +608,11 @@ namespace EvlaTra.Forms
                             Message.ShowMessage("کاربر گرامی تعداد  ( " + dcCountErr.ToString() + " ) کالای بدون ریال در سند حواله مواد اولیه وجود دارد .برای ریالی کردن این سند باید .سند به صورت خودکار برای شما باز می شود ", "عدم ریالی شدن به صورت کامل", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                             // When items are left without a price, the issue opens for manual
-                            // pricing. If it is still below ریالی afterwards, the run is saved as
-                            // it is and the method stops.
+                            // pricing. The dialog saves through its own connection, so its stage
+                            // is read back from the database, not from the entity held here. If it
+                            // is still below ریالی, the run is saved as it is and the method stops.
                             new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
-                            if (productionHeader.tblIn_OutHeader.dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
+                            if (db.tblIn_OutHeader.AsNoTracking().Where(q => q.dcid == productionHeader.tblIn_OutHeader.dcid).FirstOrDefault().dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                             {
                                 db.SaveChanges();
                                 LoadData();
@@ -646,7 +647,7 @@ namespace EvlaTra.Forms
                                 Message.ShowMessage("کاربر گرامی تعداد  ( " + dcCountErr.ToString() + " ) کالای بدون ریال در سند حواله مواد اولیه وجود دارد .برای ریالی کردن این سند باید از ریالی کردن دستی استفاده نمایید.سند به صورت خودکار برای شما باز می شود ", "عدم ریالی شدن به صورت کامل", MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                                 new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader1.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله_تولید, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
-                                if (productionHeader.tblIn_OutHeader1.dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
+                                if (db.tblIn_OutHeader.AsNoTracking().Where(q => q.dcid == productionHeader.tblIn_OutHeader1.dcid).FirstOrDefault().dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                                 {
                                     db.SaveChanges();
                                     LoadData();
