@@ -610,10 +610,12 @@ namespace EvlaTra.Forms
                             // When items are left without a price, the issue opens for manual
                             // pricing. The dialog saves through its own connection, so its stage
                             // is read back from the database, not from the entity held here. If it
-                            // is still below ریالی, the run is saved as it is and the method stops.
+                            // is still below ریالی, the run drops back to تجمیع, as when pricing is
+                            // blocked above, is saved there and the method stops.
                             new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
                             if (db.tblIn_OutHeader.AsNoTracking().Where(q => q.dcid == productionHeader.tblIn_OutHeader.dcid).FirstOrDefault().dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                             {
+                                productionHeader.dcidDomain = (int)SelnoLix.Cls.ClsSyConstants.enuSave.تجمیع;
                                 db.SaveChanges();
                                 LoadData();
                                 return;
@@ -649,6 +651,7 @@ namespace EvlaTra.Forms
                                 new SelnoLix.Frm.FrmIn_Out_Header(productionHeader.tblIn_OutHeader1.dcid, SelnoLix.Cls.ClsSyConstants.enuIN_Out.حواله_تولید, SelnoLix.Cls.ClsSyConstants.enuSave.ریالی).ShowDialog();
                                 if (db.tblIn_OutHeader.AsNoTracking().Where(q => q.dcid == productionHeader.tblIn_OutHeader1.dcid).FirstOrDefault().dcDomainFlag < (int)SelnoLix.Cls.ClsSyConstants.enuSave.ریالی)
                                 {
+                                    productionHeader.dcidDomain = (int)SelnoLix.Cls.ClsSyConstants.enuSave.تجمیع;
                                     db.SaveChanges();
                                     LoadData();
                                     return;
