@@ -277,6 +277,49 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
+    public void LedgerOpensThePreviousYearWithItsCodesBeforeAndAfterASearch()
+    {
+        using (var main = new Form { IsMdiContainer = true })
+        {
+            main.Show();
+            var ledger = (frm_Acc_NoteBook_All)Open(main, ClsForm_MenuMaker.enuForms.حسابداری_دفترـکلـمعین);
+            F<RadioButton>(ledger, "rdoCertain").Checked = true;
+            F<TextBox>(ledger, "txtCodeCertainGeneral").Text = "1101";
+            // The code boxes of the previous year's ledger, as it opens from the grid's menu item.
+            Func<string> previousYear = () =>
+            {
+                string code = null;
+                using (var timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        var book = Application.OpenForms.OfType<frm_Acc_NoteBook_All>().FirstOrDefault(f => f != ledger && f.Visible);
+                        if (book == null) return;
+                        timer.Stop();
+                        code = Create_Properties.connectin.vcSelectedYears + ":" + F<TextBox>(book, "txtCodeCertainGeneral").Text;
+                        book.Close();
+                    };
+                    timer.Start();
+                    Click(ledger, "مشاهدهسالمالیقبلToolStripMenuItem_Click");
+                }
+                return code;
+            };
+            Create_Properties.connectin.vcSelectedYears = "1403";
+            try
+            {
+                // Before any search (the stand-in knows no code, so typing it searched nothing).
+                Assert.Equal("1402:1101", previousYear());
+                // After a search, which rebuilds the ledger's filter from the boxes.
+                ledger.GetType().GetMethod("Search", All).Invoke(ledger, null);
+                Assert.NotNull(ledger.ObjCls.objFilter);
+                Assert.Equal("1402:1101", previousYear());
+                Assert.Equal("1403", Create_Properties.connectin.vcSelectedYears);
+            }
+            finally { Create_Properties.connectin.vcSelectedYears = ""; }
+        }
+    }
+
+    [Fact]
     public void AccountTransferSavesItsSourceAndTarget()
     {
         using (var main = new Form { IsMdiContainer = true })

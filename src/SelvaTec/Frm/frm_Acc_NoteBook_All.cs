@@ -1538,15 +1538,26 @@ namespace SelvaTec.Frm
             // The previous year is opened by switching the shared selected-year setting for the
             // whole connection. It is restored after the dialog closes, so other screens are
             // affected while the dialog is open.
-            Cls_Acc_Fillter ObjF = ObjCls.objFilter.Copy();
-            // MinValue dates clear the copied date range, so the previous year opens with its own
-            // defaults.
-            ObjF.dTimeStart = DateTime.MinValue;
-            ObjF.dTimeEnd = DateTime.MinValue;
+            // There is no filter before the first search, and a search keeps the codes only as
+            // subqueries of the code boxes. So the previous year opens as the menu opens it, with
+            // its own default dates; the copy carries the show-closing flags, and the boxes' codes
+            // are typed into it, which checks and searches them in that year.
+            Cls_Acc_Fillter ObjF = ObjCls.objFilter == null ? null : ObjCls.objFilter.Copy();
             string CurrentYear = new connectin().GetYearDataBase();
             connectin.vcSelectedYears = (int.Parse(CurrentYear) - 1).ToString();
             if (ClsDbConfig.TestConnection())
-                new frm_Acc_NoteBook_All(ObjF).ShowDialog();
+            {
+                frm_Acc_NoteBook_All frm = new frm_Acc_NoteBook_All();
+                frm.ObjCls.objFilter = ObjF;
+                frm.rdoGeneral.Checked = rdoGeneral.Checked;
+                frm.rdoCertain.Checked = rdoCertain.Checked;
+                frm.chkSearchInAllTafsill.Checked = chkSearchInAllTafsill.Checked;
+                frm.txtCodeCertainGeneral.Text = txtCodeCertainGeneral.Text;
+                frm.txtCodeTaf_1.Text = txtCodeTaf_1.Text;
+                frm.txtCodeTaf_2.Text = txtCodeTaf_2.Text;
+                frm.txtCodeTaf_3.Text = txtCodeTaf_3.Text;
+                frm.ShowDialog();
+            }
             else ZARA.Message.ShowMessage("بانک اطلاعاتی یافت نشد", "عدم وجود بانک اطلاعاتی", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 
             connectin.vcSelectedYears = CurrentYear.ToString();
