@@ -88,6 +88,35 @@ public class AccountingScreensTests : IDisposable
     }
 
     [Fact]
+    public void ChartPickerGivesTheGroupOfACertainChosenInTheTree()
+    {
+        // As the voucher's certain column opens the picker; the user switches to the tree.
+        using (var tree = new Frm_Acc_CodingTree(cls_Acc_Taraz_Az.Enu_Taraz_Level.معین, true))
+        {
+            tree.Show();
+            Click(tree, "btnTable_Click");
+            // The coding rows the tree reads: group 2, its general 3 (code 23) and that general's certain 15 (code 2315).
+            var rows = new DataTable();
+            foreach (string c in new[] { "dcid", "dcidParent", "code", "dcCode", "dcidDomainType" })
+                rows.Columns.Add(c, typeof(long));
+            rows.Columns.Add("vcExplain");
+            rows.Columns.Add("bActive", typeof(bool));
+            rows.Rows.Add(7, null, 2, 2, 82, "دارایی _ 2", true);
+            rows.Rows.Add(8, 7, 3, 23, 83, "موجودی نقد _ 23", true);
+            rows.Rows.Add(9, 8, 15, 2315, 84, "صندوق _ 2315", true);
+            tree.GetType().GetField("dtTree", All).SetValue(tree, rows);
+            var view = F<TreeView>(tree, "Creator_Tree");
+            tree.GetType().GetMethod("fillTree_Fast", All).Invoke(tree, new object[] { view.Nodes[0] });
+            view.SelectedNode = view.Nodes[0].Nodes[0].Nodes[0].Nodes[0];
+            Click(tree, "btnSelect_Click");
+            Assert.Equal(2315, tree.SelectedCode);
+            // The group's own code, as the grid gives it, and the general's code.
+            Assert.Equal(2, tree.SelectedCodeGroup);
+            Assert.Equal(23, tree.SelectedCodeGeneral);
+        }
+    }
+
+    [Fact]
     public void PostingTemplateSavesItsCodesAndAutomaticDetails()
     {
         using (var item = new frm_Acc_Shablon_Item(Cls_Acc_SyConstants.enuConstant.حسابداری_اتصال_عملیات_فروش, Cls_Acc_SyConstants.enuConstant.فروش, 7, -1, "فروش نقدی"))

@@ -1019,16 +1019,19 @@ IF @dcidDomain = 83
                             {
 
                                 // The node code minus the trailing digits of its "Code" column
-                                // gives the parent prefix. Example: dcCode 110105 with Code "05"
-                                // leaves 1101. That value is used for both the group and the
-                                // general output.
+                                // gives the parent prefix, the general's code. Example: dcCode
+                                // 110105 with Code "05" leaves 1101. The group output is the
+                                // group's own code, as the grid gives it: the "Code" of the
+                                // general's parent row (the certain's dcidParent is the general).
                                 dtTree.DefaultView.RowFilter = "dcCode=" + SelectedCode.ToString();
                                 string dcCodestr = SelectedCode.ToString();
                                 string Codestr = dtTree.DefaultView.ToTable().Rows[0]["Code"].ToString();
                                 int dcstrlenth = dcCodestr.Length;
                                 int lenth = Codestr.Length;
                                 dcCodestr = dcCodestr.ToString().Remove(dcstrlenth - lenth, lenth);
-                                SelectedCodeGroup = Int64.Parse(dcCodestr);
+                                dtTree.DefaultView.RowFilter = "dcid=" + dtTree.DefaultView.ToTable().Rows[0]["dcidParent"].ToString();
+                                dtTree.DefaultView.RowFilter = "dcid=" + dtTree.DefaultView.ToTable().Rows[0]["dcidParent"].ToString();
+                                SelectedCodeGroup = Int64.Parse(dtTree.DefaultView.ToTable().Rows[0]["Code"].ToString());
                                 SelectedCodeGeneral = Int64.Parse(dcCodestr);
 
                             }
