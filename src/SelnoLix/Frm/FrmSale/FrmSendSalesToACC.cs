@@ -70,8 +70,8 @@ namespace SelnoLix.Frm.FrmSale
                 case enuTypeForm.انتخاب_فاکتور_فروش:
                     this.Text = "انتخاب فاکتورهای فروش";
                     this.chkCardFollowNumber.Text = "فقط کالاهای بدون موجودی";
-                    // This mode hides the reference panel, yet Save still parses cbo_Atf.Text for
-                    // it.
+                    // This mode hides the reference panel, so Send asks for no reference and Save
+                    // sends none (a new one).
                     this.PnlRbns.Visible = this.PnlRefrence.Visible = this.lbl_Number.Visible = this.Num_To.Visible = this.num_From.Visible = false;
                     break;
                 default:
@@ -190,7 +190,8 @@ namespace SelnoLix.Frm.FrmSale
         {
 
             // An empty or null SelectedValue means the typed text matched no listed reference.
-            if (cbo_Atf.SelectedValue == null || cbo_Atf.SelectedValue.ToString() == "")
+            // Invoice-selection mode hides the reference panel, so it has none to check.
+            if (enu != enuTypeForm.انتخاب_فاکتور_فروش && (cbo_Atf.SelectedValue == null || cbo_Atf.SelectedValue.ToString() == ""))
             {
                 Message.ShowMessage("عطف انتخابی نامعتبر است.لطفا عطف صحیحی انتخاب نمایید", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
@@ -606,7 +607,8 @@ namespace SelnoLix.Frm.FrmSale
                         dcid_DomainKind.Value = 6;
                     dcid_User.Value = ClsSetUserAccess._dcidUser;
 
-                    if (int.Parse(cbo_Atf.Text) > 0)
+                    // The reference box is hidden in this mode and is left empty: then no reference.
+                    if (cbo_Atf.Text != "" && int.Parse(cbo_Atf.Text) > 0)
                         dc_CodeRefrence.Value = int.Parse(cbo_Atf.Text);
 
                     CmdFactor1.CommandTimeout = 600;
@@ -623,7 +625,7 @@ namespace SelnoLix.Frm.FrmSale
                         Message.ShowMessage(ex.ToString());
                     }
                     rr11.close();
-                    if (DSS1 != null && DSS1.Tables[0].Rows.Count > 0)
+                    if (DSS1 != null && DSS1.Tables.Count > 0 && DSS1.Tables[0].Rows.Count > 0)
                     {
                         int _cod = int.Parse(DSS1.Tables[0].Rows[0][0].ToString());
                     }
